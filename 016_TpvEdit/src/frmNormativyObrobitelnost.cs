@@ -1,0 +1,137 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace TpvEdit
+{
+    public partial class frmNormativyObrobitelnost : Form
+    {
+        public frmNormativyObrobitelnost()
+        {
+            InitializeComponent();
+        }
+
+        private void frmNormativyObrobitelnost_Load(object sender, EventArgs e)
+        {
+            // Turned off before the first bind so only the designer columns appear, matched to the
+            // query by DataPropertyName.
+            dgwData.AutoGenerateColumns = false;
+            LoadData();
+        }
+
+        private void btnZrusit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void dgwData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Double-click goes through the same path as the Edit button, including the permission
+            // check and the selected-row check; the null sender and args are never read.
+            btnEditovat_Click(null, null);
+        }
+
+        //------------------------------------------METODY TABULKY
+        private void LoadData()
+        {
+            tpv.AdoSQLite ado = new tpv.AdoSQLite();
+            // Only rows with DelKod2 50 or 51 are listed, and edit and cancel work on row indices
+            // in this order.
+            ado.SetQuery = "select [id], [Kod], [Nazev], [V_vyr], [V_ost], [Rychlost], [Posuv], [KoefAs], [Zaloha] from HlasitostVyrobniOperace where [DelKod2] in (50, 51) ORDER BY [Rychlost] ASC,[Nazev] ASC,[Kod] ASC";
+            this.dgwData.DataSource = ado.ReturnDataTable();
+        }
+        private void btnVymazat_Click(object sender, EventArgs e)
+        {
+            if (!tpv.fce.EnableEditForUltimateVersion())
+                return;
+
+            int sel = tpv.fce.SelectedRow(this.dgwData);
+            if (sel == -1)
+                return;
+
+            // Reads the hidden column named "id" (D_IdNormativy), so that column name must stay
+            // "id".
+            int OldId = int.Parse(this.dgwData["id", sel].Value.ToString());
+            string Nazev = this.dgwData[D_Nazev.Name, sel].Value.ToString();
+            DialogResult dr = MessageBox.Show("Chystáte se stornovat operaci '" + Nazev + "'\nChcete pokračovat?", "Upozornění", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            if (dr != DialogResult.Yes)
+                return;
+
+            try
+            {
+                // The grid is reloaded only after the cancellation has succeeded, and the log
+                // entry is written only after the reload; a failure at any step skips the
+                // remaining steps and goes to ErrToLog.
+                tpv.fce.StornoDbItem("HlasitostVyrobniOperace", OldId);
+                LoadData();
+
+                tpv.log log = new tpv.log(this.Text, -1, 7, OldId);
+                log.UlozitLog();
+
+                MessageBox.Show("Položka byla stornována.", "Informace", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                new tpv.ErrToLog(ex, this.Text, true, "Upozornění");
+            }
+        }
+        private void btnEditovat_Click(object sender, EventArgs e)
+        {
+            if (!tpv.fce.EnableEditForUltimateVersion())
+                return;
+
+            try
+            {
+                int sel = tpv.fce.SelectedRow(this.dgwData);
+                if (sel == -1)
+                    return;
+
+                int OldId = int.Parse(this.dgwData["id", sel].Value.ToString());
+                string Kod = this.dgwData[D_Kod.Index, sel].FormattedValue.ToString();
+                string Nazev = this.dgwData[D_Nazev.Name, sel].Value.ToString();
+                // Cells are read through FormattedValue, and dots are turned into commas so the
+                // edit dialog gets decimals in comma form; Kod is not converted.
+                string VyrCas = this.dgwData[D_VyrCas.Name, sel].FormattedValue.ToString().Replace('.', ',');
+                string OstCas = this.dgwData[D_OstCas.Name, sel].FormattedValue.ToString().Replace('.', ',');
+                string ObryRych = this.dgwData[D_Rychlost.Name, sel].FormattedValue.ToString().Replace('.', ',');
+                string PosuvRych = this.dgwData[D_Posuv.Name, sel].FormattedValue.ToString().Replace('.', ',');
+                string KoefAs = this.dgwData[D_KoefAs.Name, sel].FormattedValue.ToString().Replace('.', ',');
+
+                frmNormativyObrobitelnostEdit frm = new frmNormativyObrobitelnostEdit(OldId, Kod, Nazev, VyrCas, OstCas, ObryRych, PosuvRych, KoefAs);
+                frm.StartPosition = FormStartPosition.CenterParent;
+                DialogResult dr = frm.ShowDialog();
+                if (dr == DialogResult.OK)
+                {
+                    // LoadData rebinds the grid and resets scrolling, so the scroll offset is
+                    // saved first and restored afterwards. If the reload returns fewer rows, sel
+                    // or the offset can fall outside the new row range; the catch below logs that
+                    // case.
+                    int FirstDisplayedScrollingRowIndex = this.dgwData.FirstDisplayedScrollingRowIndex;
+                    LoadData();
+                    this.dgwData.FirstDisplayedScrollingRowIndex = FirstDisplayedScrollingRowIndex;
+                    this.dgwData.Rows[sel].Selected = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                new tpv.ErrToLog(ex, this.Text, true, "Upozornění");
+            }
+        }
+        private void btnPridat_Click(object sender, EventArgs e)
+        {
+            if (!tpv.fce.EnableEditForUltimateVersion())
+                return;
+
+            frmNormativyObrobitelnostEdit frm = new frmNormativyObrobitelnostEdit();
+            frm.StartPosition = FormStartPosition.CenterParent;
+            DialogResult dr = frm.ShowDialog();
+            if (dr == DialogResult.OK)
+            {
+                LoadData();
+                // Selects the newly added row after the reload.
+                tpv.fce.SelectRowByLastId(this.dgwData, "HlasitostVyrobniOperace");
+            }
+        }
+
+    }
+}
