@@ -20,8 +20,8 @@ public sealed class AboutForm : Form
             this.lvModuly.Items.Add(tpv.Moduly.ToStringEnums((Enum)value));
         }
         FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
-        Text = (versionInfo.ProductName + " - " + tpv.ComboBinder.AssemblyInformationalProductVersion);
-        lblGradient1.Text = (versionInfo.ProductName + " - " + tpv.ComboBinder.AssemblyInformationalProductVersion);
+        Text = (versionInfo.ProductName + " - " + tpv.fce.AssemblyInformationalProductVersion);
+        lblGradient1.Text = (versionInfo.ProductName + " - " + tpv.fce.AssemblyInformationalProductVersion);
         Label buildLabel = this.lblBuild;
         string buildText = "Build databáze: ";
         // The database build is read from the database when the dialog loads, so it can differ

@@ -129,7 +129,7 @@ public sealed partial class MainForm : RibbonForm
             if (diares != DialogResult.OK) return;
 
             // -1 means no row is selected, so nothing is opened.
-            int irow = ComboBinder.SelectedRow(squery.dataGridView1);
+            int irow = fce.SelectedRow(squery.dataGridView1);
             if (irow == -1) return;
 
             // The type id is read from the selected row's formatted text; a non-numeric value
@@ -289,7 +289,7 @@ public sealed partial class MainForm : RibbonForm
 
         // The dialog may change the registration, so the title, status label and background are
         // refreshed after it closes.
-        ComboBinder.TitleForm(this, string.Empty);
+        fce.TitleForm(this, string.Empty);
 
         if (AppSettings.App_RegName != string.Empty) statusLabel.Visible = false;
 
@@ -357,7 +357,7 @@ public sealed partial class MainForm : RibbonForm
     {
         // The checks run in a fixed order: edition, then logged-on user, then admin rights. Each
         // failing check shows its own message.
-        if (!ComboBinder.EnableEditForUltimateVersion()) return;
+        if (!fce.EnableEditForUltimateVersion()) return;
 
         if (App.LogonName == string.Empty)
         {
@@ -474,7 +474,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OnBackupClick(object sender, EventArgs e)
     {
-        if (!ComboBinder.EnableEditForUltimateVersion()) return;
+        if (!fce.EnableEditForUltimateVersion()) return;
 
         frmBackup frmBackup1 = new frmBackup();
         frmBackup1.StartPosition = FormStartPosition.CenterParent;

@@ -334,7 +334,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenCalculationPerformanceEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypKalk.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypKalk.ToString()))
             return;
         TpvEdit.frmKalkVykonyEdit frm = new TpvEdit.frmKalkVykonyEdit();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -344,7 +344,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenDensityEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
             return;
         TpvEdit.frmHustota frm = new TpvEdit.frmHustota();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -354,7 +354,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTbcFiringEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
             return;
         TpvEdit.frmPaleniTBC frm = new TpvEdit.frmPaleniTBC();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -364,7 +364,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenHourRatesEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
             return;
         TpvEdit.frmHoraky frm = new TpvEdit.frmHoraky();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -374,7 +374,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenPropalNormsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
             return;
         TpvEdit.frmNormativyPropal frm = new TpvEdit.frmNormativyPropal();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -384,7 +384,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenBrowsingNormsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.VypHmotnosti.ToString()))
             return;
         TpvEdit.frmNormativyBrouseni frm = new TpvEdit.frmNormativyBrouseni();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -394,7 +394,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTbTransferEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Stehovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Stehovani.ToString()))
             return;
         TpvEdit.Stehovani.frmStehovaniTB frm = new TpvEdit.Stehovani.frmStehovaniTB();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -404,7 +404,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTransferSecondaryEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Stehovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Stehovani.ToString()))
             return;
         TpvEdit.frmStehovani2Ost frm = new TpvEdit.frmStehovani2Ost();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -414,7 +414,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenSecondTransferEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Stehovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Stehovani.ToString()))
             return;
         TpvEdit.frmStehovani2Ost frm = new TpvEdit.frmStehovani2Ost();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -424,7 +424,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenWeldingTbEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
             return;
         TpvEdit.frmSvarovaniTB frm = new TpvEdit.frmSvarovaniTB();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -434,7 +434,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenWeldingNormsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
             return;
         TpvEdit.frmNormativySvarovani frm = new TpvEdit.frmNormativySvarovani();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -444,7 +444,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenWeldingCoefficientsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
             return;
         TpvEdit.frmKoefSvar frm = new TpvEdit.frmKoefSvar();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -454,7 +454,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenWeldingWiresEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
             return;
         TpvEdit.frmSvarDraty frm = new TpvEdit.frmSvarDraty();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -464,7 +464,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenWeldingPositionsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
             return;
         TpvEdit.frmSvarPolohy frm = new TpvEdit.frmSvarPolohy();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -474,7 +474,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenWeldingBrowseEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.Svarovani.ToString()))
             return;
         TpvEdit.frmBrouseniSv frm = new TpvEdit.frmBrouseniSv();
         frm.ShowDialog();
@@ -483,7 +483,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenBendingCoefficientsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
             return;
         TpvEdit.frmOhybacky_Koef frm = new TpvEdit.frmOhybacky_Koef((int)(Dokumenty.TypVypoctu.OhybackaRoura));
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -493,7 +493,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenPanelBendingCoefficientsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
             return;
         TpvEdit.frmPanelOhyb_Koef frm = new TpvEdit.frmPanelOhyb_Koef((int)(Dokumenty.TypVypoctu.OhybacPlechu));
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -503,7 +503,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenOtCoefficientsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OCeloplech.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OCeloplech.ToString()))
             return;
         TpvEdit.frmOT_Koeficienty frm = new TpvEdit.frmOT_Koeficienty();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -513,7 +513,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenOtTransferEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OCeloplech.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OCeloplech.ToString()))
             return;
         TpvEdit.frmOT_Preneseni frm = new TpvEdit.frmOT_Preneseni();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -523,7 +523,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenPunchToolsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.DieKnipexH100.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.DieKnipexH100.ToString()))
             return;
         TpvEdit.frmVysekavac_Nastroje frm = new TpvEdit.frmVysekavac_Nastroje((int)(Dokumenty.TypVypoctu.Vysekavac));
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -533,7 +533,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenPunchToolsSecondEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.DieKnipexH100.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.DieKnipexH100.ToString()))
             return;
         TpvEdit.frmVysekavac_Nastroje frm = new TpvEdit.frmVysekavac_Nastroje((int)(Dokumenty.TypVypoctu.Vysekavac2));
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -543,7 +543,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenClampPartCategoriesEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
             return;
         TpvEdit.frmKlempDilyKategorie frm = new TpvEdit.frmKlempDilyKategorie();
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -553,7 +553,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenClampPartCoefficientsEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
             return;
         TpvEdit.frmKlempDilyKoeficienty frm = new TpvEdit.frmKlempDilyKoeficienty((int)(Dokumenty.TypVypoctu.PakamoKlempy));
         frm.StartPosition = FormStartPosition.CenterParent;
@@ -563,7 +563,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenClampPartMaterialEdit(object sender, EventArgs e)
     {
-        if (!ComboBinder.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
+        if (!fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.OhybaceraznaTR.ToString()))
             return;
         TpvEdit.frmKlempDilyTlMat frm = new TpvEdit.frmKlempDilyTlMat();
         frm.StartPosition = FormStartPosition.CenterParent;

@@ -3039,7 +3039,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
 
     private void ShowModuleDialog(tpv.ModulyProg.ModulyProgramu module, Func<Form> createDialog)
     {
-        if (!ComboBinder.HlaskaONeregModulu(module.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(module.ToString()))
         {
             return;
         }

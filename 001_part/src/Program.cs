@@ -118,7 +118,7 @@ public sealed partial class MainForm : RibbonForm
     {
         // An empty registration user gets the frmHlaska dialog instead of the feedback page; only
         // a non-empty user reaches the web page.
-        if (tpv.ComboBinder.RegistrationUser() == "")
+        if (tpv.fce.RegistrationUser() == "")
         {
 
             tpv.frmHlaska f = new tpv.frmHlaska();
@@ -198,7 +198,7 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenTurnCoefficientsLevel1(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
             return;
 
         TpvEdit.frmTrObroKoeficienty f = new TpvEdit.frmTrObroKoeficienty(1);
@@ -211,7 +211,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurnClampingLevel1(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
             return;
 
         TpvEdit.frmTrObroUpinani4 f = new TpvEdit.frmTrObroUpinani4(1);
@@ -222,7 +222,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenLatheToolingLevel1(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
             return;
 
         // Unlike its neighbours, this editor takes no variant number, but it is still gated by the
@@ -235,7 +235,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenDrillsLevel1(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
             return;
         TpvEdit.frmVrtaky f = new TpvEdit.frmVrtaky(1);
         f.StartPosition = FormStartPosition.CenterParent;
@@ -245,7 +245,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenDrillDeburringLevel1(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
             return;
 
         TpvEdit.frmVrtaniOdjehleni f = new TpvEdit.frmVrtaniOdjehleni(1);
@@ -256,7 +256,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenThreadingToolsLevel1(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_soustruh.ToString()))
             return;
 
         TpvEdit.frmZavitniky f = new TpvEdit.frmZavitniky(1);
@@ -275,7 +275,7 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenTurnCoefficientsLevel3(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
             return;
 
         TpvEdit.frmTrObroKoeficienty f = new TpvEdit.frmTrObroKoeficienty(3);
@@ -286,7 +286,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurnClampingLevel3(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
             return;
 
         TpvEdit.frmTrObroUpinani4 f = new TpvEdit.frmTrObroUpinani4(3);
@@ -297,7 +297,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenDrillDeburringLevel3(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
             return;
 
         TpvEdit.frmVrtaniOdjehleni f = new TpvEdit.frmVrtaniOdjehleni(3);
@@ -308,7 +308,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenThreadingToolsLevel3(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_preceni.ToString()))
             return;
 
         TpvEdit.frmZavitniky f = new TpvEdit.frmZavitniky(3);
@@ -325,7 +325,7 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenTurnCoefficientsLevel4(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_frezovani.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_frezovani.ToString()))
             return;
 
         TpvEdit.frmTrObroKoeficienty f = new TpvEdit.frmTrObroKoeficienty(4);
@@ -336,7 +336,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurningEditLevel4(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_frezovani.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_frezovani.ToString()))
             return;
         TpvEdit.frmSoustruzeniEdit f = new TpvEdit.frmSoustruzeniEdit(4);
         f.StartPosition = FormStartPosition.CenterParent;
@@ -346,7 +346,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenThreadingToolsLevel4(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_frezovani.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_frezovani.ToString()))
             return;
 
         TpvEdit.frmZavitniky f = new TpvEdit.frmZavitniky(4);
@@ -361,7 +361,7 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenTurningEditLevel2(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soust_Upinani_CNC.ToString()))
             return;
 
         TpvEdit.frmSoustruzeniEdit f = new TpvEdit.frmSoustruzeniEdit(2);
@@ -376,7 +376,7 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenMillingLevel15(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
             return;
 
         TpvEdit.frmFrezy f = new TpvEdit.frmFrezy(15);
@@ -387,7 +387,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurnClampingLevel15(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
             return;
 
         TpvEdit.frmTrObroUpinani4 f = new TpvEdit.frmTrObroUpinani4(15);
@@ -398,7 +398,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurningEditLevel15(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
             return;
 
         TpvEdit.frmSoustruzeniEdit f = new TpvEdit.frmSoustruzeniEdit(15);
@@ -409,7 +409,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurningTableLevel15(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
             return;
 
         TpvEdit.frmSoustrTa11 f = new TpvEdit.frmSoustrTa11(15);
@@ -420,7 +420,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenThreadingToolsLevel15(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Frezovani_CNC.ToString()))
             return;
 
         TpvEdit.frmZavitniky f = new TpvEdit.frmZavitniky(15);
@@ -431,7 +431,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurnClampingLevel17(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
             return;
 
         TpvEdit.frmTrObroUpinani4 f = new TpvEdit.frmTrObroUpinani4(17);
@@ -442,7 +442,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurningEditLevel17(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
             return;
 
         TpvEdit.frmSoustruzeniEdit f = new TpvEdit.frmSoustruzeniEdit(17);
@@ -453,7 +453,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurningTableLevel17(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
             return;
 
         TpvEdit.frmSoustrTa11 f = new TpvEdit.frmSoustrTa11(17);
@@ -464,7 +464,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenThreadingToolsLevel17(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Zavitovani_CNC.ToString()))
             return;
 
         TpvEdit.frmZavitniky f = new TpvEdit.frmZavitniky(17);
@@ -480,7 +480,7 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenGrindersLevel13(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_brouseni.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_brouseni.ToString()))
             return;
 
         TpvEdit.frmBrusky f = new TpvEdit.frmBrusky(13);
@@ -491,7 +491,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenGrindersLevel39(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_brouseni.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_brouseni.ToString()))
             return;
 
         TpvEdit.frmBrusky f = new TpvEdit.frmBrusky(39);
@@ -502,7 +502,7 @@ public sealed partial class MainForm : RibbonForm
 
     private void OpenTurnClampingLevel13(object a, EventArgs e)
     {
-        if (!tpv.ComboBinder.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_brouseni.ToString()))
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.RN_Upinani_brouseni.ToString()))
             return;
 
         TpvEdit.frmTrObroUpinani4 f = new TpvEdit.frmTrObroUpinani4(13);

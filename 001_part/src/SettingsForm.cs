@@ -300,7 +300,7 @@ public sealed class SettingsForm : Form
                 }
 
                 string s1;
-                s1 = tpv.ComboBinder.dbName();
+                s1 = tpv.fce.dbName();
                 if (!File.Exists(txtCesta.Text + StringLookup.nk(717639460) + s1))
                 {
                     errorProvider1.SetError(txtCesta, string.Format(StringLookup.nk(717645436), s1));
@@ -309,7 +309,7 @@ public sealed class SettingsForm : Form
                 }
 
 
-                s1 = tpv.ComboBinder.dbSaveName();
+                s1 = tpv.fce.dbSaveName();
                 if (!File.Exists(txtCesta.Text + StringLookup.nk(717639460) + s1))
                 {
                     errorProvider1.SetError(txtCesta, string.Format(StringLookup.nk(717645436), s1));
@@ -323,7 +323,7 @@ public sealed class SettingsForm : Form
 
             
 
-            cxml.Path = tpv.ComboBinder.pathToFile();
+            cxml.Path = tpv.fce.pathToFile();
 
             AppSettings.WriteValue(AppSettings.RegKey.auto.ToString(), chkCasovyPpv.Checked.ToString(), cxml, myRegistry);
 
@@ -1587,7 +1587,7 @@ public sealed class SettingsForm : Form
             cmbTypyDetailu.DataSource = dt;
             cmbTypyDetailu.DisplayMember = dt.Columns[1].ToString();
             cmbTypyDetailu.ValueMember = dt.Columns[2].ToString();
-            string sFormat = tpv.ComboBinder.GetFormat();
+            string sFormat = tpv.fce.GetFormat();
             try
             {
                 cmbTypyDetailu.SelectedValue = sFormat;
@@ -1605,49 +1605,49 @@ public sealed class SettingsForm : Form
             cmbZikac.DataSource = dt;
             cmbZikac.DisplayMember = dt.Columns[1].ToString();
             cmbZikac.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboPila(cmbZikac);
+            tpv.fce.SetComboPila(cmbZikac);
 
             dt = ds.Tables[2];
             cmbCasy.DataSource = dt;
             cmbCasy.DisplayMember = StringLookup.nk(717642876);
             cmbCasy.ValueMember = StringLookup.nk(717638561);
-            tpv.ComboBinder.SetComboObrobId(cmbCasy);
+            tpv.fce.SetComboObrobId(cmbCasy);
 
             dt = ds.Tables[3];
             cmbHustota.DataSource = dt;
             cmbHustota.DisplayMember = dt.Columns["komentar"].ToString();
             cmbHustota.ValueMember = dt.Columns["idSteh"].ToString();
-            tpv.ComboBinder.SetComboHustota(cmbHustota);
+            tpv.fce.SetComboHustota(cmbHustota);
 
             dt = ds.Tables[4];
             cmbZaclonka.DataSource = dt;
             cmbZaclonka.DisplayMember = dt.Columns[1].ToString();
             cmbZaclonka.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboTryskani(cmbZaclonka);
+            tpv.fce.SetComboTryskani(cmbZaclonka);
 
             dt = ds.Tables[5];
             cmbPota.DataSource = dt;
             cmbPota.DisplayMember = dt.Columns[1].ToString();
             cmbPota.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboHoraky(cmbPota);
+            tpv.fce.SetComboHoraky(cmbPota);
 
             dt = ds.Tables[6];
             cmbExcentrikovy.DataSource = dt;
             ado.ReturnDataTable();
             cmbExcentrikovy.DisplayMember = dt.Columns[1].ToString();
             cmbExcentrikovy.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboZpusobPal(cmbExcentrikovy);
+            tpv.fce.SetComboZpusobPal(cmbExcentrikovy);
 
             dt = ds.Tables[7];
             nuzComboBox.DataSource = dt;
             nuzComboBox.DisplayMember = StringLookup.nk(717642820);
             nuzComboBox.ValueMember = StringLookup.nk(717638561);
-            tpv.ComboBinder.SetComboNuz(nuzComboBox);
+            tpv.fce.SetComboNuz(nuzComboBox);
 
             dt = ds.Tables[8];
             drsnostComboBox.DisplayMember = StringLookup.nk(717642826);
             drsnostComboBox.DataSource = dt;
-            tpv.ComboBinder.SetComboDrsnost(drsnostComboBox);
+            tpv.fce.SetComboDrsnost(drsnostComboBox);
 
 
             // spolehlivost
@@ -1655,25 +1655,25 @@ public sealed class SettingsForm : Form
             cmbZpusobSvar.DataSource = dt;
             cmbZpusobSvar.DisplayMember = dt.Columns[1].ToString();
             cmbZpusobSvar.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboZpusobSvar(cmbZpusobSvar);
+            tpv.fce.SetComboZpusobSvar(cmbZpusobSvar);
 
             dt = ds.Tables[10];
             cmbProfil.DataSource = dt;
             cmbProfil.DisplayMember = dt.Columns[1].ToString();
             cmbProfil.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboProfil(cmbProfil);
+            tpv.fce.SetComboProfil(cmbProfil);
 
             dt = ds.Tables[11];
             cmbProfilOst.DataSource = dt;
             cmbProfilOst.DisplayMember = dt.Columns[1].ToString();
             cmbProfilOst.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboProfilOst(cmbProfilOst);
+            tpv.fce.SetComboProfilOst(cmbProfilOst);
 
             dt = ds.Tables[12];
             cmbZpusobStehovani.DataSource = dt;
             cmbZpusobStehovani.DisplayMember = dt.Columns[1].ToString();
             cmbZpusobStehovani.ValueMember = dt.Columns[0].ToString();
-            tpv.ComboBinder.SetComboZpusobSteh(cmbZpusobStehovani);
+            tpv.fce.SetComboZpusobSteh(cmbZpusobStehovani);
 
             // normy
             mydgNormyTabulky.DataSource = ds.Tables[13];

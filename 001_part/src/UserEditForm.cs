@@ -327,7 +327,7 @@ public sealed class UserEditForm : Form
 
                     sQLite.AddParameter("@name", this.txtJmeno.Text.Trim());
 
-                    string text = ComboBinder.GeneratePasswordHash2(this.txtHeslo.Text.Trim());
+                    string text = fce.GeneratePasswordHash2(this.txtHeslo.Text.Trim());
 
                     sQLite.AddParameter("@password", text);
 
@@ -353,7 +353,7 @@ public sealed class UserEditForm : Form
                     {
                         sQLite.SetQuery = "UPDATE tpv_user SET name = @name,password = @password, wrongLogon = @wrongLogon, temporaryBanned = @temporaryBanned, is_publisher = @is_publisher, lastLogon = @lastLogon, pc = @pc, login_pc = @login_pc, last_app_user = @last_app_user WHERE id = @id";
 
-                        string text2 = ComboBinder.GeneratePasswordHash2(this.txtHeslo.Text.Trim());
+                        string text2 = fce.GeneratePasswordHash2(this.txtHeslo.Text.Trim());
 
                         sQLite.AddParameter("@password", text2);
                     }

@@ -82,7 +82,7 @@ public sealed class UserManagementForm : Form
     //Edit
     private void OnEditUserClick(object sender, EventArgs e)
     {
-        int rowIndex = ComboBinder.SelectedRow(this.dataGridViewUsers);
+        int rowIndex = tpv.fce.SelectedRow(this.dataGridViewUsers);
         if (rowIndex == -1)
         {
             return;
@@ -112,7 +112,7 @@ public sealed class UserManagementForm : Form
     //Vymaze uzivatele
     private void OnDeleteUserClick(object sender, EventArgs e)
     {
-        int rowIndex = ComboBinder.SelectedRow(this.dataGridViewUsers);
+        int rowIndex = tpv.fce.SelectedRow(this.dataGridViewUsers);
         if (rowIndex == -1)
         {
             return;
@@ -260,7 +260,7 @@ public sealed class UserManagementForm : Form
         this.buttonPassword.Text = StringLookup.nk(717651327);
         this.buttonPassword.Click += new EventHandler((sender, e) =>
         {
-            int rowIndex = ComboBinder.SelectedRow(this.dataGridViewUsers);
+            int rowIndex = tpv.fce.SelectedRow(this.dataGridViewUsers);
             if (rowIndex == -1)
             {
                 return;
@@ -279,7 +279,7 @@ public sealed class UserManagementForm : Form
                     return;
                 }
                 tpv.AdoSQLite adoSQLite1 = new tpv.AdoSQLite();
-                string passwordHash = ComboBinder.GeneratePasswordHash2(inputBoxResult1.Text);
+                string passwordHash = tpv.fce.GeneratePasswordHash2(inputBoxResult1.Text);
                 adoSQLite1.SetQuery =
                   StringLookup.nk(717651739);
                 adoSQLite1.AddParameter(StringLookup.nk(717651817), userId);

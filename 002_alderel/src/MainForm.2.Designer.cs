@@ -16,7 +16,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         TextBox102.Text = "";
         TextBox96.Text = "";
 
-        if (tpv.Helpers.IsDouble(TextBox60.Text) && tpv.Helpers.IsDouble(TextBox56.Text))
+        if (tpv.fce.IsDouble(TextBox60.Text) && tpv.fce.IsDouble(TextBox56.Text))
         {
             double Zb = double.Parse(NumericUpDown20.Value.ToString("0.####"));
             double aps = double.Parse(TextBox59.Text);
@@ -24,12 +24,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
             double VC = double.Parse(TextBox56.Text) * 1000d / (double.Parse(TextBox60.Text) * Math.PI);
             TextBox102.Text = VC.ToString("0.####");
 
-            if (tpv.Helpers.IsDouble(TextBox62.Text))
+            if (tpv.fce.IsDouble(TextBox62.Text))
             {
                 double fm = VC * double.Parse(TextBox62.Text);
                 TextBox61.Text = fm.ToString("0.###");
 
-                if (tpv.Helpers.IsDouble(TextBox58.Text))
+                if (tpv.fce.IsDouble(TextBox58.Text))
                 {
                     double Mc = double.Parse(TextBox58.Text) * Math.PI * double.Parse(TextBox60.Text) / (1000d * double.Parse(TextBox56.Text) * double.Parse(TextBox62.Text));
                     Mc = Mc * Zb;
@@ -53,7 +53,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         TextBox101.Text = "";
         TextBox95.Text = "";
 
-        if (tpv.Helpers.IsDouble(TextBox54.Text) && tpv.Helpers.IsDouble(TextBox52.Text))
+        if (tpv.fce.IsDouble(TextBox54.Text) && tpv.fce.IsDouble(TextBox52.Text))
         {
             double Zb = double.Parse(NumericUpDown20.Value.ToString("0.####"));
             double aps = double.Parse(TextBox59.Text);
@@ -61,12 +61,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
             double VC = double.Parse(TextBox52.Text) * 1000d / (double.Parse(TextBox54.Text) * Math.PI);
             TextBox101.Text = VC.ToString("0.####");
 
-            if (tpv.Helpers.IsDouble(TextBox51.Text))
+            if (tpv.fce.IsDouble(TextBox51.Text))
             {
                 double fm = VC * double.Parse(TextBox51.Text);
                 TextBox53.Text = fm.ToString("0.###");
 
-                if (tpv.Helpers.IsDouble(TextBox55.Text))
+                if (tpv.fce.IsDouble(TextBox55.Text))
                 {
                     double Mc = double.Parse(TextBox55.Text) * Math.PI * double.Parse(TextBox54.Text) / (1000d * double.Parse(TextBox52.Text) * double.Parse(TextBox51.Text));
                     Mc = Mc * Zb;
@@ -90,7 +90,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         TextBox125.Text = "";
         TextBox128.Text = "";
 
-        if (tpv.Helpers.IsDouble(TextBox127.Text) && tpv.Helpers.IsDouble(TextBox124.Text))
+        if (tpv.fce.IsDouble(TextBox127.Text) && tpv.fce.IsDouble(TextBox124.Text))
         {
             double Zb = double.Parse(NumericUpDown20.Value.ToString("0.####"));
             double aps = double.Parse(TextBox59.Text);
@@ -98,12 +98,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
             double VC = double.Parse(TextBox124.Text) * 1000d / (double.Parse(TextBox127.Text) * Math.PI);
             TextBox125.Text = VC.ToString("0.####");
 
-            if (tpv.Helpers.IsDouble(TextBox123.Text))
+            if (tpv.fce.IsDouble(TextBox123.Text))
             {
                 double fm = VC * double.Parse(TextBox123.Text);
                 TextBox126.Text = fm.ToString("0.###");
 
-                if (tpv.Helpers.IsDouble(TextBox129.Text))
+                if (tpv.fce.IsDouble(TextBox129.Text))
                 {
                     double Mc = double.Parse(TextBox129.Text) * Math.PI * double.Parse(TextBox127.Text) / (1000d * double.Parse(TextBox124.Text) * double.Parse(TextBox123.Text));
                     Mc = Mc * Zb;
@@ -122,11 +122,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         double dpp = 0;
         double dsp = 0;
 
-        if (tpv.Helpers.IsDouble(TextBox96.Text))
+        if (tpv.fce.IsDouble(TextBox96.Text))
             dpb = double.Parse(TextBox96.Text);
-        if (tpv.Helpers.IsDouble(TextBox95.Text))
+        if (tpv.fce.IsDouble(TextBox95.Text))
             dpp = double.Parse(TextBox95.Text);
-        if (tpv.Helpers.IsDouble(TextBox128.Text))
+        if (tpv.fce.IsDouble(TextBox128.Text))
             dsp = double.Parse(TextBox128.Text);
 
         TextBox57.Text = (dpb + dpp + dsp).ToString("0.###");
@@ -160,7 +160,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         TextBox73.Text = "";
         TextBox98.Text = "";
 
-        if (tpv.Helpers.IsDouble(TextBox72.Text) && tpv.Helpers.IsDouble(TextBox68.Text))
+        if (tpv.fce.IsDouble(TextBox72.Text) && tpv.fce.IsDouble(TextBox68.Text))
         {
             double Zb = double.Parse(NumericUpDown21.Value.ToString("0.####"));
             double apcp = double.Parse(TextBox71.Text);
@@ -169,12 +169,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
             double VC = double.Parse(TextBox68.Text) * 1000d / (double.Parse(TextBox72.Text) * Math.PI);
             TextBox104.Text = VC.ToString("0.####");
 
-            if (tpv.Helpers.IsDouble(TextBox74.Text))
+            if (tpv.fce.IsDouble(TextBox74.Text))
             {
                 double fm = VC * double.Parse(TextBox74.Text) * double.Parse(NumericUpDown24.Value.ToString("0.####"));
                 TextBox73.Text = fm.ToString("0.###");
 
-                if (tpv.Helpers.IsDouble(TextBox70.Text))
+                if (tpv.fce.IsDouble(TextBox70.Text))
                 {
                     double Mc = double.Parse(TextBox70.Text) / (VC * double.Parse(TextBox74.Text) * double.Parse(NumericUpDown24.Value.ToString("0.####")));
                     Mc = Mc * Zb;
@@ -199,7 +199,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         TextBox65.Text = "";
         TextBox97.Text = "";
 
-        if (tpv.Helpers.IsDouble(TextBox66.Text) && tpv.Helpers.IsDouble(TextBox64.Text))
+        if (tpv.fce.IsDouble(TextBox66.Text) && tpv.fce.IsDouble(TextBox64.Text))
         {
             double Zb = double.Parse(NumericUpDown21.Value.ToString("0.####"));
             double apcp = double.Parse(TextBox71.Text);
@@ -208,12 +208,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
             double VC = double.Parse(TextBox64.Text) * 1000d / (double.Parse(TextBox66.Text) * Math.PI);
             TextBox103.Text = VC.ToString("0.####");
 
-            if (tpv.Helpers.IsDouble(TextBox63.Text))
+            if (tpv.fce.IsDouble(TextBox63.Text))
             {
                 double fm = VC * double.Parse(TextBox63.Text) * double.Parse(NumericUpDown22.Value.ToString("0.####"));
                 TextBox65.Text = fm.ToString("0.###");
 
-                if (tpv.Helpers.IsDouble(TextBox67.Text))
+                if (tpv.fce.IsDouble(TextBox67.Text))
                 {
                     double Mc = double.Parse(TextBox67.Text) / (VC * double.Parse(TextBox63.Text) * double.Parse(NumericUpDown22.Value.ToString("0.####")));
                     Mc = Mc * Zb;
@@ -232,9 +232,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         double dpv = 0;
         double dp = 0;
 
-        if (tpv.Helpers.IsDouble(TextBox98.Text))
+        if (tpv.fce.IsDouble(TextBox98.Text))
             dpv = double.Parse(TextBox98.Text);
-        if (tpv.Helpers.IsDouble(TextBox97.Text))
+        if (tpv.fce.IsDouble(TextBox97.Text))
             dp = double.Parse(TextBox97.Text);
 
         TextBox69.Text = (dpv + dp).ToString("0.###");
@@ -279,7 +279,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 
         if (r == DialogResult.OK)
         {
-            int ri = tpv.Helpers.SelectedRow(f.RowsGrid);
+            int ri = tpv.fce.SelectedRow(f.RowsGrid);
             if (ri != -1)
             {
                 ComboBox47.SelectedValue = f.RowsGrid["IT", ri].FormattedValue.ToString();
@@ -291,12 +291,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         double dpl = 0;
         double dpp = 0;
 
-        if (tpv.Helpers.IsDouble(TextBoxTol03.Text))
+        if (tpv.fce.IsDouble(TextBoxTol03.Text))
             dpl = double.Parse(TextBoxTol03.Text);
         else if (TextBoxTol03.Cislo != -1)
             dpl = TextBoxTol03.Cislo;
 
-        if (tpv.Helpers.IsDouble(TextBox110.Text))
+        if (tpv.fce.IsDouble(TextBox110.Text))
             dpp = double.Parse(TextBox110.Text);
 
         alderel.frm_Brouseni_Pridavky f = new alderel.frm_Brouseni_Pridavky(true, ContextId, dpl, dpp);
@@ -316,12 +316,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         double dpl = 0;
         double dpp = 0;
 
-        if (tpv.Helpers.IsDouble(TextBoxTol04.Text))
+        if (tpv.fce.IsDouble(TextBoxTol04.Text))
             dpl = double.Parse(TextBoxTol04.Text);
         else if (TextBoxTol04.Cislo != -1)
             dpl = TextBoxTol04.Cislo;
 
-        if (tpv.Helpers.IsDouble(TextBox113.Text))
+        if (tpv.fce.IsDouble(TextBox113.Text))
             dpp = double.Parse(TextBox113.Text);
 
         alderel.frm_Brouseni_Pridavky f = new alderel.frm_Brouseni_Pridavky(true, ContextId, dpl, dpp);
@@ -342,7 +342,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 
         if (r == DialogResult.OK)
         {
-            int ri = tpv.Helpers.SelectedRow(f.RowsGrid);
+            int ri = tpv.fce.SelectedRow(f.RowsGrid);
             if (ri != -1)
             {
                 ComboBox50.SelectedValue = f.RowsGrid["IT", ri].FormattedValue.ToString();
@@ -353,7 +353,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
     {
         double d = 0;
 
-        if (tpv.Helpers.IsDouble(TextBoxTol03.Text))
+        if (tpv.fce.IsDouble(TextBoxTol03.Text))
             d = double.Parse(TextBoxTol03.Text);
 
         Tolerance.frm_ToleranceIT f = new Tolerance.frm_ToleranceIT(d);
@@ -363,7 +363,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
     private void OnSecondToleranceClick(object sender, EventArgs e)
     {
         double d = 0;
-        if (tpv.Helpers.IsDouble(TextBoxTol04.Text))
+        if (tpv.fce.IsDouble(TextBoxTol04.Text))
             d = double.Parse(TextBoxTol04.Text);
 
         Tolerance.frm_ToleranceIT f = new Tolerance.frm_ToleranceIT(d);
@@ -463,7 +463,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 
         if (r == DialogResult.OK)
         {
-            int ri = tpv.Helpers.SelectedRow(f.ItemsGrid);
+            int ri = tpv.fce.SelectedRow(f.ItemsGrid);
             if (ri != -1)
             {
                 ComboBox62.SelectedValue = f.ItemComboBox.SelectedValue;
@@ -480,7 +480,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 
         if (r == DialogResult.OK)
         {
-            int ri = tpv.Helpers.SelectedRow(f.ItemsGrid);
+            int ri = tpv.fce.SelectedRow(f.ItemsGrid);
             if (ri != -1)
             {
                 ComboBox65.SelectedValue = f.ItemComboBox.SelectedValue;

@@ -67,10 +67,10 @@ public sealed partial class MainForm : Form
 					TextBox02.Text = DataGridViewRow01.Cells[StringTable.GetText(538157894)].Value.ToString();
 					ComboBox05.SelectedValue = DataGridViewRow01.Cells[StringTable.GetText(538157092)].Value.ToString();
 					ComboBox06.Text = DataGridViewRow01.Cells[StringTable.GetText(538165377)].Value.ToString();
-					// This flag goes through tpv.Helpers.ConvertToBool, while the radio flag below
+					// This flag goes through tpv.fce.ConvertToBool, while the radio flag below
 					// uses bool.Parse, which accepts only "True" or "False" and throws on anything
 					// else, including an empty cell.
-					CheckBox04.Checked = tpv.Helpers.ConvertToBool(DataGridViewRow01.Cells[StringTable.GetText(538157207)].FormattedValue.ToString());
+					CheckBox04.Checked = tpv.fce.ConvertToBool(DataGridViewRow01.Cells[StringTable.GetText(538157207)].FormattedValue.ToString());
 					// The second radio button is always set to the negation of the same cell, so
 					// exactly one of the pair ends up checked whatever order the setters run in.
 					AltModeRadio.Checked = bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
@@ -135,7 +135,7 @@ public sealed partial class MainForm : Form
 						TextBox106.Text = DataGridViewRow01.Cells[StringTable.GetText(538157894)].Value.ToString();
 						ComboBox43.SelectedValue = DataGridViewRow01.Cells[StringTable.GetText(538157092)].Value.ToString();
 						ComboBox44.Text = DataGridViewRow01.Cells[StringTable.GetText(538165377)].Value.ToString();
-						CheckBox11.Checked = tpv.Helpers.ConvertToBool(DataGridViewRow01.Cells[StringTable.GetText(538157207)].FormattedValue.ToString());
+						CheckBox11.Checked = tpv.fce.ConvertToBool(DataGridViewRow01.Cells[StringTable.GetText(538157207)].FormattedValue.ToString());
 						RadioButton08.Checked = bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
 						RadioButton07.Checked = ! bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
 						SecondNoteTextBox.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
@@ -193,7 +193,7 @@ public sealed partial class MainForm : Form
 							ComboBox08.SelectedValue = DataGridViewRow01.Cells[StringTable.GetText(538157092)].Value.ToString();
 							ComboBox09.Text = DataGridViewRow01.Cells[StringTable.GetText(538165377)].Value.ToString();
 							TextBox04.Text = DataGridViewRow01.Cells[StringTable.GetText(538157894)].Value.ToString();
-							CheckBox05.Checked = tpv.Helpers.ConvertToBool(DataGridViewRow01.Cells[StringTable.GetText(538157207)].FormattedValue.ToString());
+							CheckBox05.Checked = tpv.fce.ConvertToBool(DataGridViewRow01.Cells[StringTable.GetText(538157207)].FormattedValue.ToString());
 							TextBox77.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
 							// An empty cell counts as true, so RadioButton12 is the default
 							// choice. Because || short-circuits, bool.Parse never sees the empty
@@ -291,7 +291,7 @@ public sealed partial class MainForm : Form
 										// NullSafeToString is checked first so that a combo with
 										// no selected value skips the split instead of throwing on
 										// SelectedValue.ToString().
-										if (((tpv.Helpers.NullSafeToString(ComboBox01.SelectedValue) != (string.Empty)) && (ComboBox01.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
+										if (((tpv.fce.NullSafeToString(ComboBox01.SelectedValue) != (string.Empty)) && (ComboBox01.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 										{
 											string[] valueParts = DataGridViewRow01.Cells[StringTable.GetText(538158971)].FormattedValue.ToString().Split((new char[] { '/' }));
 											string[] codeParts = DataGridViewRow01.Cells[StringTable.GetText(538165487)].FormattedValue.ToString().Split((new char[] { '/' }));
@@ -385,11 +385,11 @@ public sealed partial class MainForm : Form
 															// ComboBox45 is set only when the cell text is an
 															// integer; otherwise it keeps whatever selection it
 															// already had.
-															if (tpv.Helpers.IsInteger(comboValue))
+															if (tpv.fce.IsInteger(comboValue))
 															{
 																ComboBox45.SelectedValue = comboValue;
 															}
-															if (((tpv.Helpers.NullSafeToString(ComboBox21.SelectedValue) != (string.Empty)) && (ComboBox21.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
+															if (((tpv.fce.NullSafeToString(ComboBox21.SelectedValue) != (string.Empty)) && (ComboBox21.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 															{
 																string[] valueParts = DataGridViewRow01.Cells[StringTable.GetText(538158971)].FormattedValue.ToString().Split((new char[] { '/' }));
 																string[] codeParts = DataGridViewRow01.Cells[StringTable.GetText(538165487)].FormattedValue.ToString().Split((new char[] { '/' }));

@@ -18,7 +18,7 @@ public sealed partial class MainForm : Form
 		DialogResult dialogResult = form.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int row = Helpers.SelectedRow(form.ItemGrid);
+			int row = fce.SelectedRow(form.ItemGrid);
 			AdoSQLite adoSQLite = new AdoSQLite();
 			// AltModeRadio picks which of the two factor queries runs. Both queries are keyed by
 			// the unit chosen in ComboBox04.
@@ -31,7 +31,7 @@ public sealed partial class MainForm : Form
 				adoSQLite.SetQuery = StringTable.GetText(538121685);
 			}
 			adoSQLite.AddParameter(StringTable.GetText(538150838), ((ListControl)this.ComboBox04).SelectedValue);
-			double factor = Helpers.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
+			double factor = fce.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
 			string kind = form.ItemGrid[StringTable.GetText(538165377), row].FormattedValue.ToString();
 			// For this kind only the first grid row is shown. The selected-row fields are cleared
 			// so that values from an earlier pick do not stay on screen.
@@ -70,7 +70,7 @@ public sealed partial class MainForm : Form
 		DialogResult dialogResult = form.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int row = Helpers.SelectedRow(form.ItemGrid);
+			int row = fce.SelectedRow(form.ItemGrid);
 			string kind = form.ItemGrid[StringTable.GetText(538165377), row].FormattedValue.ToString();
 			AdoSQLite adoSQLite = new AdoSQLite();
 			if (this.RadioButton12.Checked)
@@ -82,7 +82,7 @@ public sealed partial class MainForm : Form
 				adoSQLite.SetQuery = StringTable.GetText(538121685);
 			}
 			adoSQLite.AddParameter(StringTable.GetText(538150838), ((ListControl)this.ComboBox07).SelectedValue);
-			double factor = Helpers.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
+			double factor = fce.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
 			if (kind == StringTable.GetText(538150410))
 			{
 				this.Group2FirstValue.Text = (double.Parse(form.ItemGrid[StringTable.GetText(538165426), 0].FormattedValue.ToString()) / factor).ToString(StringTable.GetText(538178269));
@@ -115,7 +115,7 @@ public sealed partial class MainForm : Form
 		DialogResult dialogResult = form.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int row = Helpers.SelectedRow(form.ItemGrid);
+			int row = fce.SelectedRow(form.ItemGrid);
 			string kind = form.ItemGrid[StringTable.GetText(538165377), row].FormattedValue.ToString();
 			AdoSQLite adoSQLite = new AdoSQLite();
 			if (this.RadioButton08.Checked)
@@ -127,7 +127,7 @@ public sealed partial class MainForm : Form
 				adoSQLite.SetQuery = StringTable.GetText(538121685);
 			}
 			adoSQLite.AddParameter(StringTable.GetText(538150838), ((ListControl)this.ComboBox42).SelectedValue);
-			double factor = Helpers.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
+			double factor = fce.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
 			if (kind == StringTable.GetText(538150410))
 			{
 				this.Group3FirstValue.Text = (double.Parse(form.ItemGrid[StringTable.GetText(538165426), 0].FormattedValue.ToString()) / factor).ToString(StringTable.GetText(538178269));
@@ -169,13 +169,13 @@ public sealed partial class MainForm : Form
 		DialogResult dialogResult = dialog.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int row = Helpers.SelectedRow(dialog.PickerGrid);
+			int row = fce.SelectedRow(dialog.PickerGrid);
 			if (row != -1)
 			{
 				AdoSQLite adoSQLite = new AdoSQLite();
 				adoSQLite.SetQuery = StringTable.GetText(538121242);
 				adoSQLite.AddParameter(StringTable.GetText(538150838), ((ListControl)this.ComboBox02).SelectedValue);
-				double factor = Helpers.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
+				double factor = fce.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
 				this.Group4Value.Text = (double.Parse(dialog.PickerGrid[StringTable.GetText(538142392), row].FormattedValue.ToString()) / factor).ToString(StringTable.GetText(538178269));
 				this.Group4Code.Text = dialog.PickerGrid[StringTable.GetText(538142451), row].FormattedValue.ToString();
 			}
@@ -192,13 +192,13 @@ public sealed partial class MainForm : Form
 		DialogResult dialogResult = dialog.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int row = Helpers.SelectedRow(dialog.PickerGrid);
+			int row = fce.SelectedRow(dialog.PickerGrid);
 			if (row != -1)
 			{
 				AdoSQLite adoSQLite = new AdoSQLite();
 				adoSQLite.SetQuery = StringTable.GetText(538121242);
 				adoSQLite.AddParameter(StringTable.GetText(538150838), ((ListControl)this.ComboBox23).SelectedValue);
-				double factor = Helpers.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
+				double factor = fce.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
 				this.Group5Value.Text = (double.Parse(dialog.PickerGrid[StringTable.GetText(538142392), row].FormattedValue.ToString()) / factor).ToString(StringTable.GetText(538178269));
 				this.Group5Code.Text = dialog.PickerGrid[StringTable.GetText(538142451), row].FormattedValue.ToString();
 			}
@@ -227,13 +227,13 @@ public sealed partial class MainForm : Form
 		DialogResult dialogResult = form.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int row = Helpers.SelectedRow(form.ItemsGrid);
+			int row = fce.SelectedRow(form.ItemsGrid);
 			if (row != -1)
 			{
 				AdoSQLite adoSQLite = new AdoSQLite();
 				adoSQLite.SetQuery = StringTable.GetText(538121312);
 				adoSQLite.AddParameter(StringTable.GetText(538150838), ((ListControl)this.ComboBox28).SelectedValue);
-				double factor = Helpers.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
+				double factor = fce.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
 				// These boxes must be filled before the calculation below, because it parses them
 				// back. The calculation therefore works on the rounded, displayed speed rather
 				// than the unrounded quotient.
@@ -251,8 +251,8 @@ public sealed partial class MainForm : Form
 				{
 					// Spindle speed n = vc * 1000 / (pi * D). For vc = 100 and D = 10 this gives
 					// 100000 / 31.416, about 3183 rev/min.
-					double revolutionsA = double.Parse(this.TextBox186.Text) * 1000.0 / (Helpers.IsDouble2(this.DiameterBox.Text, 0.0) * 3.1415926535897931);
-					double revolutionsB = double.Parse(this.TextBox187.Text) * 1000.0 / (Helpers.IsDouble2(this.DiameterBox.Text, 0.0) * 3.1415926535897931);
+					double revolutionsA = double.Parse(this.TextBox186.Text) * 1000.0 / (fce.IsDouble2(this.DiameterBox.Text, 0.0) * 3.1415926535897931);
+					double revolutionsB = double.Parse(this.TextBox187.Text) * 1000.0 / (fce.IsDouble2(this.DiameterBox.Text, 0.0) * 3.1415926535897931);
 					// The result is the column value / n / tooth count. For example, 1273 / 3183 /
 					// 4 is about 0.1.
 					double feedPerToothA = double.Parse(form.ItemsGrid[StringTable.GetText(538181448), row].FormattedValue.ToString()) / revolutionsA / double.Parse(form.ItemsGrid[StringTable.GetText(538179742), row].FormattedValue.ToString());
@@ -281,13 +281,13 @@ public sealed partial class MainForm : Form
 		DialogResult dialogResult = form.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			int row = Helpers.SelectedRow(form.ItemsGrid);
+			int row = fce.SelectedRow(form.ItemsGrid);
 			if (row != -1)
 			{
 				AdoSQLite adoSQLite = new AdoSQLite();
 				adoSQLite.SetQuery = StringTable.GetText(538121312);
 				adoSQLite.AddParameter(StringTable.GetText(538150838), ((ListControl)this.ComboBox28).SelectedValue);
-				double factor = Helpers.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
+				double factor = fce.IsDouble2(adoSQLite.ReturnOneValue(), 1.0);
 				this.TextBox194.Text = (double.Parse(form.TaxTextBox.Text) / factor).ToString(StringTable.GetText(538178269));
 				this.TextBox195.Text = (double.Parse(form.DiscountTextBox.Text) / factor).ToString(StringTable.GetText(538178269));
 				this.LabelC.Text = form.ItemsGrid[StringTable.GetText(538181121), row].FormattedValue.ToString();

@@ -168,7 +168,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 		AdoSQLiteSaveDb save = new AdoSQLiteSaveDb();
 		// The select list is built from the grid columns, so each DataPropertyName must match a
 		// tbCards column.
-		save.SetQuery = "Select " + Helpers.SelectSqlDefString(this.dataGridView1) + " from tbCards order by crId desc";
+		save.SetQuery = "Select " + fce.SelectSqlDefString(this.dataGridView1) + " from tbCards order by crId desc";
 		save.AddParameter("@atrid", rada);
 		dt = save.ReturnDataTable();
 		dataGridView1.DataSource = dt;
@@ -179,7 +179,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 		// Must be set before PrepareData binds the table, or the grid adds its own columns for
 		// every field.
 		this.dataGridView1.AutoGenerateColumns = false;
-		Helpers.DisableDataGridViewSorting(dataGridView1);
+		fce.DisableDataGridViewSorting(dataGridView1);
 		PrepareData();
 		VytvorSloupce(false, true);
 		this.fm.PopupClosed += new System.EventHandler(this.fm_PopupClosed);
@@ -215,7 +215,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 	protected override void RemoveRow(int id)
 	{
 		// A missing module licence stops here, before any user check or prompt.
-		if (!tpv.Helpers.HlaskaONeregModulu(Convert.ToString(ModulyProg.ModulyProgramu.Atrikulace)))
+		if (!tpv.fce.HlaskaONeregModulu(Convert.ToString(ModulyProg.ModulyProgramu.Atrikulace)))
 			return;
 		base.RemoveRow(id);
 		if (AppSettings.App_IsUltimate && App.LogonName == string.Empty)
@@ -223,7 +223,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 			MessageBox.Show("Vašemu účtu nebylo přiřazeno žádné jméno zaměstnance. \r\nTuto funkci nelze spustit.\r\n", "Tisk", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			return;
 		}
-		int row = tpv.Helpers.SelectedRow(dataGridView1);
+		int row = tpv.fce.SelectedRow(dataGridView1);
 		if (row == -1)
 			return;
 		// Column 0 is the hidden crId column, so the id to delete depends on that column staying
@@ -236,7 +236,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 		// filter manager; they are restored on the new manager afterwards.
 		SaveTempFilters();
 		this.fm.ActivateAllFilters(false);
-		tpv.Helpers.StornoDbSaveItem("crSID", Int32.Parse(textToDel));
+		tpv.fce.StornoDbSaveItem("crSID", Int32.Parse(textToDel));
 		AdoSQLiteSaveDb save = new AdoSQLiteSaveDb();
 		PrepareData();
 		LoadTempFilters();
@@ -244,7 +244,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 	}
 	protected override void Odstranit()
 	{
-		int row = tpv.Helpers.SelectedRow(dataGridView1);
+		int row = tpv.fce.SelectedRow(dataGridView1);
 		if (row == -1)
 			return;
 		this.RemoveRow(row);

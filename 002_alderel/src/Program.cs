@@ -31,8 +31,8 @@ static class Program
 
                 else if (!AppSettings.App_IsUltimate)
                 {
-                    // Without Ultimate, the program stops if Helpers.RunOnNetwork returns true.
-                    bool jeSpusteno = Helpers.RunOnNetwork();
+                    // Without Ultimate, the program stops if fce.RunOnNetwork returns true.
+                    bool jeSpusteno = fce.RunOnNetwork();
                     if (jeSpusteno)
                     {
                         MessageBox.Show(hlaska.Uvodni[0], hlaska.Titulek[0], MessageBoxButtons.OK, MessageBoxIcon.Warning);

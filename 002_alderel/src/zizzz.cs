@@ -289,9 +289,9 @@ public sealed class FilteredGridForm : frmBaseFiltered {
 		}
 		dataGridView1.AutoGenerateColumns = false;
         VytvorDataGridview();
-        Helpers.DisableDataGridViewSorting(dataGridView1);
+        fce.DisableDataGridViewSorting(dataGridView1);
         VytvorDataGridview();
-		Helpers.setColumnsWidth(dataGridView1);
+		fce.setColumnsWidth(dataGridView1);
 		VytvorSloupce(false, true);
 		fm.PopupClosed += new EventHandler(this.fm_PopupClosed);
 		
@@ -329,7 +329,7 @@ public sealed class FilteredGridForm : frmBaseFiltered {
     /// </summary>
     /// <param name="index"></param>
     protected override void RemoveRow(int index) {
-        if (Helpers.HlaskaONeregModulu(ModulyProg.ModulyProgramu.A_Palety.ToString()))
+        if (fce.HlaskaONeregModulu(ModulyProg.ModulyProgramu.A_Palety.ToString()))
         {
 
             base.RemoveRow(index);
@@ -342,7 +342,7 @@ public sealed class FilteredGridForm : frmBaseFiltered {
                     return;
                 }
             #endregion
-            int nCurr = Helpers.SelectedRow(dataGridView1);
+            int nCurr = fce.SelectedRow(dataGridView1);
             // -1 means no row is selected, and nothing is deleted.
             if (nCurr == -1)
                 return;
@@ -359,7 +359,7 @@ public sealed class FilteredGridForm : frmBaseFiltered {
             fm.ActivateAllFilters(false);
 
             #region Uloží změnu do databáze a demončí z paměti
-            Helpers.StornoDbSaveItem("Palety", Int32.Parse(sID));
+            fce.StornoDbSaveItem("Palety", Int32.Parse(sID));
             AdoSQLiteSaveDb xsql = new AdoSQLiteSaveDb();
             VytvorDataGridview();
             LoadTempFilters();
@@ -369,7 +369,7 @@ public sealed class FilteredGridForm : frmBaseFiltered {
     }
 
     protected override void Odstranit() {
-        int selectedrow = Helpers.SelectedRow(this.dataGridView1);
+        int selectedrow = fce.SelectedRow(this.dataGridView1);
         if (selectedrow == -1)
             return;
         // smazat vybrany radek

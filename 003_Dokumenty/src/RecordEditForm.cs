@@ -596,8 +596,8 @@ public sealed class RecordEditForm : Form
     {
         // The module and version checks run before any validation. If either fails, the method
         // returns without clearing old error marks.
-        if (!tpv.GridHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Dokumenty.ToString())) { return; }
-        if (!tpv.GridHelpers.EnableEditForUltimateVersion()) { return; }
+        if (!tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Dokumenty.ToString())) { return; }
+        if (!tpv.fce.EnableEditForUltimateVersion()) { return; }
         errorProvider1.Clear();
         // File checks apply only to new records in file mode. In edit mode this branch and the
         // folder branch are skipped unless rbFolder is checked.
@@ -655,7 +655,7 @@ public sealed class RecordEditForm : Form
                     Ado.AddParameter("@Nazov", System.IO.Path.GetFileName(Text));
                     Ado.AddParameter("@SuborCesta", Cesta);
                     Ado.AddParameter("@SuborTyp", System.IO.Path.GetExtension(Cesta));
-                    Ado.AddParameter("@SuborVelkost", tpv.GridHelpers.fileSize(Cesta));
+                    Ado.AddParameter("@SuborVelkost", tpv.fce.fileSize(Cesta));
                     Ado.AddParameter("@SuborSize", File.Length);
                     Ado.AddParameter("@SuborLastWriteTime", File.LastWriteTime);
                     Ado.AddParameter("@Poznamka", txtPoznamka2.Text);
@@ -674,7 +674,7 @@ public sealed class RecordEditForm : Form
 
                 Ado.ConfirmTransaction();
                 //log
-                tpv.ActivityLog vysl = new tpv.ActivityLog(this.Text, (int)tpv.LogEnum.Pripojenie_k_produktu, (int)tpv.LogEnum.Pridavanie, Id);
+                tpv.log vysl = new tpv.log(this.Text, (int)tpv.LogEnum.Pripojenie_k_produktu, (int)tpv.LogEnum.Pridavanie, Id);
                 vysl.UlozitLog();
 
                 // Setting DialogResult closes a modal form and reports OK to the caller.
@@ -690,7 +690,7 @@ public sealed class RecordEditForm : Form
                 Ado.AddParameter("@ID", Id);
                 Ado.ExecuteCommand();
                 //log
-                tpv.ActivityLog vysl = new tpv.ActivityLog(this.Text, (int)tpv.LogEnum.Pripojenie_k_produktu, (int)tpv.LogEnum.Editacia, Id);
+                tpv.log vysl = new tpv.log(this.Text, (int)tpv.LogEnum.Pripojenie_k_produktu, (int)tpv.LogEnum.Editacia, Id);
                 vysl.UlozitLog();
 
                 DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -7,7 +7,7 @@
     using System.Reflection;
     using System.Text;
     using System.Windows.Forms;
-    using Toolkit;
+    using tpv;
     using TpvControls;
 
     public sealed partial class CalculationControl : UserControl
@@ -17,7 +17,7 @@
         string lastValue = string.Empty;
         List<int> selectedRowIndexes = new List<int>();
         int headerColumnIndex = -1;
-        string numberFormat = GridHelpers.GetFormat();
+        string numberFormat = fce.GetFormat();
         string programName = ModulyProg.ModulyProgramu.Kalkulace.ToString();
         public string CalculationName = string.Empty;
 
@@ -55,7 +55,7 @@
             //-----------------------------------------------------------
 
             //------------------ Serazeni pro pripad pokusu o razeni ------------
-            GridHelpers.DisableDataGridViewSorting(dataGrid);
+            fce.DisableDataGridViewSorting(dataGrid);
             //-------------------------------------------------------------------
             //-------- Povoleni prijmout prikaz pro drag and  Drop --------
             dataGrid.AllowDrop = true;
@@ -208,7 +208,7 @@
                     {
                         // This row-count guard runs before any row is added. If it refuses, the
                         // grid stays untouched.
-                        if (!GridHelpers.HlaskaPocRadku(ModulyProg.ModulyProgramu.Kalkulace.ToString(), dataGrid, 10))
+                        if (!fce.HlaskaPocRadku(ModulyProg.ModulyProgramu.Kalkulace.ToString(), dataGrid, 10))
                         {
                             return;
                         }
@@ -227,7 +227,7 @@
 
                             double postup = 0;
 
-                            if (GridHelpers.IsDouble(delkad))
+                            if (fce.IsDouble(delkad))
                             {
                                 postup = double.Parse(delkad);
                             }
@@ -285,7 +285,7 @@
                             // Cost = (count × tac + tbc) / d × rate. Here d is 60 when categoryBox
                             // index 0 is selected, else 1. Example: count 2, tac 3, tbc 4, index
                             // 0, rate 120 gives (6 + 4) / 60 × 120 = 20.
-                            dataGrid.Rows[indexRow].Cells[costColumn.Name].Value = (((GridHelpers.IsInteger2(dataGrid.Rows[indexRow].Cells[countColumn.Name].Value, 0) * GridHelpers.IsDouble2(dataGrid.Rows[indexRow].Cells[tacColumn.Name].Value, 0.0) + GridHelpers.IsDouble2(dataGrid.Rows[indexRow].Cells[tbcColumn.Name].Value, 0.0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * GridHelpers.IsDouble2(dataGrid.Rows[indexRow].Cells[rateColumn.Name].Value, 0.0));
+                            dataGrid.Rows[indexRow].Cells[costColumn.Name].Value = (((fce.IsInteger2(dataGrid.Rows[indexRow].Cells[countColumn.Name].Value, 0) * fce.IsDouble2(dataGrid.Rows[indexRow].Cells[tacColumn.Name].Value, 0.0) + fce.IsDouble2(dataGrid.Rows[indexRow].Cells[tbcColumn.Name].Value, 0.0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * fce.IsDouble2(dataGrid.Rows[indexRow].Cells[rateColumn.Name].Value, 0.0));
 
                             dataGrid.Rows[indexRow].Selected = true;
 
@@ -326,7 +326,7 @@
 
                                 // Non-numeric or empty text leaves the time at 0, so the row is
                                 // still added with zero time.
-                                if (GridHelpers.IsDouble(text))
+                                if (fce.IsDouble(text))
                                 {
                                     cislo = double.Parse(text) / koeficient;
                                 }
@@ -543,7 +543,7 @@
 
                                 dataGrid.Rows[indexRow].Cells[rateColumn.Name].Value = double.Parse(dtm.Rows[0]["prescat"].ToString());
                                 dataGrid.Rows[indexRow].Cells[operationTextColumn.Name].Value = nazev;
-                                dataGrid.Rows[indexRow].Cells[costColumn.Name].Value = (((GridHelpers.IsInteger2(dataGrid.Rows[indexRow].Cells[countColumn.Name].Value, 0) * GridHelpers.IsDouble2(dataGrid.Rows[indexRow].Cells[tacColumn.Name].Value, 0.0) + GridHelpers.IsDouble2(dataGrid.Rows[indexRow].Cells[tbcColumn.Name].Value, 0.0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * GridHelpers.IsDouble2(dataGrid.Rows[indexRow].Cells[rateColumn.Name].Value, 0.0));
+                                dataGrid.Rows[indexRow].Cells[costColumn.Name].Value = (((fce.IsInteger2(dataGrid.Rows[indexRow].Cells[countColumn.Name].Value, 0) * fce.IsDouble2(dataGrid.Rows[indexRow].Cells[tacColumn.Name].Value, 0.0) + fce.IsDouble2(dataGrid.Rows[indexRow].Cells[tbcColumn.Name].Value, 0.0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * fce.IsDouble2(dataGrid.Rows[indexRow].Cells[rateColumn.Name].Value, 0.0));
 
                                 dataGrid.Rows[indexRow].Selected = true;
                             }
@@ -562,7 +562,7 @@
                 {
                     // The row-count limit is checked before the tag list, so every foreign-grid
                     // drop is limited.
-                    if (!GridHelpers.HlaskaPocRadku(ModulyProg.ModulyProgramu.Kalkulace.ToString(), dataGrid, 10))
+                    if (!fce.HlaskaPocRadku(ModulyProg.ModulyProgramu.Kalkulace.ToString(), dataGrid, 10))
                     {
                         return;
                     }
@@ -649,7 +649,7 @@
                     }
 
                     // The limit is checked before copying, so a refused drop adds no rows.
-                    if (!GridHelpers.HlaskaPocRadku(ModulyProg.ModulyProgramu.Kalkulace.ToString(), dataGrid, 10))
+                    if (!fce.HlaskaPocRadku(ModulyProg.ModulyProgramu.Kalkulace.ToString(), dataGrid, 10))
                     {
                         return;
                     }
@@ -691,7 +691,7 @@
                             {
                                 // Non-numeric time cells are copied as they are, without the
                                 // factor.
-                                if (GridHelpers.IsDouble(bunka.FormattedValue.ToString()))
+                                if (fce.IsDouble(bunka.FormattedValue.ToString()))
                                 {
                                     dummyOLDRow.Cells[j].Value = double.Parse(bunka.Value.ToString()) * koeficientCasu;
                                 }
@@ -779,7 +779,7 @@
                     {
                         // Copying inside the same grid uses the limit of 5, and other drops use
                         // 10.
-                        if (!GridHelpers.HlaskaPocRadku(this.programName, dataGrid, 5))
+                        if (!fce.HlaskaPocRadku(this.programName, dataGrid, 5))
                         {
                             return;
                         }
@@ -897,7 +897,7 @@
             {
                 if (cellContextMenu.Items[i] is ToolStripMenuItem)
                 {
-                    if (cellContextMenu.Items[i].Tag == null || GridHelpers.NullSafeToString(cellContextMenu.Items[i].Tag) == string.Empty)
+                    if (cellContextMenu.Items[i].Tag == null || fce.NullSafeToString(cellContextMenu.Items[i].Tag) == string.Empty)
                     {
                         ToolStripMenuItem novaPolozka = new ToolStripMenuItem(((ToolStripMenuItem)cellContextMenu.Items[i]).Text);
                         ToolStripMenuItem puvodniPolozka = (ToolStripMenuItem)cellContextMenu.Items[i];

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using Toolkit;
+using tpv;
 using TpvControls;
 
 public sealed partial class CalculationControl : UserControl
@@ -80,7 +80,7 @@ public sealed partial class CalculationControl : UserControl
             try
             {
                 Label lnapin = (Label)ArrayHelpers.FirstElement(Forma.Controls.Find("Napin", true));
-                if (GridHelpers.IsDouble(lnapin.Text))
+                if (fce.IsDouble(lnapin.Text))
                 {
                     NapinStav = double.Parse(lnapin.Text) / nasobitel;
                 }
@@ -95,7 +95,7 @@ public sealed partial class CalculationControl : UserControl
 
             string Query = "select * from Ukony "; Query += " where idMEC = @idMEC and Ukon = 1";
             // The ID_Mer filter is only added when the scale combo holds a number above 0.
-            if (GridHelpers.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID is null";
+            if (fce.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID is null";
 
             Odernac.SetQuery = Query;
             Odernac.AddParameter("@idMEC", idMERec);
@@ -172,7 +172,7 @@ public sealed partial class CalculationControl : UserControl
             try
             {
                 Label lnapin = (Label)ArrayHelpers.FirstElement(Forma.Controls.Find("Napin", true));
-                if (GridHelpers.IsDouble(lnapin.Text))
+                if (fce.IsDouble(lnapin.Text))
                 {
                     NapinStav = double.Parse(lnapin.Text) / nasobitel;
                 }
@@ -184,7 +184,7 @@ public sealed partial class CalculationControl : UserControl
 
             string Query = "select * from Ukony ";
             Query += " where idMEC = @idMEC and Ukon = 1";
-            if (GridHelpers.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID is null";
+            if (fce.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID is null";
 
             Odernac.SetQuery = Query;
             Odernac.AddParameter("@idMEC", idMERec);
@@ -271,9 +271,9 @@ public sealed partial class CalculationControl : UserControl
                 dataGrid[xmlColumn.Name, i].Value = Uk.XML;
                 dataGrid[unitColumn.Name, i].Value = Uk.jednotka;
                 dataGrid[rateColumn.Name, i].Value = Uk.sazba;
-                dataGrid[moduleIdColumn.Name, i].Value = GridHelpers.TagToIdModulu(DString);
+                dataGrid[moduleIdColumn.Name, i].Value = fce.TagToIdModulu(DString);
                 // Same cost formula as in FillOperationRow, computed from the cells just written.
-                dataGrid[costColumn.Name, i].Value = (((GridHelpers.IsInteger2(dataGrid[countColumn.Name, i].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, i].Value, 0) + GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, i].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, i].Value, 0);
+                dataGrid[costColumn.Name, i].Value = (((fce.IsInteger2(dataGrid[countColumn.Name, i].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, i].Value, 0) + fce.IsDouble2(dataGrid[tbcColumn.Name, i].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * fce.IsDouble2(dataGrid[rateColumn.Name, i].Value, 0);
             }
             else if (Mode == 3)
             {
@@ -288,7 +288,7 @@ public sealed partial class CalculationControl : UserControl
                 dataGrid[codeColumn.Name, i].Value = Uk.kod_DV;
                 dataGrid[unitColumn.Name, i].Value = Uk.jednotka;
                 dataGrid[rateColumn.Name, i].Value = Uk.sazba;
-                dataGrid[costColumn.Name, i].Value = (((GridHelpers.IsInteger2(dataGrid[countColumn.Name, i].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, i].Value, 0) + GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, i].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, i].Value, 0);
+                dataGrid[costColumn.Name, i].Value = (((fce.IsInteger2(dataGrid[countColumn.Name, i].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, i].Value, 0) + fce.IsDouble2(dataGrid[tbcColumn.Name, i].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * fce.IsDouble2(dataGrid[rateColumn.Name, i].Value, 0);
                 // The operation rows go directly below the machine row, in the order of Uk.radky.
                 i++;
                 for (int j = 0; j < Uk.pocUkonu; j++)
@@ -346,7 +346,7 @@ public sealed partial class CalculationControl : UserControl
         // Cost is (pieces × unit time + setup time) ÷ 60 when category index 0 is selected, times
         // the rate. For example, 10 pcs × 3 + 20 = 50 min, 50 ÷ 60 ≈ 0.833, and × 500 ≈ 416.67.
         // Any other category leaves the times undivided.
-        dataGrid[costColumn.Name, i0].Value = (((GridHelpers.IsInteger2(dataGrid[countColumn.Name, i0].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, i0].Value, 0) + GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, i0].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, i0].Value, 0);
+        dataGrid[costColumn.Name, i0].Value = (((fce.IsInteger2(dataGrid[countColumn.Name, i0].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, i0].Value, 0) + fce.IsDouble2(dataGrid[tbcColumn.Name, i0].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * fce.IsDouble2(dataGrid[rateColumn.Name, i0].Value, 0);
 
         hasChanges = true;
     }
@@ -403,7 +403,7 @@ public sealed partial class CalculationControl : UserControl
             try
             {
                 string test = dgr.Cells[DString].FormattedValue.ToString();
-                if (GridHelpers.IsDouble(test))
+                if (fce.IsDouble(test))
                 {
                     // The source time is divided by nasobitel (60 or 1) and then spread per piece.
                     // For example, 120 with nasobitel 60 and 4 pcs gives 2 ÷ 4 = 0.5.
@@ -461,7 +461,7 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[unitColumn.Name, i0].Value = dt.Rows[0]["Jednotka"].ToString();
                 }
                 dataGrid[rateColumn.Name, i0].Value = double.Parse(dt.Rows[0]["Sazba"].ToString());
-                dataGrid[costColumn.Name, i0].Value = (((GridHelpers.IsInteger2(dataGrid[countColumn.Name, i0].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, i0].Value, 0) + GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, i0].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, i0].Value, 0);
+                dataGrid[costColumn.Name, i0].Value = (((fce.IsInteger2(dataGrid[countColumn.Name, i0].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, i0].Value, 0) + fce.IsDouble2(dataGrid[tbcColumn.Name, i0].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * fce.IsDouble2(dataGrid[rateColumn.Name, i0].Value, 0);
                 dataGrid[noteColumn2.Name, i0].Value = dgr.Cells["Poznamka"].FormattedValue.ToString();
                 dataGrid.Rows[i0].Selected = true;
             }
@@ -521,7 +521,7 @@ public sealed partial class CalculationControl : UserControl
             try
             {
                 string test = dgr.Cells[DString].FormattedValue.ToString();
-                if (GridHelpers.IsDouble(test))
+                if (fce.IsDouble(test))
                 {
                     TAC = double.Parse(test) / nasobitel;
                     // The area time in table 3 is not split per piece.
@@ -569,7 +569,7 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[unitColumn.Name, i0].Value = dt.Rows[0]["Jednotka"].ToString();
                 }
                 dataGrid[rateColumn.Name, i0].Value = double.Parse(dt.Rows[0]["Sazba"].ToString());
-                dataGrid[costColumn.Name, i0].Value = (((GridHelpers.IsInteger2(dataGrid[countColumn.Name, i0].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, i0].Value, 0) + GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, i0].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, i0].Value, 0);
+                dataGrid[costColumn.Name, i0].Value = (((fce.IsInteger2(dataGrid[countColumn.Name, i0].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, i0].Value, 0) + fce.IsDouble2(dataGrid[tbcColumn.Name, i0].Value, 0))) / (categoryBox.SelectedIndex == 0 ? 60 : 1)) * fce.IsDouble2(dataGrid[rateColumn.Name, i0].Value, 0);
                 dataGrid[noteColumn2.Name, i0].Value = dgr.Cells["Poznamka"].FormattedValue.ToString();
             }
         }

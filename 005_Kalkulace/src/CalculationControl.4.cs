@@ -83,7 +83,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             // int.Parse throws if the item box has no selected value, so an item must be chosen
             // before this call.
             int itemId = int.Parse(itemBox.SelectedValue.ToString());
-            var query = new Toolkit.AdoSQLite();
+            var query = new tpv.AdoSQLite();
             // Each tag picks its own rate query, but all three queries take the same two
             // parameters, the item id and CalculationName.
             if (tag == StringResources.ws(-1021138876))
@@ -155,7 +155,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                         dataGrid[operationTextColumn.Name, insertIndex].Value = itemBox.Text;
                         var headerTimeLabel = (Label)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021140615), true));
                         weldTime = 0;
-                        if (Toolkit.GridHelpers.IsDouble(headerTimeLabel.Text))
+                        if (tpv.fce.IsDouble(headerTimeLabel.Text))
                         {
                             // weldTime is reset to 0 before parsing, so a label that is not a
                             // number leaves the header's production time at 0.
@@ -169,7 +169,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                     timeText = sourceGrid.Rows[index].Cells[StringResources.ws(-1021138129)].FormattedValue.ToString();
                     // If the time text is not a number, unitTime keeps the value from the
                     // previously processed row, or 0 for the first row.
-                    if (Toolkit.GridHelpers.IsDouble(timeText))
+                    if (tpv.fce.IsDouble(timeText))
                     {
                         unitTime = double.Parse(timeText) / timeDivisor;
                     }
@@ -217,7 +217,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                     // divisor is 60 only when categoryBox index is 0. Example: count 10, time 2,
                     // production time 5 and rate 600 give (20 + 5) / 60 × 600 = 250. Empty or
                     // non-numeric cells count as 0.
-                    dataGrid[costColumn.Name, insertIndex].Value = ((Toolkit.GridHelpers.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * Toolkit.GridHelpers.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + Toolkit.GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * Toolkit.GridHelpers.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // Cena
+                    dataGrid[costColumn.Name, insertIndex].Value = ((tpv.fce.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * tpv.fce.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + tpv.fce.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * tpv.fce.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // Cena
                     dataGrid[noteColumn2.Name, insertIndex].Value = errorText; // Chybova miska
                     // Moves on so that the next checked row lands below this one.
                     insertIndex++; // Pokracuju v dalsim řádku
@@ -231,7 +231,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                     if (isChecked)
                     {
                         timeText = sourceGrid.Rows[index].Cells[StringResources.ws(-1021138129)].FormattedValue.ToString();
-                        if (Toolkit.GridHelpers.IsDouble(timeText))
+                        if (tpv.fce.IsDouble(timeText))
                         {
                             // Unit time is a running sum here. Example: rows of 30 and 60 with a
                             // divisor of 60 give 1.5.
@@ -292,7 +292,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             // Merged modes take the weld time from the form label. If it is not a number, weldTime
             // stays 0 and no production time is written.
             var timeLabel = (Label)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021140615), true));
-            if (Toolkit.GridHelpers.IsDouble(timeLabel.Text))
+            if (tpv.fce.IsDouble(timeLabel.Text))
             {
                 weldTime = double.Parse(timeLabel.Text) / timeDivisor;
             }
@@ -339,7 +339,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             dataGrid[rateColumn.Name, insertIndex].Value = double.Parse(rateTable.Rows[0][StringResources.ws(-1021178961)].ToString()); // Hodinová sazba
             // Same cost rule as in mode 3, but with the form's total count, the summed unit time
             // and the weld time.
-            dataGrid[costColumn.Name, insertIndex].Value = ((Toolkit.GridHelpers.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * Toolkit.GridHelpers.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + Toolkit.GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * Toolkit.GridHelpers.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // Cena
+            dataGrid[costColumn.Name, insertIndex].Value = ((tpv.fce.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * tpv.fce.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + tpv.fce.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * tpv.fce.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // Cena
             dataGrid[noteColumn2.Name, insertIndex].Value = errorText; // Chybova miska
 
             #endregion
@@ -349,12 +349,12 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             if (copyMode == 2) // Pokud se uklada jednotlive kazdy radek zvlast
             {
                 // The cast throws InvalidCastException if the host form does not derive from
-                // Toolkit.frmBase.
-                var baseForm = (Toolkit.frmBase)form;
+                // tpv.frmBase.
+                var baseForm = (tpv.frmBase)form;
                 string xml = baseForm.VratXML();
 
                 dataGrid[xmlColumn.Name, insertIndex].Value = xml; // Vlozi XML
-                dataGrid[moduleIdColumn.Name, insertIndex].Value = Toolkit.GridHelpers.TagToIdModulu(tag); // Vlozi modul
+                dataGrid[moduleIdColumn.Name, insertIndex].Value = tpv.fce.TagToIdModulu(tag); // Vlozi modul
             }
             #endregion
             SelectRow(insertIndex); // fce pro oznaceni radku v datagridview
@@ -405,7 +405,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             // The item id is passed to the query as a string here, not parsed as in the profile
             // branch.
             itemId = itemBox.SelectedValue.ToString();
-            var query = new Toolkit.AdoSQLite();
+            var query = new tpv.AdoSQLite();
             string queryText = StringResources.ws(-1021136384);
             query.SetQuery = queryText;
             query.AddParameter(StringResources.ws(-1021178433), itemId);
@@ -438,7 +438,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                     if (isChecked)
                     {
                         timeText = sourceGrid.Rows[index].Cells[StringResources.ws(-1021138129)].FormattedValue.ToString();
-                        if (Toolkit.GridHelpers.IsDouble(timeText))
+                        if (tpv.fce.IsDouble(timeText))
                         {
                             unitTime = unitTime + (double.Parse(timeText) / timeDivisor);
                         }
@@ -446,7 +446,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                         // The extra column is summed separately and appears only in the operation
                         // text, not in the cost.
                         extraText = sourceGrid.Rows[index].Cells[StringResources.ws(-1021136084)].FormattedValue.ToString();
-                        if (Toolkit.GridHelpers.IsDouble(extraText))
+                        if (tpv.fce.IsDouble(extraText))
                         {
                             extraSum = extraSum + double.Parse(extraText);
                         }
@@ -509,7 +509,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             }
 
             var timeLabel = (Label)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021140615), true));
-            if (Toolkit.GridHelpers.IsDouble(timeLabel.Text))
+            if (tpv.fce.IsDouble(timeLabel.Text))
             {
                 weldTime = double.Parse(timeLabel.Text) / timeDivisor;
             }
@@ -546,7 +546,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             dataGrid[rateColumn.Name, insertIndex].Value = double.Parse(rateTable.Rows[0][StringResources.ws(-1021178961)].ToString()); // Hodinová sazba
             // Cost follows the same rule as the other branches: (count × unit time + production
             // time) / divisor × rate.
-            dataGrid[costColumn.Name, insertIndex].Value = ((Toolkit.GridHelpers.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * Toolkit.GridHelpers.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + Toolkit.GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * Toolkit.GridHelpers.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
+            dataGrid[costColumn.Name, insertIndex].Value = ((tpv.fce.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * tpv.fce.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + tpv.fce.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * tpv.fce.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
             dataGrid[noteColumn2.Name, insertIndex].Value = errorText; // Chybova miska
             #endregion
             SelectRow(insertIndex); // fce pro vybrani radek v DataGrid
@@ -598,7 +598,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             string itemId;
             itemBox = (TpvControls.MyComboBox)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021138498), true));
             itemId = itemBox.SelectedValue.ToString();
-            var query = new Toolkit.AdoSQLite();
+            var query = new tpv.AdoSQLite();
             // This branch uses the same query text and parameters as the previous strips branch.
             // Only the text building and the missing Rb60 scaling differ.
             string queryText = StringResources.ws(-1021136384);
@@ -629,13 +629,13 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                     if (isChecked)
                     {
                         timeText = sourceGrid.Rows[index].Cells[StringResources.ws(-1021138129)].FormattedValue.ToString();
-                        if (Toolkit.GridHelpers.IsDouble(timeText))
+                        if (tpv.fce.IsDouble(timeText))
                         {
                             unitTime = unitTime + (double.Parse(timeText) / timeDivisor);
                         }
 
                         extraText = sourceGrid.Rows[index].Cells[StringResources.ws(-1021136084)].FormattedValue.ToString();
-                        if (Toolkit.GridHelpers.IsDouble(extraText))
+                        if (tpv.fce.IsDouble(extraText))
                         {
                             extraSum = extraSum + double.Parse(extraText);
                         }
@@ -679,7 +679,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             }
 
             var timeLabel = (Label)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021140615), true));
-            if (Toolkit.GridHelpers.IsDouble(timeLabel.Text))
+            if (tpv.fce.IsDouble(timeLabel.Text))
             {
                 weldTime = double.Parse(timeLabel.Text) / timeDivisor;
             }
@@ -712,7 +712,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             }
 
             dataGrid[rateColumn.Name, insertIndex].Value = double.Parse(rateTable.Rows[0][StringResources.ws(-1021178961)].ToString()); // Hodinová sazba
-            dataGrid[costColumn.Name, insertIndex].Value = ((Toolkit.GridHelpers.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * Toolkit.GridHelpers.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + Toolkit.GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * Toolkit.GridHelpers.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
+            dataGrid[costColumn.Name, insertIndex].Value = ((tpv.fce.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * tpv.fce.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + tpv.fce.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * tpv.fce.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
             dataGrid[noteColumn2.Name, insertIndex].Value = errorText; // Chybova miska
             #endregion
             SelectRow(insertIndex); // fce pro vybrani radek v DataGrid
@@ -762,7 +762,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             string itemId;
             itemBox = (TpvControls.MyComboBox)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021138498), true));
             itemId = itemBox.SelectedValue.ToString();
-            var query = new Toolkit.AdoSQLite();
+            var query = new tpv.AdoSQLite();
             string queryText = StringResources.ws(-1021136456);
             query.SetQuery = queryText;
             // This query binds the item id under a different parameter name from the other strips
@@ -792,7 +792,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                     if (isChecked)
                     {
                         timeText = sourceGrid.Rows[index].Cells[StringResources.ws(-1021138129)].FormattedValue.ToString();
-                        if (Toolkit.GridHelpers.IsDouble(timeText))
+                        if (tpv.fce.IsDouble(timeText))
                         {
                             unitTime = unitTime + (double.Parse(timeText) / timeDivisor);
                         }
@@ -832,7 +832,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             }
 
             var timeLabel = (Label)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021140615), true));
-            if (Toolkit.GridHelpers.IsDouble(timeLabel.Text))
+            if (tpv.fce.IsDouble(timeLabel.Text))
             {
                 weldTime = double.Parse(timeLabel.Text) / timeDivisor;
             }
@@ -877,7 +877,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             dataGrid[rateColumn.Name, insertIndex].Value = double.Parse(rateTable.Rows[0][StringResources.ws(-1021178961)].ToString()); // Hodinová sazba
             // Cost = (count × unit time + production time) / divisor × rate, as in the other
             // branches.
-            dataGrid[costColumn.Name, insertIndex].Value = ((Toolkit.GridHelpers.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * Toolkit.GridHelpers.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + Toolkit.GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * Toolkit.GridHelpers.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
+            dataGrid[costColumn.Name, insertIndex].Value = ((tpv.fce.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * tpv.fce.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + tpv.fce.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * tpv.fce.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
             dataGrid[noteColumn2.Name, insertIndex].Value = errorText; // Chybova miska
             #endregion
             SelectRow(insertIndex); // fce pro vybrani radek v DataGrid
@@ -906,7 +906,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             try
             {
                 var timeLabel = (Label)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021140615), true));
-                if (Toolkit.GridHelpers.IsDouble(timeLabel.Text))
+                if (tpv.fce.IsDouble(timeLabel.Text))
                 {
                     weldTime = double.Parse(timeLabel.Text) / timeDivisor;
                 }
@@ -921,7 +921,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             int itemId = int.Parse(itemBox.SelectedValue.ToString());
             #endregion
 
-            var query = new Toolkit.AdoSQLite();
+            var query = new tpv.AdoSQLite();
             string queryText = StringResources.ws(-1021135116);
             query.SetQuery = queryText;
             // The query receives the item id, four fixed values, CalculationName and the material
@@ -992,7 +992,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                 try
                 {
                     string timeText = row.Cells[timeColumnName].FormattedValue.ToString();
-                    if (Toolkit.GridHelpers.IsDouble(timeText))
+                    if (tpv.fce.IsDouble(timeText))
                     {
                         unitTime = double.Parse(timeText) / timeDivisor;
                         // Times are divided by the row count to give a per-piece time, except for
@@ -1015,7 +1015,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
 
                     // After the first append, insertIndex points at that row. Later tables are
                     // then inserted above it, unless bCopyToEnd forces another append.
-                    if (insertIndex == -1 || Toolkit.App.bCopyToEnd) // Pokud nemam radek
+                    if (insertIndex == -1 || tpv.App.bCopyToEnd) // Pokud nemam radek
                     {
                         dataGrid.Rows.Add();
                         insertIndex = dataGrid.Rows.Count - 1;
@@ -1054,7 +1054,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                         dataGrid[unitColumn.Name, insertIndex].Value = rateTable.Rows[0][StringResources.ws(-1021171043)].ToString(); // Prace
                     }
                     dataGrid[rateColumn.Name, insertIndex].Value = double.Parse(rateTable.Rows[0][StringResources.ws(-1021178961)].ToString());
-                    dataGrid[costColumn.Name, insertIndex].Value = ((Toolkit.GridHelpers.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * Toolkit.GridHelpers.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + Toolkit.GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * Toolkit.GridHelpers.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
+                    dataGrid[costColumn.Name, insertIndex].Value = ((tpv.fce.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * tpv.fce.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + tpv.fce.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * tpv.fce.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
                     dataGrid[noteColumn2.Name, insertIndex].Value = row.Cells[StringResources.ws(-1021169532)].FormattedValue.ToString(); // Chybova miska
                     // The new row is marked selected right away, so several rows from this call
                     // can remain selected before SelectRow runs.
@@ -1091,7 +1091,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             try
             {
                 var timeLabel = (Label)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021140615), true));
-                if (Toolkit.GridHelpers.IsDouble(timeLabel.Text))
+                if (tpv.fce.IsDouble(timeLabel.Text))
                 {
                     weldTime = double.Parse(timeLabel.Text) / timeDivisor;
                 }
@@ -1104,7 +1104,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
             var itemBox = (ComboBox)ArrayHelpers.FirstElement(form.Controls.Find(StringResources.ws(-1021138282), true));
             int itemId = int.Parse(itemBox.SelectedValue.ToString());
             #endregion
-            var query = new Toolkit.AdoSQLite();
+            var query = new tpv.AdoSQLite();
             string queryText = StringResources.ws(-1021135636);
             query.SetQuery = queryText;
             // The parameter set differs from the protruding-profile query: there is one fixed
@@ -1169,7 +1169,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                 try
                 {
                     string timeText = row.Cells[timeColumnName].FormattedValue.ToString();
-                    if (Toolkit.GridHelpers.IsDouble(timeText))
+                    if (tpv.fce.IsDouble(timeText))
                     {
                         unitTime = double.Parse(timeText) / timeDivisor;
                         // Per-piece division applies to every table except table 3, whose time is
@@ -1190,7 +1190,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
 
                     // The same insertion rule applies as in the protruding-profile branch, so
                     // table 0 ends on top unless bCopyToEnd appends.
-                    if (insertIndex == -1 || Toolkit.App.bCopyToEnd) // Pokud nemam radek
+                    if (insertIndex == -1 || tpv.App.bCopyToEnd) // Pokud nemam radek
                     {
                         dataGrid.Rows.Add();
                         insertIndex = dataGrid.Rows.Count - 1;
@@ -1222,7 +1222,7 @@ public sealed partial class CalculationControl : System.Windows.Forms.UserContro
                         dataGrid[unitColumn.Name, insertIndex].Value = rateTable.Rows[0][StringResources.ws(-1021171043)].ToString(); // Prace
                     }
                     dataGrid[rateColumn.Name, insertIndex].Value = double.Parse(rateTable.Rows[0][StringResources.ws(-1021178961)].ToString());
-                    dataGrid[costColumn.Name, insertIndex].Value = ((Toolkit.GridHelpers.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * Toolkit.GridHelpers.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + Toolkit.GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * Toolkit.GridHelpers.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
+                    dataGrid[costColumn.Name, insertIndex].Value = ((tpv.fce.IsInteger2(dataGrid[countColumn.Name, insertIndex].Value, 0) * tpv.fce.IsDouble2(dataGrid[tacColumn.Name, insertIndex].Value, 0.0) + tpv.fce.IsDouble2(dataGrid[tbcColumn.Name, insertIndex].Value, 0.0)) / ((categoryBox.SelectedIndex == 0) ? 60 : 1) * tpv.fce.IsDouble2(dataGrid[rateColumn.Name, insertIndex].Value, 0.0)); // cena
                     dataGrid[noteColumn2.Name, insertIndex].Value = row.Cells[StringResources.ws(-1021169532)].FormattedValue.ToString(); // Chybova miska
                     #endregion
 

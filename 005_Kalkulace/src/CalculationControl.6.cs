@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Toolkit;
+using tpv;
 
 public sealed partial class CalculationControl : UserControl
 {
@@ -20,10 +20,10 @@ public sealed partial class CalculationControl : UserControl
             if (i_index == -1)
             {
                 //V pripade ze je vybrano neco, musi byt vybrana hodina aby mohl nactenu sazbu na vypocet ceny
-                if (!GridHelpers.HlaskaPocRadku(Toolkit.ModulyProg.ModulyProgramu.TPV_General.ToString(), dataGrid, 10)) { return; }
+                if (!fce.HlaskaPocRadku(tpv.ModulyProg.ModulyProgramu.TPV_General.ToString(), dataGrid, 10)) { return; }
                 // The rate offered to a new row is taken from the rows up to and including the
                 // selected one. The one-based count is why 1 is added to the selected index.
-                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                 frm_validace = (defaultFlag ? new RecordEditForm(categoryBox, zeroCounter, minusOneMarkerW, minusOneMarkerX, CalculationName, sazba) :
                     new RecordEditForm(categoryBox, CalculationName, sazba));
                 // The extended constructor is used only for the first form opened after
@@ -46,7 +46,7 @@ public sealed partial class CalculationControl : UserControl
                     }
                     if (pom_okno.rbTab.Checked)
                     {
-                        double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                        double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                         frm_validace = (defaultFlag ? new RecordEditForm(categoryBox, zeroCounter, minusOneMarkerW, minusOneMarkerX, CalculationName, sazba) :
                             new RecordEditForm(categoryBox, CalculationName, sazba));
                         defaultFlag = false;
@@ -93,7 +93,7 @@ public sealed partial class CalculationControl : UserControl
                                 // Unlike the other branches, the id comes from the form, because
                                 // the calculator can switch the operation type.
                                 dataGrid[moduleIdColumn.Name, i_index].Value = frm.id_Typ;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 // The rate is read again from the grid rather than taken from the
                                 // calculator, so the price column follows the current selection.
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
@@ -121,7 +121,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -146,7 +146,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -171,7 +171,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -196,7 +196,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -221,7 +221,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -246,7 +246,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -271,7 +271,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -296,7 +296,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -321,7 +321,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -346,7 +346,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -371,7 +371,7 @@ public sealed partial class CalculationControl : UserControl
                                 clsUkony pom_objekt = new clsUkony(frm, CalculationName, categoryBox);
                                 dataGrid[xmlColumn.Name, i_index].Value = pom_objekt.XML;
                                 dataGrid[moduleIdColumn.Name, i_index].Value = pom_i;
-                                double sazba = GetMaximumPriceUpTo(GridHelpers.SelectedRow(dataGrid) + 1);
+                                double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
                                 dataGrid[priceColumn.Name, i_index].Value = sazba;
                                 dataGrid[operationTextColumn.Name, i_index].Value = pom_objekt.TextOperace;
                                 dataGrid[tacColumn.Name, i_index].Value = pom_objekt.TAC;
@@ -391,7 +391,7 @@ public sealed partial class CalculationControl : UserControl
                         // selected. Example: count 10, TAC 2.5, TBC 15, rate 600 gives (25 + 15) /
                         // 60 * 600 = 400. With the divisor 1 the same row gives 24000. Missing or
                         // non-numeric cells count as 0.
-                        dataGrid[costColumn.Name, i_index].Value = ((GridHelpers.IsInteger2(dataGrid[countColumn.Name, i_index].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, i_index].Value, 0) + GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, i_index].Value, 0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, i_index].Value, 0));
+                        dataGrid[costColumn.Name, i_index].Value = ((fce.IsInteger2(dataGrid[countColumn.Name, i_index].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, i_index].Value, 0) + fce.IsDouble2(dataGrid[tbcColumn.Name, i_index].Value, 0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1) * fce.IsDouble2(dataGrid[rateColumn.Name, i_index].Value, 0));
                         //Pokud byly vybrany radky a i_index!=-1 tak by byl vybran jen ten jeden
                         if (dataGrid.SelectedRows.Count > 1) { dataGrid.ClearSelection(); }
                         dataGrid.Rows[i_index].Selected = true;
@@ -416,7 +416,7 @@ public sealed partial class CalculationControl : UserControl
                 int pozice_vybrani;
                 if (i_index == -1) //Pridavani nove operace uprostred
                 {
-                    pozice_vybrani = GridHelpers.SelectedRow(dataGrid);
+                    pozice_vybrani = fce.SelectedRow(dataGrid);
                     if (pozice_vybrani == -1)
                     {
                         // With no selected row, a row is appended and index 0 is used for the
@@ -456,10 +456,10 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[countColumn.Name, pozice_vybrani].Value = System.Convert.ToInt32(frm_validace.NumericMainQuantity.Value);
                     // A non-numeric price leaves the cell empty rather than failing, and the cost
                     // then treats it as 0.
-                    if (GridHelpers.IsDouble(frm_validace.TextMainPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextMainPrice.Text);
+                    if (fce.IsDouble(frm_validace.TextMainPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextMainPrice.Text);
                     }
                     else { dataGrid[tacColumn.Name, pozice_vybrani].Value = string.Empty; }
-                    if (GridHelpers.IsDouble(frm_validace.TextMainDiscount.Text)) { dataGrid[tbcColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextMainDiscount.Text);
+                    if (fce.IsDouble(frm_validace.TextMainDiscount.Text)) { dataGrid[tbcColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextMainDiscount.Text);
                     }
                     else { dataGrid[tbcColumn.Name, pozice_vybrani].Value = string.Empty; }
                     // The total is parsed without a check, so non-numeric text throws and ends the
@@ -478,7 +478,7 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[textColumn6.Name, pozice_vybrani].Value = frm_validace.TextDetailSubject.Text;
                     dataGrid[codeColumn.Name, pozice_vybrani].Value = frm_validace.ComboDetailCategory.Text;
                     dataGrid[countColumn.Name, pozice_vybrani].Value = System.Convert.ToInt32(frm_validace.NumericDetailQuantity.Value);
-                    if (GridHelpers.IsDouble(frm_validace.TextDetailPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextDetailPrice.Text); }
+                    if (fce.IsDouble(frm_validace.TextDetailPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextDetailPrice.Text); }
                     else { dataGrid[tacColumn.Name, pozice_vybrani].Value = string.Empty; }
                     // Rows of this type carry no separate rate, so 1 makes the cost equal to count
                     // * price.
@@ -496,7 +496,7 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[textColumn6.Name, pozice_vybrani].Value = frm_validace.TextSpecsSubject.Text;
                     dataGrid[codeColumn.Name, pozice_vybrani].Value = frm_validace.ComboSpecsCategory.Text;
                     dataGrid[countColumn.Name, pozice_vybrani].Value = System.Convert.ToInt32(frm_validace.NumericSpecsQuantity.Value);
-                    if (GridHelpers.IsDouble(frm_validace.TextSpecsPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextSpecsPrice.Text);        }
+                    if (fce.IsDouble(frm_validace.TextSpecsPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextSpecsPrice.Text);        }
                     else { dataGrid[tacColumn.Name, pozice_vybrani].Value = string.Empty; }
                     dataGrid[rateColumn.Name, pozice_vybrani].Value = 1;
                     dataGrid[unitColumn.Name, pozice_vybrani].Value = frm_validace.LabelSpecsCurrency.Text;
@@ -512,7 +512,7 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[textColumn6.Name, pozice_vybrani].Value = frm_validace.TextStockSubject.Text;
                     dataGrid[codeColumn.Name, pozice_vybrani].Value = frm_validace.ComboStockCategory.Text;
                     dataGrid[countColumn.Name, pozice_vybrani].Value = System.Convert.ToInt32(frm_validace.NumericStockQuantity.Value);
-                    if (GridHelpers.IsDouble(frm_validace.TextStockPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextStockPrice.Text); }
+                    if (fce.IsDouble(frm_validace.TextStockPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextStockPrice.Text); }
                     else { dataGrid[tacColumn.Name, pozice_vybrani].Value = string.Empty; }
                     dataGrid[rateColumn.Name, pozice_vybrani].Value = 1;
                     dataGrid[unitColumn.Name, pozice_vybrani].Value = frm_validace.LabelStockCurrency.Text;
@@ -528,7 +528,7 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[textColumn6.Name, pozice_vybrani].Value = frm_validace.TextLinksSubject.Text;
                     dataGrid[codeColumn.Name, pozice_vybrani].Value = frm_validace.ComboLinksCategory.Text;
                     dataGrid[countColumn.Name, pozice_vybrani].Value = System.Convert.ToInt32(frm_validace.NumericLinksQuantity.Value);
-                    if (GridHelpers.IsDouble(frm_validace.TextLinksPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextLinksPrice.Text);        }
+                    if (fce.IsDouble(frm_validace.TextLinksPrice.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextLinksPrice.Text);        }
                     else { dataGrid[tacColumn.Name, pozice_vybrani].Value = string.Empty; }
                     // The rate is parsed without a check here as well, so invalid text throws.
                     dataGrid[rateColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextLinksTotal.Text);
@@ -546,7 +546,7 @@ public sealed partial class CalculationControl : UserControl
                     dataGrid[textColumn6.Name, pozice_vybrani].Value = frm_validace.TextPriceSubject.Text;
                     dataGrid[codeColumn.Name, pozice_vybrani].Value = frm_validace.ComboPriceCategory.Text;
                     dataGrid[countColumn.Name, pozice_vybrani].Value = System.Convert.ToInt32(frm_validace.NumericPriceQuantity.Value);
-                    if (GridHelpers.IsDouble(frm_validace.TextPriceAmount.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextPriceAmount.Text); }
+                    if (fce.IsDouble(frm_validace.TextPriceAmount.Text)) { dataGrid[tacColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextPriceAmount.Text); }
                     else { dataGrid[tacColumn.Name, pozice_vybrani].Value = string.Empty; }
                     dataGrid[rateColumn.Name, pozice_vybrani].Value = double.Parse(frm_validace.TextPriceTotal.Text);
                     dataGrid[unitColumn.Name, pozice_vybrani].Value = frm_validace.LabelPriceCurrency.Text;
@@ -581,13 +581,13 @@ public sealed partial class CalculationControl : UserControl
                 }
                 else if (pretyp == StringResources.ws(-1021178945))
                 {
-                    dataGrid[costColumn.Name, pozice_vybrani].Value = ((GridHelpers.IsInteger2(dataGrid[countColumn.Name, pozice_vybrani].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, pozice_vybrani].Value, 0) + GridHelpers.IsDouble2(dataGrid[tbcColumn.Name, pozice_vybrani].Value, 0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, pozice_vybrani].Value, 0));
+                    dataGrid[costColumn.Name, pozice_vybrani].Value = ((fce.IsInteger2(dataGrid[countColumn.Name, pozice_vybrani].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, pozice_vybrani].Value, 0) + fce.IsDouble2(dataGrid[tbcColumn.Name, pozice_vybrani].Value, 0)) / (categoryBox.SelectedIndex == 0 ? 60 : 1) * fce.IsDouble2(dataGrid[rateColumn.Name, pozice_vybrani].Value, 0));
                 }
                 else
                 {
                     // TBC and the divisor are ignored here. For this calculation, only count,
                     // price and rate matter.
-                    dataGrid[costColumn.Name, pozice_vybrani].Value = (GridHelpers.IsInteger2(dataGrid[countColumn.Name, pozice_vybrani].Value, 0) * GridHelpers.IsDouble2(dataGrid[tacColumn.Name, pozice_vybrani].Value, 0) * GridHelpers.IsDouble2(dataGrid[rateColumn.Name, pozice_vybrani].Value, 0));
+                    dataGrid[costColumn.Name, pozice_vybrani].Value = (fce.IsInteger2(dataGrid[countColumn.Name, pozice_vybrani].Value, 0) * fce.IsDouble2(dataGrid[tacColumn.Name, pozice_vybrani].Value, 0) * fce.IsDouble2(dataGrid[rateColumn.Name, pozice_vybrani].Value, 0));
                 }
 
                 // The chosen tab is remembered only when the checkbox is ticked. Otherwise the

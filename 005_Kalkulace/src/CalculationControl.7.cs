@@ -32,7 +32,7 @@ public sealed partial class CalculationControl : UserControl
                 if (e.ColumnIndex == textSloupceLastId - 2)
                 dataGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = "Program";
         }
-        catch (Exception ex) { new Toolkit.ErrToLog(ex, this.Name, true, "Data z kalkulace"); return; }
+        catch (Exception ex) { new tpv.ErrToLog(ex, this.Name, true, "Data z kalkulace"); return; }
     }
     /// <summary>
     /// Inserts above the selected row, or appends when nothing is selected. The image cell is set
@@ -40,7 +40,7 @@ public sealed partial class CalculationControl : UserControl
     /// </summary>
     void InsertOrAddEmptyRow(object sender, EventArgs e)
     {
-        int x = Toolkit.GridHelpers.SelectedRow(this.dataGrid);
+        int x = tpv.fce.SelectedRow(this.dataGrid);
         Bitmap vlsg = null;
         if (x != -1)
         {
@@ -63,7 +63,7 @@ public sealed partial class CalculationControl : UserControl
     {
         // Char 13 is Enter. It opens the selected row for editing instead of moving to the next
         // row.
-        if (e.KeyChar == 13) { EditGridRow(Toolkit.GridHelpers.SelectedRow(this.dataGrid), false); }
+        if (e.KeyChar == 13) { EditGridRow(tpv.fce.SelectedRow(this.dataGrid), false); }
     }
     /// <summary>
     /// Same as GetMaximumPriceUpTo over every row. With prices 20, 50 and 35 it returns 60. An
@@ -74,7 +74,7 @@ public sealed partial class CalculationControl : UserControl
         double prPoc = 10;
         double vys = 0;
         for (int i = 0; i < dataGrid.Rows.Count; i++)
-            if (Toolkit.GridHelpers.IsDouble(dataGrid[this.priceColumn.Name, i].FormattedValue.ToString()))
+            if (tpv.fce.IsDouble(dataGrid[this.priceColumn.Name, i].FormattedValue.ToString()))
             {
                 // The check runs on FormattedValue but the parse runs on Value. A row passes only
                 // if both read as numbers.
@@ -93,7 +93,7 @@ public sealed partial class CalculationControl : UserControl
         double prPoc = 10;
         double vys = 0;
         for (int i = 0; i < pocetRadku; i++)
-            if (Toolkit.GridHelpers.IsDouble(dataGrid[this.priceColumn.Name, i].FormattedValue.ToString()))
+            if (tpv.fce.IsDouble(dataGrid[this.priceColumn.Name, i].FormattedValue.ToString()))
             {
                 double vyskaRadku = double.Parse(dataGrid[this.priceColumn.Name, i].Value.ToString());
                 if (vyskaRadku > vys)
@@ -110,7 +110,7 @@ public sealed partial class CalculationControl : UserControl
             this.LoadImageFromFile(null, null);
             return;
         }
-        Toolkit.frmImage zobraz = new Toolkit.frmImage(imagePreview.Image);
+        tpv.frmImage zobraz = new tpv.frmImage(imagePreview.Image);
         zobraz.StartPosition = FormStartPosition.CenterParent;
         zobraz.ShowDialog();
     }
@@ -130,12 +130,12 @@ public sealed partial class CalculationControl : UserControl
                     Bitmap vlsg = new Bitmap(ofd.FileName);
                     // Limits the picture to 1500 by 1500 before it is shown. The call's final
                     // argument is passed as true.
-                    Toolkit.GridHelpers.ScaleImage(vlsg, 1500, 1500, true);
+                    tpv.fce.ScaleImage(vlsg, 1500, 1500, true);
                     imagePreview.Image = vlsg;
                 }
             }
         }
-        catch (Exception ex) { new Toolkit.ErrToLog(ex, this.Name, true, "Data z kalkulace"); return; }
+        catch (Exception ex) { new tpv.ErrToLog(ex, this.Name, true, "Data z kalkulace"); return; }
     }
     void ClearImage(object sender, EventArgs e)
     {
@@ -237,7 +237,7 @@ public sealed partial class CalculationControl : UserControl
             }
 
         }
-        catch (Exception ex) { new Toolkit.ErrToLog(ex, this.Name, true, "Data z kalkulace"); return; }
+        catch (Exception ex) { new tpv.ErrToLog(ex, this.Name, true, "Data z kalkulace"); return; }
     }
     /// <summary>
     /// Remembers which rows were selected so a click on a column header can bring back a multi-row
@@ -275,7 +275,7 @@ public sealed partial class CalculationControl : UserControl
     }
     void ShowSelectionDebug(object sender, EventArgs e)
     {
-        int vybRadek = Toolkit.GridHelpers.SelectedRow(this.dataGrid);
+        int vybRadek = tpv.fce.SelectedRow(this.dataGrid);
         MessageBox.Show(vybRadek.ToString());
         int curRow = dataGrid.CurrentCell.RowIndex;
         MessageBox.Show(curRow.ToString());
@@ -292,9 +292,9 @@ public sealed partial class CalculationControl : UserControl
     void AddOperationOfType(int tMod)
     {
         // The call returns false when the grid may not grow further, and then nothing is opened.
-        if (!Toolkit.GridHelpers.HlaskaPocRadku(Toolkit.ModulyProg.ModulyProgramu.ovk_g.ToString(), this.dataGrid, 10)) return;
+        if (!tpv.fce.HlaskaPocRadku(tpv.ModulyProg.ModulyProgramu.ovk_g.ToString(), this.dataGrid, 10)) return;
 
-        Toolkit.frmBase frm = new Toolkit.frmBase();
+        tpv.frmBase frm = new tpv.frmBase();
 
         if ((tMod <= 4) || (tMod == 13) || (tMod == 15) || (tMod == 17) || (tMod == 39) || (tMod == 40))
         {
@@ -380,14 +380,14 @@ public sealed partial class CalculationControl : UserControl
             dataGrid.Rows.Add();
             int poslPrazdny = dataGrid.Rows.Count - 1;
             dataGrid.Rows[poslPrazdny].Selected = true;
-            Toolkit.clsUkony vybUkon = new Toolkit.clsUkony(frm, this.CalculationName, this.categoryBox);
+            tpv.clsUkony vybUkon = new tpv.clsUkony(frm, this.CalculationName, this.categoryBox);
             this.dataGrid[this.xmlColumn.Name, poslPrazdny].Value = vybUkon.XML;
             this.dataGrid[this.moduleIdColumn.Name, poslPrazdny].Value = tMod;
             // The new row is priced from the rows up to and including the selected one, not from
             // the whole grid. With prices 20, 50 and 35 and the first row selected, it gets 30.
             // With the third selected, it gets 60. If nothing is selected, SelectedRow yields -1,
             // the loop runs zero times and the price is 10.
-            double dbSurCount = GetMaximumPriceUpTo(Toolkit.GridHelpers.SelectedRow(this.dataGrid) + 1);
+            double dbSurCount = GetMaximumPriceUpTo(tpv.fce.SelectedRow(this.dataGrid) + 1);
             this.dataGrid[this.priceColumn.Name, poslPrazdny].Value = dbSurCount;
             this.dataGrid[this.operationTextColumn.Name, poslPrazdny].Value = vybUkon.TextOperace;
             this.dataGrid[this.tacColumn.Name, poslPrazdny].Value = vybUkon.TAC;
@@ -434,14 +434,14 @@ public sealed partial class CalculationControl : UserControl
     }
     void OnEditSelectedRow(object sender, EventArgs e)
     {
-        int x = Toolkit.GridHelpers.SelectedRow(this.dataGrid);
+        int x = tpv.fce.SelectedRow(this.dataGrid);
         EditGridRow(x, false);
     }
     void DuplicateSelectedRow(object sender, EventArgs e)
     {
-        if (!Toolkit.GridHelpers.HlaskaPocRadku(Toolkit.ModulyProg.ModulyProgramu.ovk_g.ToString(), this.dataGrid, 10)) return;
+        if (!tpv.fce.HlaskaPocRadku(tpv.ModulyProg.ModulyProgramu.ovk_g.ToString(), this.dataGrid, 10)) return;
 
-        int x = Toolkit.GridHelpers.SelectedRow(this.dataGrid);
+        int x = tpv.fce.SelectedRow(this.dataGrid);
         dataGrid.Rows.Add(1);
         // Add followed by RemoveAt yields a detached row with the grid's column layout. Insert can
         // then place it directly after the source row.
@@ -457,12 +457,12 @@ public sealed partial class CalculationControl : UserControl
     }
     void DeleteSelectedRow(object sender, EventArgs e)
     {
-        int x = Toolkit.GridHelpers.SelectedRow(this.dataGrid);
+        int x = tpv.fce.SelectedRow(this.dataGrid);
         dataGrid.Rows.RemoveAt(x);
     }
     void ShowHelp(object sender, EventArgs e)
     {
-        new Toolkit.Napoveda("Dataz kalkulace");
+        new tpv.Napoveda("Dataz kalkulace");
     }
     /// <summary>
     /// A copy of the clipboard image is made. The previous picture is disposed only after the user
@@ -480,7 +480,7 @@ public sealed partial class CalculationControl : UserControl
                     return;
             }
             Image vlsg = new Bitmap(Clipboard.GetImage());
-            Toolkit.GridHelpers.ScaleImage(vlsg, 1500, 1500, true);
+            tpv.fce.ScaleImage(vlsg, 1500, 1500, true);
             if (imagePreview.Image != null)
                 imagePreview.Image.Dispose();
             imagePreview.Image = vlsg;

@@ -2,13 +2,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DgvFilterPopup;
-using Toolkit;
+using tpv;
 
 /// <summary>
 /// Read-only, filterable window over a table supplied by the caller. Set SourceTable before the
 /// form loads, because Load binds whatever table it holds at that moment.
 /// </summary>
-public sealed class ModuleGridForm : Toolkit.frmBaseFiltered
+public sealed class ModuleGridForm : tpv.frmBaseFiltered
 {
     private System.ComponentModel.IContainer components;
     private string modulName;
@@ -95,7 +95,7 @@ public sealed class ModuleGridForm : Toolkit.frmBaseFiltered
         // field in the table on top of the declared ones. Only columns whose DataPropertyName
         // matches a table column name show data. The rest stay empty.
         this.dataGridView1.AutoGenerateColumns = false;
-        GridHelpers.DisableDataGridViewSorting(this.dataGridView1);
+        fce.DisableDataGridViewSorting(this.dataGridView1);
         this.dataGridView1.Rows.Clear();
         // The grid shows SourceTable itself, not a copy. If Load runs before the caller assigns
         // SourceTable, the grid shows the empty table created at construction.
@@ -119,7 +119,7 @@ public sealed class ModuleGridForm : Toolkit.frmBaseFiltered
         this.nazevModuluToolStripMenuItem.Text = this.modulName;
         this.Text = this.modulName;
         this.ShowIcon = false;
-        GridHelpers.setColumnsWidth(this.dataGridView1);
+        fce.setColumnsWidth(this.dataGridView1);
         // Maximised last, so the width pass above runs at designer size and the anchored grid then
         // stretches.
         this.WindowState = FormWindowState.Maximized;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Linq;
 
 
-using Toolkit;
+using tpv;
 using TpvControls;
 
 /// <summary>

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Resources;
 
-using Toolkit;
+using tpv;
 using alderel;
 using Stehovani;
 using VypocetSvarovani;
@@ -39,7 +39,7 @@ static class AppStartup
             }
             if (!AppSettings.App_IsUltimate)
             {
-                netRezim = GridHelpers.RunOnNetwork();
+                netRezim = fce.RunOnNetwork();
                 if (netRezim == true)
                 {
                     MessageBox.Show("Instalace tohoto produktu nesmí být umístěna na síťovém disku nebo síťovém umístění zadaném pomocí UNC cesty.", "Kalkulace", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Toolkit;
+using tpv;
 using TpvControls;
 
 public sealed class RecordEditForm : System.Windows.Forms.Form
@@ -2637,8 +2637,8 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 				TextMainDescription.Text = sourceRow.Cells[StringResources.ws(-1021176211)].FormattedValue.ToString();
 				// IsDouble2 is given 0 as its second argument, so these fields always get a number
 				// string even when the cell holds no usable value.
-				double tkz1 = GridHelpers.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0);
-				double tkz2 = GridHelpers.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181889)].Value, 0);
+				double tkz1 = fce.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0);
+				double tkz2 = fce.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181889)].Value, 0);
 				TextMainPrice.Text = tkz1.ToString();
 				TextMainDiscount.Text = tkz2.ToString();
 				// The price unit and the discount unit are both taken from the same row cell.
@@ -2670,7 +2670,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 					ComboDetailCategory.SelectedValue = b;
 				
 				TextDetailDescription.Text = sourceRow.Cells[StringResources.ws(-1021176211)].FormattedValue.ToString();
-				double dotHr0 = GridHelpers.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0);
+				double dotHr0 = fce.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0);
 				TextDetailPrice.Text = dotHr0.ToString();
 				LabelDetailCurrency.Text = sourceRow.Cells[StringResources.ws(-1021178917)].FormattedValue.ToString();
 				TextDetailRemarks.Text = sourceRow.Cells[StringResources.ws(-1021154882)].FormattedValue.ToString();
@@ -2699,7 +2699,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 					ComboSpecsCategory.SelectedValue = b;
 				
 				TextSpecsDescription.Text = sourceRow.Cells[StringResources.ws(-1021176211)].FormattedValue.ToString();
-				TextSpecsPrice.Text = GridHelpers.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
+				TextSpecsPrice.Text = fce.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
 				LabelSpecsCurrency.Text = sourceRow.Cells[StringResources.ws(-1021178917)].FormattedValue.ToString();
 				TextSpecsRemarks.Text = sourceRow.Cells[StringResources.ws(-1021154882)].FormattedValue.ToString();
 			}
@@ -2727,7 +2727,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 					ComboLinksCategory.SelectedValue = b;
 				
 				TextLinksDescription.Text = sourceRow.Cells[StringResources.ws(-1021176211)].FormattedValue.ToString();
-				TextLinksPrice.Text = GridHelpers.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
+				TextLinksPrice.Text = fce.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
 				LabelLinksCurrency.Text = sourceRow.Cells[StringResources.ws(-1021178917)].FormattedValue.ToString();
 				TextLinksRemarks.Text = sourceRow.Cells[StringResources.ws(-1021154882)].FormattedValue.ToString();
 			}
@@ -2755,7 +2755,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 					ComboStockCategory.SelectedValue = b;
 				
 				TextStockDescription.Text = sourceRow.Cells[StringResources.ws(-1021176211)].FormattedValue.ToString();
-				TextStockPrice.Text = GridHelpers.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
+				TextStockPrice.Text = fce.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
 				LabelStockCurrency.Text = sourceRow.Cells[StringResources.ws(-1021178917)].FormattedValue.ToString();
 				TextStockRemarks.Text = sourceRow.Cells[StringResources.ws(-1021154882)].FormattedValue.ToString();
 			}
@@ -2783,7 +2783,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 					ComboPriceCategory.SelectedValue = c;
 				
 				TextPriceDescription.Text = sourceRow.Cells[StringResources.ws(-1021176211)].FormattedValue.ToString();
-				TextPriceAmount.Text = GridHelpers.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
+				TextPriceAmount.Text = fce.IsDouble2(sourceRow.Cells[StringResources.ws(-1021181546)].Value, 0).ToString();
 				LabelPriceCurrency.Text = sourceRow.Cells[StringResources.ws(-1021178917)].FormattedValue.ToString();
 				TextPriceRemarks.Text = sourceRow.Cells[StringResources.ws(-1021154882)].FormattedValue.ToString();
 			}
@@ -3011,7 +3011,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 			decimal d1 = NumericMainQuantity.Value;
 			// The NumericUpDown keeps its value between 1 and 10000, so this check passes unless
 			// IsDouble rejects the decimal's text form under the current culture.
-			if (!GridHelpers.IsDouble(d1.ToString()))
+			if (!fce.IsDouble(d1.ToString()))
 			{
 				errorProvider1.SetError(NumericMainQuantity, StringResources.ws(-1021149772));
 				ch++;
@@ -3021,14 +3021,14 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 				errorProvider1.SetError(ComboMainCategory, StringResources.ws(-1021149733));
 				ch++;
 			}
-			if (!GridHelpers.IsDouble(TextMainPrice.Text))
+			if (!fce.IsDouble(TextMainPrice.Text))
 			{
 				errorProvider1.SetError(TextMainPrice, StringResources.ws(-1021149747));
 				ch++;
 			}
 			// The discount may be left blank. Only non-blank text has to be numeric, while the
 			// price is always required.
-			if (TextMainDiscount.Text.Trim().Length != 0 && !GridHelpers.IsDouble(TextMainDiscount.Text))
+			if (TextMainDiscount.Text.Trim().Length != 0 && !fce.IsDouble(TextMainDiscount.Text))
 			{
 				errorProvider1.SetError(TextMainDiscount, StringResources.ws(-1021149747));
 				ch++;
@@ -3037,7 +3037,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 		else if (s == StringResources.ws(-1021180213))
 		{
 			decimal d2 = NumericDetailQuantity.Value;
-			if (!GridHelpers.IsDouble(d2.ToString()))
+			if (!fce.IsDouble(d2.ToString()))
 			{
 				errorProvider1.SetError(NumericDetailQuantity, StringResources.ws(-1021149772));
 				ch++;
@@ -3047,7 +3047,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 				errorProvider1.SetError(ComboDetailCategory, StringResources.ws(-1021149733));
 				ch++;
 			}
-			if (!GridHelpers.IsDouble(TextDetailPrice.Text))
+			if (!fce.IsDouble(TextDetailPrice.Text))
 			{
 				errorProvider1.SetError(TextDetailPrice, StringResources.ws(-1021149747));
 				ch++;
@@ -3056,7 +3056,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 		else if (s == StringResources.ws(-1021180173))
 		{
 			decimal d3 = NumericSpecsQuantity.Value;
-			if (!GridHelpers.IsDouble(d3.ToString()))
+			if (!fce.IsDouble(d3.ToString()))
 			{
 				errorProvider1.SetError(NumericSpecsQuantity, StringResources.ws(-1021149772));
 				ch++;
@@ -3066,7 +3066,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 				errorProvider1.SetError(ComboSpecsCategory, StringResources.ws(-1021149733));
 				ch++;
 			}
-			if (!GridHelpers.IsDouble(TextSpecsPrice.Text))
+			if (!fce.IsDouble(TextSpecsPrice.Text))
 			{
 				errorProvider1.SetError(TextSpecsPrice, StringResources.ws(-1021149747));
 				ch++;
@@ -3075,7 +3075,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 		else if (s == StringResources.ws(-1021178969))
 		{
 			decimal d4 = NumericLinksQuantity.Value;
-			if (!GridHelpers.IsDouble(d4.ToString()))
+			if (!fce.IsDouble(d4.ToString()))
 			{
 				errorProvider1.SetError(NumericLinksQuantity, StringResources.ws(-1021149772));
 				ch++;
@@ -3085,7 +3085,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 				errorProvider1.SetError(ComboLinksCategory, StringResources.ws(-1021149733));
 				ch++;
 			}
-			if (!GridHelpers.IsDouble(TextLinksPrice.Text))
+			if (!fce.IsDouble(TextLinksPrice.Text))
 			{
 				errorProvider1.SetError(TextLinksPrice, StringResources.ws(-1021149747));
 				ch++;
@@ -3094,7 +3094,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 		else if (s == StringResources.ws(-1021178883))
 		{
 			decimal d5 = NumericStockQuantity.Value;
-			if (!GridHelpers.IsDouble(d5.ToString()))
+			if (!fce.IsDouble(d5.ToString()))
 			{
 				errorProvider1.SetError(NumericStockQuantity, StringResources.ws(-1021149772));
 				ch++;
@@ -3104,7 +3104,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 				errorProvider1.SetError(ComboStockCategory, StringResources.ws(-1021149733));
 				ch++;
 			}
-			if (!GridHelpers.IsDouble(TextStockPrice.Text))
+			if (!fce.IsDouble(TextStockPrice.Text))
 			{
 				errorProvider1.SetError(TextStockPrice, StringResources.ws(-1021149747));
 				ch++;
@@ -3113,7 +3113,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 		else if (s == StringResources.ws(-1021179940))
 		{
 			decimal d6 = NumericPriceQuantity.Value;
-			if (!GridHelpers.IsDouble(d6.ToString()))
+			if (!fce.IsDouble(d6.ToString()))
 			{
 				errorProvider1.SetError(NumericPriceQuantity, StringResources.ws(-1021149772));
 				ch++;
@@ -3123,7 +3123,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 				errorProvider1.SetError(ComboPriceCategory, StringResources.ws(-1021149733));
 				ch++;
 			}
-			if (!GridHelpers.IsDouble(TextPriceAmount.Text))
+			if (!fce.IsDouble(TextPriceAmount.Text))
 			{
 				errorProvider1.SetError(TextPriceAmount, StringResources.ws(-1021149747));
 				ch++;

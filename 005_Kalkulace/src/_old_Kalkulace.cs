@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.ComponentModel;
 using TpvControls;
-using Toolkit;
+using tpv;
 
 /// <summary>
 /// Grid cell that draws one text across columns iStartColumn..iEndColumn by clipping a shared
@@ -341,7 +341,7 @@ public sealed class RecordDialog : System.Windows.Forms.Form
 
             // Name, weight and duplicate checks all run before returning, so every faulty field
             // shows its error at once.
-            if (!GridHelpers.IsDouble(myTextBox_Vaha.Text))
+            if (!fce.IsDouble(myTextBox_Vaha.Text))
             {
                 myErrorProvider.SetError(myTextBox_Vaha, "Zadejte minimální váhu");
                 iErr++;

@@ -710,7 +710,7 @@ public sealed partial class EntryEditorForm : Form
 
       if (tabControlMain.SelectedIndex == 0)
       {
-        if (NumberChecks.IsDouble(textBoxAmount.Text) == false)
+        if (fce.IsDouble(textBoxAmount.Text) == false)
         {
           cMyError.SetError(textBoxAmount, "A number is expected");
           errorOccurred++;
@@ -723,7 +723,7 @@ public sealed partial class EntryEditorForm : Form
 
         if (textBoxMaxValue.Text != String.Empty)
         {
-          if (NumberChecks.IsDouble(textBoxMaxValue.Text) == false)
+          if (fce.IsDouble(textBoxMaxValue.Text) == false)
           {
             cMyError.SetError(textBoxMaxValue, StringTable.cu(-1687141908));
             errorOccurred++;
@@ -737,13 +737,13 @@ public sealed partial class EntryEditorForm : Form
       }
       else if (tabControlMain.SelectedIndex == 1)
       {
-        if (NumberChecks.IsDouble(numericDivisor.Value.ToString()) == false)
+        if (fce.IsDouble(numericDivisor.Value.ToString()) == false)
         {
           cMyError.SetError(numericDivisor, StringTable.cu(-1687131882));
           errorOccurred++;
         }
 
-        if (NumberChecks.IsDouble(textBoxRatio.Text) == false)
+        if (fce.IsDouble(textBoxRatio.Text) == false)
         {
           cMyError.SetError(textBoxRatio, "A number is expected");
           errorOccurred++;

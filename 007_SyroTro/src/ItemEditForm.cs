@@ -119,7 +119,7 @@ public sealed partial class ItemEditForm : Form
     int errors = 0;
     if (TabsMain.SelectedIndex == 0)
     {
-      if (!NumberChecks.IsDouble(SecondLimitBox.Text))
+      if (!fce.IsDouble(SecondLimitBox.Text))
       {
         ErrorProvider1.SetError(SecondLimitBox, StringTable.cu(-1687130379));
         errors++;
@@ -129,7 +129,7 @@ public sealed partial class ItemEditForm : Form
         ErrorProvider1.SetError(SecondLimitBox, string.Format(StringTable.cu(-1687127207), dtblLimits.Rows[0][1].ToString()));
         errors++;
       }
-      if (!NumberChecks.IsDouble(FirstLimitBox.Text))
+      if (!fce.IsDouble(FirstLimitBox.Text))
       {
         ErrorProvider1.SetError(FirstLimitBox, StringTable.cu(-1687130379));
         errors++;
@@ -139,7 +139,7 @@ public sealed partial class ItemEditForm : Form
         ErrorProvider1.SetError(FirstLimitBox, string.Format(StringTable.cu(-1687127174), dtblLimits.Rows[0][0].ToString()));
         errors++;
       }
-      if (!NumberChecks.IsDouble(ThirdLimitBox.Text))
+      if (!fce.IsDouble(ThirdLimitBox.Text))
       {
         ErrorProvider1.SetError(ThirdLimitBox, StringTable.cu(-1687130379));
         errors++;
@@ -154,12 +154,12 @@ public sealed partial class ItemEditForm : Form
     {
       // NumBulkCount.Value is always numeric because the control holds it to 1..1000, so this
       // check cannot fail.
-      if (!NumberChecks.IsDouble(NumBulkCount.Value.ToString()))
+      if (!fce.IsDouble(NumBulkCount.Value.ToString()))
       {
         ErrorProvider1.SetError(NumBulkCount, StringTable.cu(-1687131882));
         errors++;
       }
-      if (!NumberChecks.IsDouble(TxtBulkRate.Text))
+      if (!fce.IsDouble(TxtBulkRate.Text))
       {
         ErrorProvider1.SetError(TxtBulkRate, StringTable.cu(-1687130379));
         errors++;

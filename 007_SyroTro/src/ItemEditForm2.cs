@@ -208,7 +208,7 @@ public sealed partial class ItemEditForm2 : Form
         if ( MainTabs.SelectedIndex == 0 ) {
 
             //KM záloha
-            if ( !NumberChecks.IsDouble(ThirdValueBox.Text) ) {
+            if ( !tpv.fce.IsDouble(ThirdValueBox.Text) ) {
                 errorProvider1.SetError(ThirdValueBox, "Zlý formát peňazí.");
                 pocetChyb += 1;
             }
@@ -218,7 +218,7 @@ public sealed partial class ItemEditForm2 : Form
             }
 
 
-            if ( !NumberChecks.IsDouble(SecondValueBox.Text) ) {      //Keďže nemám zaistené zapisovanie do txt box-u
+            if ( !tpv.fce.IsDouble(SecondValueBox.Text) ) {      //Keďže nemám zaistené zapisovanie do txt box-u
                 errorProvider1.SetError(SecondValueBox, "Zlý formát peňazí.");
                 pocetChyb += 1;
             }
@@ -227,7 +227,7 @@ public sealed partial class ItemEditForm2 : Form
                 pocetChyb += 1;
             }
 
-            if ( !NumberChecks.IsDouble(FirstValueBox.Text) ) {
+            if ( !tpv.fce.IsDouble(FirstValueBox.Text) ) {
                 errorProvider1.SetError(FirstValueBox, "Zlý formát peňazí.");
                 pocetChyb += 1;
             }
@@ -241,12 +241,12 @@ public sealed partial class ItemEditForm2 : Form
         else if ( MainTabs.SelectedIndex == 1 ) {
 
             //Kontrola NumericUpDown edit boxu a x,xx formátu
-            if ( !NumberChecks.IsDouble(CalcQuantitySpin.Value.ToString()) ) {
+            if ( !tpv.fce.IsDouble(CalcQuantitySpin.Value.ToString()) ) {
                 errorProvider1.SetError(CalcQuantitySpin, "Nesprávny formát Vášho čísla!");
                 pocetChyb += 1;
             }
 
-            if ( !NumberChecks.IsDouble(ResultBox.Text) ) {
+            if ( !tpv.fce.IsDouble(ResultBox.Text) ) {
                 errorProvider1.SetError(ResultBox, "Zlý formát peňazí.");
                 pocetChyb += 1;
             }

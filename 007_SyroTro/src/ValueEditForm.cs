@@ -696,17 +696,17 @@ public sealed class ValueEditForm : Form
         // checked; the other tab's contents are ignored.
         if (this.EditTabs.SelectedIndex == 0)
         {
-            if (!NumberChecks.IsDouble(this.ThirdLimitBox.Text))
+            if (!tpv.fce.IsDouble(this.ThirdLimitBox.Text))
             {
                 this.errorProvider1.SetError(this.ThirdLimitBox, $@"Bad numeric format.");
                 ErrorSum++;
             }
-            if (!NumberChecks.IsDouble(this.SecondLimitBox.Text))
+            if (!tpv.fce.IsDouble(this.SecondLimitBox.Text))
             {
                 this.errorProvider1.SetError(this.SecondLimitBox, $@"Bad numeric format.");
                 ErrorSum++;
             }
-            if (!NumberChecks.IsDouble(this.FirstLimitBox.Text))
+            if (!tpv.fce.IsDouble(this.FirstLimitBox.Text))
             {
                 this.errorProvider1.SetError(this.FirstLimitBox, $@"Bad numeric format.");
                 ErrorSum++;
@@ -749,12 +749,12 @@ public sealed class ValueEditForm : Form
 
         else if (this.EditTabs.SelectedIndex == 1)
         {
-            if (!NumberChecks.IsDouble(this.RatioUpDown.Value.ToString()))
+            if (!tpv.fce.IsDouble(this.RatioUpDown.Value.ToString()))
             {
                 this.errorProvider1.SetError(this.RatioUpDown, $@"Bad numeric format.");
                 ErrorSum++;
             }
-            if (!NumberChecks.IsDouble(this.RatioBox.Text))
+            if (!tpv.fce.IsDouble(this.RatioBox.Text))
             {
                 this.errorProvider1.SetError(this.RatioBox, $@"Bad numeric format.");
                 ErrorSum++;

@@ -29,7 +29,7 @@ internal static class Launcher
                 if (!tpv.AppSettings.App_IsUltimate)
                 {
                     //Kontrola jestli není spuštěna dvakrát ze sítě
-                    var spuskeno_na_siti = tpv.AppHelpers.RunOnNetwork();
+                    var spuskeno_na_siti = tpv.fce.RunOnNetwork();
 
                     if (spuskeno_na_siti)
                     {

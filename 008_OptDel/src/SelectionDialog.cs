@@ -117,22 +117,22 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         pilaCombo.DataSource = ds.Tables[0];
         pilaCombo.DisplayMember = ds.Tables[0].Columns[1].ToString();
         pilaCombo.ValueMember = ds.Tables[0].Columns[0].ToString();
-        AppHelpers.SetComboPila(pilaCombo);
+        fce.SetComboPila(pilaCombo);
 
         valuePilaCombo.DataSource = ds.Tables[0];
         valuePilaCombo.DisplayMember = ds.Tables[0].Columns[1].ToString();
         valuePilaCombo.ValueMember = ds.Tables[0].Columns[0].ToString();
-        AppHelpers.SetComboPila(valuePilaCombo);
+        fce.SetComboPila(valuePilaCombo);
 
         machiningIdCombo.DataSource = ds.Tables[1];
         machiningIdCombo.DisplayMember = ds.Tables[1].Columns[1].ToString();
         machiningIdCombo.ValueMember = ds.Tables[1].Columns[0].ToString();
-        AppHelpers.SetComboObrobId(machiningIdCombo);
+        fce.SetComboObrobId(machiningIdCombo);
 
         valueMachiningCombo.DataSource = ds.Tables[1];
         valueMachiningCombo.DisplayMember = ds.Tables[1].Columns[1].ToString();
         valueMachiningCombo.ValueMember = ds.Tables[1].Columns[0].ToString();
-        AppHelpers.SetComboObrobId(valueMachiningCombo);
+        fce.SetComboObrobId(valueMachiningCombo);
 
         ado = new AdoSQLite();
         ado.SetQuery = StringTable.ce(-348379740);
@@ -140,7 +140,7 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         profileCombo.DataSource = dtProfile;
         profileCombo.DisplayMember = dtProfile.Columns[1].ToString();
         profileCombo.ValueMember = dtProfile.Columns[0].ToString();
-        AppHelpers.SetComboProfil(profileCombo);
+        fce.SetComboProfil(profileCombo);
 
         ado = new AdoSQLite();
         ado.SetQuery = StringTable.ce(-348379695);
@@ -148,7 +148,7 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         modeComboBox.DataSource = dtMode;
         modeComboBox.DisplayMember = dtMode.Columns[1].ToString();
         modeComboBox.ValueMember = dtMode.Columns[0].ToString();
-        AppHelpers.SetComboProfilOst(modeComboBox);
+        fce.SetComboProfilOst(modeComboBox);
 
         // Cleared only after all combos are bound; from here on profile, machining and pila
         // changes reload the work orders.

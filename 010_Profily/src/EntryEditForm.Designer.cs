@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using PointOfSale;
+using tpv;
 using TpvControls;
 using System.Drawing;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using PointOfSale;
+using tpv;
 using System.Data;
 using TpvControls;
 
@@ -19,7 +19,7 @@ public partial class EntryEditForm
         ModeCombo.Items.Add("M2");
         ModeCombo.SelectedIndex = 0;
 
-        PointOfSale.AdoSQLite ado = new AdoSQLite();
+        tpv.AdoSQLite ado = new AdoSQLite();
         ado = new AdoSQLite();
         ado.SetQuery = "SELECT _rowid_, Typ, Poznamka FROM Aluprofi ORDER BY Typ COLLATE czech";
         DataTable dt = ado.ReturnDataTable();
@@ -27,7 +27,7 @@ public partial class EntryEditForm
         ProfileCombo.DataSource = dt;
         ProfileCombo.DisplayMember = dt.Columns[1].ToString();
         ProfileCombo.ValueMember = dt.Columns[0].ToString();
-        AppHelpers.SetComboProfil(ProfileCombo);
+        fce.SetComboProfil(ProfileCombo);
 
         ado = new AdoSQLite();
         ado.SetQuery = "SELECT _rowid_, Nazev FROM AluSklo ORDER BY Nazev COLLATE czech";
@@ -36,7 +36,7 @@ public partial class EntryEditForm
         SecondModeCombo.DataSource = dt;
         SecondModeCombo.DisplayMember = dt.Columns[1].ToString();
         SecondModeCombo.ValueMember = dt.Columns[0].ToString();
-        AppHelpers.SetComboProfilOst(SecondModeCombo);
+        fce.SetComboProfilOst(SecondModeCombo);
 
         // Cleared only after both combos are bound, so the sub-profile query runs once with a real
         // selection.
@@ -71,7 +71,7 @@ public partial class EntryEditForm
     {
         if (bNacist) return;
 
-        PointOfSale.AdoSQLite ado = new AdoSQLite();
+        tpv.AdoSQLite ado = new AdoSQLite();
         ado.SetQuery = "SELECT _rowid_, komp, tlouska, sklo, scriptor, ext FROM Aluprofit WHERE _rowId_value = @pr ORDER BY tlouska COLLATE czech";
         ado.AddParameters["@pr"] = ProfileCombo.SelectedValue.ToString();
         DataTable dt = ado.ReturnDataTable();
@@ -140,7 +140,7 @@ public partial class EntryEditForm
                 // Cell 12 holds a total for all pieces; dividing by the count gives the per-piece
                 // value, e.g. 30 over 3 pieces shows 10. The count's minimum is 1, so it never
                 // divides by zero.
-                double f = (AppHelpers.IsDouble2(dr.Cells[12].Value, 0) / (double)ReadingCountUpDown.Value);
+                double f = (fce.IsDouble2(dr.Cells[12].Value, 0) / (double)ReadingCountUpDown.Value);
                 ReadingTextB.Text = f.ToString();
                 ReadingTextC.Text = dr.Cells[6].FormattedValue.ToString();
                 ReadingTextA.Text = dr.Cells[15].FormattedValue.ToString();
@@ -246,7 +246,7 @@ public partial class EntryEditForm
 
     private bool IsNumber(string a)
     {
-        return AppHelpers.IsDouble(a);
+        return fce.IsDouble(a);
     }
 
     private void RadioOptionOne_CheckedChanged(object a, EventArgs e)

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using PointOfSale;
+using tpv;
 using TpvControls;
 using System.Drawing;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 using System.Drawing.Imaging;
-using Ionic.Zip;
 using TpvControls;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
@@ -430,8 +429,8 @@ namespace tpv
                                             adoSql.AddParameter(tpv.b.bm(198574485), d.txtCisOp.Text);
                                             double pocet = 0;
                                             double vykon = 0;
-                                            MyLabel lblPocet = (MyLabel)w.cu(Controls.Find(tpv.b.bm(198591607), true));
-                                            MyLabel lblVykon = (MyLabel)w.cu(Controls.Find(tpv.b.bm(198591594), true));
+                                            MyLabel lblPocet = (MyLabel)ArrayHelpers.FirstElement(Controls.Find(tpv.b.bm(198591607), true));
+                                            MyLabel lblVykon = (MyLabel)ArrayHelpers.FirstElement(Controls.Find(tpv.b.bm(198591594), true));
                                             // Either label may be missing from the form; its value
                                             // then goes to the server as 0, and so does text that
                                             // is not a number.

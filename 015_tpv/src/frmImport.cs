@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System;
 using TpvControls;
 using Excel=NetOffice.ExcelApi;
-using Ionic.Zip;
 using OfficeOpenXml;
 using System.Data.SQLite;
 using System.Net.Mail;

@@ -47,8 +47,6 @@ namespace tpv
                 if (chkStorno.Checked)
                 {
                     q = Tpv_Delivery.Properties.Resources.qReadSablony_Deleted;
-                    // Only the cancelled-items query takes the current Windows user name.
-                    ado.AddParameter("@ModifiedLogonName", Environment.UserName);
                 }
                 else
                     q = Tpv_Delivery.Properties.Resources.qReadSablony;
@@ -57,6 +55,8 @@ namespace tpv
                 q = Tpv_Delivery.Properties.Resources.qReadSablony;
 
             ado.SetQuery = q;
+            // Only the cancelled-items query takes the current Windows user name.
+            ado.AddParameter("@ModifiedLogonName", Environment.UserName);
             ado.AddParameter("id_Typ", _idTyp);
 
             // Off so the grid shows only the designer columns, bound through DataPropertyName to
@@ -169,15 +169,17 @@ namespace tpv
             string q = string.Empty;
             #region "Write Query"
             // The command is built from pieces in this order: history, update, where, then finish.
-            // It runs as one statement batch with no explicit transaction. The parameters are
-            // added before SetQuery and are used by the composed text.
+            // It runs as one statement batch with no explicit transaction.
             q = Tpv_Delivery.Properties.Resources.qSaveHistory_Generic;
 
             q += Tpv_Delivery.Properties.Resources.qSablony_Update_3;
 
             q += Tpv_Delivery.Properties.Resources.qSablony_Update_3setWhere;
 
+            q += Tpv_Delivery.Properties.Resources.qSablony_Update_3finish;
+
             AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = q;
             ado.AddParameter("@ModifiedBy", DateTime.Now);
             ado.AddParameter("@ModifiedDesktop", Environment.MachineName);
             ado.AddParameter("@ModifiedLogonName", Environment.UserName);
@@ -185,11 +187,8 @@ namespace tpv
             ado.AddParameter("id_Typ", _idTyp);
             ado.AddParameter("id", id_Sablona);
 
-            q += Tpv_Delivery.Properties.Resources.qSablony_Update_3finish;
-
             #endregion
 
-            ado.SetQuery = q;
             ado.ExecuteCommand();
 
             fillData();
@@ -256,6 +255,7 @@ namespace tpv
             string q = Tpv_Delivery.Properties.Resources.qSablony_Update_X_Order;
 
             AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = q;
             ado.AddParameter("@ModifiedBy", DateTime.Now);
             ado.AddParameter("@ModifiedDesktop", Environment.MachineName);
             ado.AddParameter("@ModifiedLogonName", Environment.UserName);
@@ -266,7 +266,6 @@ namespace tpv
 
             #endregion
 
-            ado.SetQuery = q;
             ado.ExecuteCommand();
 
             fillData();

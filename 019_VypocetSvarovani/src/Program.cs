@@ -32,7 +32,7 @@ internal static class StartupLauncher
             if (tpv.AppSettings.App_IsUltimate == false)
             {
                 // jedná se o off-line verzi
-                Sitova_Licence = FormHelpers.RunOnNetwork();
+                Sitova_Licence = fce.RunOnNetwork();
                 if (Sitova_Licence)
                 {
                     // nelze spustit tuto verzi v síti - ukončení programu

@@ -137,7 +137,7 @@ namespace alderel
 			DialogResult result = form.ShowDialog();
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				int index = tpv.Helpers.SelectedRow(form.ItemGrid);
+				int index = tpv.fce.SelectedRow(form.ItemGrid);
 				if (index != -1)
 				{
 					String str = form.ItemGrid[StringTable.GetText(538165377), index].FormattedValue.ToString();
@@ -163,7 +163,7 @@ namespace alderel
 			DialogResult result = form.ShowDialog();
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				int index = tpv.Helpers.SelectedRow(form.ItemGrid);
+				int index = tpv.fce.SelectedRow(form.ItemGrid);
 				if (index != -1)
 				{
 					String str = form.ItemGrid[StringTable.GetText(538165377), index].FormattedValue.ToString();
@@ -188,7 +188,7 @@ namespace alderel
 			DialogResult result = form.ShowDialog();
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				int index = tpv.Helpers.SelectedRow(form.ItemGrid);
+				int index = tpv.fce.SelectedRow(form.ItemGrid);
 				if (index != -1)
 				{
 					String str = form.ItemGrid[StringTable.GetText(538165377), index].FormattedValue.ToString();
@@ -216,7 +216,7 @@ namespace alderel
 			{
 				// Only a selected row is applied. Cancel or no selection leaves ComboBox01
 				// unchanged.
-				int index = tpv.Helpers.SelectedRow(form.table);
+				int index = tpv.fce.SelectedRow(form.table);
 				if (index != -1)
 				{
 					this.ComboBox01.SelectedValue = form.table[StringTable.GetText(538178246), index].FormattedValue.ToString();
@@ -232,7 +232,7 @@ namespace alderel
 			DialogResult result = form.ShowDialog();
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				int index = tpv.Helpers.SelectedRow(form.table);
+				int index = tpv.fce.SelectedRow(form.table);
 				if (index != -1)
 				{
 					this.ComboBox21.SelectedValue = form.table[StringTable.GetText(538178246), index].FormattedValue.ToString();
@@ -248,7 +248,7 @@ namespace alderel
 			DialogResult result = form.ShowDialog();
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				int index = tpv.Helpers.SelectedRow(form.MainGrid);
+				int index = tpv.fce.SelectedRow(form.MainGrid);
 				if (index != -1)
 				{
 					this.ComboBox45.SelectedValue = form.MainGrid[StringTable.GetText(538178246), index].FormattedValue.ToString();
@@ -264,7 +264,7 @@ namespace alderel
 			DialogResult result = form.ShowDialog();
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				int index = tpv.Helpers.SelectedRow(form.ItemsGrid);
+				int index = tpv.fce.SelectedRow(form.ItemsGrid);
 				if (index != -1)
 				{
 					// The group combo is set before the value combo. The grid value is written as
@@ -284,7 +284,7 @@ namespace alderel
 			DialogResult result = form.ShowDialog();
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				int index = tpv.Helpers.SelectedRow(form.ItemsGrid);
+				int index = tpv.fce.SelectedRow(form.ItemsGrid);
 				if (index != -1)
 				{
 					this.ComboBox40.SelectedValue = form.ItemComboBox.SelectedValue;
@@ -520,7 +520,7 @@ namespace alderel
 			this.TextBox39.Text = string.Empty;
 			this.TextBox93.Text = string.Empty;
 
-			if (tpv.Helpers.IsDouble(this.TextBox44.Text) && tpv.Helpers.IsDouble(this.TextBox42.Text) && tpv.Helpers.IsDouble(this.TextBox41.Text))
+			if (tpv.fce.IsDouble(this.TextBox44.Text) && tpv.fce.IsDouble(this.TextBox42.Text) && tpv.fce.IsDouble(this.TextBox41.Text))
 			{
 				double factor, multiplier, speed, feed, time;
 				// Both factors come from the shared inputs NumericUpDown17 and TextBox41. The
@@ -534,14 +534,14 @@ namespace alderel
 				speed = double.Parse(this.TextBox42.Text) * 1000d / (double.Parse(this.TextBox44.Text) * Math.PI);
 				this.TextBox99.Text = speed.ToString(StringTable.GetText(538165419));
 
-				if (tpv.Helpers.IsDouble(this.TextBox45.Text))
+				if (tpv.fce.IsDouble(this.TextBox45.Text))
 				{
 					// Feed = speed · feed per revolution (TextBox45). For example, 636.6 · 0.2 ≈
 					// 127.3.
 					feed = speed * double.Parse(this.TextBox45.Text);
 					this.TextBox39.Text = feed.ToString(StringTable.GetText(538178269));
 
-					if (tpv.Helpers.IsDouble(this.TextBox43.Text))
+					if (tpv.fce.IsDouble(this.TextBox43.Text))
 					{
 						// Time = (length + 3) · π · count · D / (1000 · v · f), which equals
 						// (length + 3) · count / feed. The fixed 3 is added to TextBox43 before
@@ -577,7 +577,7 @@ namespace alderel
 			this.TextBox40.Text = string.Empty;
 			this.TextBox94.Text = string.Empty;
 
-			if (tpv.Helpers.IsDouble(this.TextBox48.Text) && tpv.Helpers.IsDouble(this.TextBox47.Text) && tpv.Helpers.IsDouble(this.TextBox41.Text))
+			if (tpv.fce.IsDouble(this.TextBox48.Text) && tpv.fce.IsDouble(this.TextBox47.Text) && tpv.fce.IsDouble(this.TextBox41.Text))
 			{
 				double factor, multiplier, speed, feed, time;
 				factor = double.Parse(this.NumericUpDown17.Value.ToString(StringTable.GetText(538165419)));
@@ -585,12 +585,12 @@ namespace alderel
 				speed = double.Parse(this.TextBox47.Text) * 1000d / (double.Parse(this.TextBox48.Text) * Math.PI);
 				this.TextBox100.Text = speed.ToString(StringTable.GetText(538165419));
 
-				if (tpv.Helpers.IsDouble(this.TextBox46.Text))
+				if (tpv.fce.IsDouble(this.TextBox46.Text))
 				{
 					feed = speed * double.Parse(this.TextBox46.Text);
 					this.TextBox40.Text = feed.ToString(StringTable.GetText(538178269));
 
-					if (tpv.Helpers.IsDouble(this.TextBox49.Text))
+					if (tpv.fce.IsDouble(this.TextBox49.Text))
 					{
 						time = (double.Parse(this.TextBox49.Text) + 3d) * Math.PI * double.Parse(this.NumericUpDown18.Value.ToString(StringTable.GetText(538165419))) * double.Parse(this.TextBox48.Text) / (1000d * double.Parse(this.TextBox47.Text) * double.Parse(this.TextBox46.Text));
 						time *= factor;
@@ -611,11 +611,11 @@ namespace alderel
 		{
 			double first = 0d;
 			double second = 0d;
-			if (tpv.Helpers.IsDouble(this.TextBox93.Text))
+			if (tpv.fce.IsDouble(this.TextBox93.Text))
 			{
 				first = double.Parse(this.TextBox93.Text);
 			}
-			if (tpv.Helpers.IsDouble(this.TextBox94.Text))
+			if (tpv.fce.IsDouble(this.TextBox94.Text))
 			{
 				second = double.Parse(this.TextBox94.Text);
 			}

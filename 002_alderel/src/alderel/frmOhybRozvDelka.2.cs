@@ -164,44 +164,44 @@ namespace alderel
 
             // Every field is checked before returning, so all wrong fields are marked at once, not
             // just the first.
-            if (!Helpers.IsDouble(txtZ_S.Text))
+            if (!fce.IsDouble(txtZ_S.Text))
             {
                 errorProvider1.SetError(txtZ_S, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtZ_A.Text))
+            if (!fce.IsDouble(txtZ_A.Text))
             {
                 errorProvider1.SetError(txtZ_A, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtZ_B.Text))
+            if (!fce.IsDouble(txtZ_B.Text))
             {
                 errorProvider1.SetError(txtZ_B, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtZ_C.Text))
+            if (!fce.IsDouble(txtZ_C.Text))
             {
                 errorProvider1.SetError(txtZ_C, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtZ_R1.Text))
+            if (!fce.IsDouble(txtZ_R1.Text))
             {
                 errorProvider1.SetError(txtZ_R1, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtZ_R2.Text))
+            if (!fce.IsDouble(txtZ_R2.Text))
             {
                 errorProvider1.SetError(txtZ_R2, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
             // P is optional. An empty box passes validation, and IsDouble2 turns it into 0 below.
-            if (txtZ_P.Text != String.Empty) if (!Helpers.IsDouble(txtZ_P.Text))
+            if (txtZ_P.Text != String.Empty) if (!fce.IsDouble(txtZ_P.Text))
                 {
                     errorProvider1.SetError(txtZ_P, "Nezadaná nebo nevhodná hodnota!");
                     pocetChyb++;
@@ -224,7 +224,7 @@ namespace alderel
             b = Double.Parse(txtZ_B.Text);
             a = Double.Parse(txtZ_A.Text);
             c = Double.Parse(txtZ_C.Text);
-            p = Helpers.IsDouble2(txtZ_P.Text, 0);
+            p = fce.IsDouble2(txtZ_P.Text, 0);
 
             // k grows with the ratio r/s, so r/s must be positive. r = 0 gives log10(0) = -∞, and
             // the result shows as an infinity. With r1 2 and s 1, k ≈ 0.65 + 0.5 * 0.301 = 0.80.
@@ -255,43 +255,43 @@ namespace alderel
 
             int pocetChyb = 0;
 
-            if (!Helpers.IsDouble(txtU_S.Text))
+            if (!fce.IsDouble(txtU_S.Text))
             {
                 errorProvider1.SetError(txtU_S, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtU_A.Text))
+            if (!fce.IsDouble(txtU_A.Text))
             {
                 errorProvider1.SetError(txtU_A, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtU_B.Text))
+            if (!fce.IsDouble(txtU_B.Text))
             {
                 errorProvider1.SetError(txtU_B, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtU_C.Text))
+            if (!fce.IsDouble(txtU_C.Text))
             {
                 errorProvider1.SetError(txtU_C, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtU_R1.Text))
+            if (!fce.IsDouble(txtU_R1.Text))
             {
                 errorProvider1.SetError(txtU_R1, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtU_R2.Text))
+            if (!fce.IsDouble(txtU_R2.Text))
             {
                 errorProvider1.SetError(txtU_R2, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (txtU_P.Text != String.Empty) if (!Helpers.IsDouble(txtU_P.Text))
+            if (txtU_P.Text != String.Empty) if (!fce.IsDouble(txtU_P.Text))
                 {
                     errorProvider1.SetError(txtU_P, "Nezadaná nebo nevhodná hodnota!");
                     pocetChyb++;
@@ -314,7 +314,7 @@ namespace alderel
             b = Double.Parse(txtU_B.Text);
             a = Double.Parse(txtU_A.Text);
             c = Double.Parse(txtU_C.Text);
-            p = Helpers.IsDouble2(txtU_P.Text, 0);
+            p = fce.IsDouble2(txtU_P.Text, 0);
 
             double k = 0.65 + 0.5 * Math.Log10(r1 / s);
             double v = 0;
@@ -338,67 +338,67 @@ namespace alderel
 
             int pocetChyb = 0;
 
-            if (!Helpers.IsDouble(txtC_S.Text))
+            if (!fce.IsDouble(txtC_S.Text))
             {
                 errorProvider1.SetError(txtC_S, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_A.Text))
+            if (!fce.IsDouble(txtC_A.Text))
             {
                 errorProvider1.SetError(txtC_A, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_B.Text))
+            if (!fce.IsDouble(txtC_B.Text))
             {
                 errorProvider1.SetError(txtC_B, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_C.Text))
+            if (!fce.IsDouble(txtC_C.Text))
             {
                 errorProvider1.SetError(txtC_C, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_D.Text))
+            if (!fce.IsDouble(txtC_D.Text))
             {
                 errorProvider1.SetError(txtC_D, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_E.Text))
+            if (!fce.IsDouble(txtC_E.Text))
             {
                 errorProvider1.SetError(txtC_E, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_R1.Text))
+            if (!fce.IsDouble(txtC_R1.Text))
             {
                 errorProvider1.SetError(txtC_R1, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_R2.Text))
+            if (!fce.IsDouble(txtC_R2.Text))
             {
                 errorProvider1.SetError(txtC_R2, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_R3.Text))
+            if (!fce.IsDouble(txtC_R3.Text))
             {
                 errorProvider1.SetError(txtC_R3, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (!Helpers.IsDouble(txtC_R4.Text))
+            if (!fce.IsDouble(txtC_R4.Text))
             {
                 errorProvider1.SetError(txtC_R4, "Nezadaná nebo nevhodná hodnota!");
                 pocetChyb++;
             }
 
-            if (txtC_P.Text != String.Empty) if (!Helpers.IsDouble(txtC_P.Text))
+            if (txtC_P.Text != String.Empty) if (!fce.IsDouble(txtC_P.Text))
                 {
                     errorProvider1.SetError(txtC_P, "Nezadaná nebo nevhodná hodnota!");
                     pocetChyb++;
@@ -429,7 +429,7 @@ namespace alderel
             c = Double.Parse(txtC_C.Text);
             d = Double.Parse(txtC_D.Text);
             ee = Double.Parse(txtC_E.Text);
-            p = Helpers.IsDouble2(txtC_P.Text, 0);
+            p = fce.IsDouble2(txtC_P.Text, 0);
 
             double kf = 0.65 + 0.5 * Math.Log10(r1 / s);
             double v = 0;
@@ -488,19 +488,19 @@ namespace alderel
             errorProvider1.Clear();
 
             int chyba = 0;
-            if (!Helpers.IsDouble(txtO_S.Text))
+            if (!fce.IsDouble(txtO_S.Text))
             {
                 errorProvider1.SetError(txtO_S, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
             }
 
-            if (!Helpers.IsDouble(txtO_R.Text))
+            if (!fce.IsDouble(txtO_R.Text))
             {
                 errorProvider1.SetError(txtO_R, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
             }
 
-            if (!Helpers.IsDouble(txtO_Uhel.Text))
+            if (!fce.IsDouble(txtO_Uhel.Text))
             {
                 errorProvider1.SetError(txtO_Uhel, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
@@ -525,13 +525,13 @@ namespace alderel
                 }
             }
 
-            if (!Helpers.IsDouble(txtO_B.Text))
+            if (!fce.IsDouble(txtO_B.Text))
             {
                 errorProvider1.SetError(txtO_B, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
             }
 
-            if (!Helpers.IsDouble(txtO_A.Text))
+            if (!fce.IsDouble(txtO_A.Text))
             {
                 errorProvider1.SetError(txtO_A, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
@@ -544,7 +544,7 @@ namespace alderel
                 txtO_P.Text = "0";
             }
 
-            if (!Helpers.IsDouble(txtO_P.Text))
+            if (!fce.IsDouble(txtO_P.Text))
             {
                 errorProvider1.SetError(txtO_P, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
@@ -652,19 +652,19 @@ namespace alderel
             errorProvider1.Clear();
 
             int chyba = 0;
-            if (!Helpers.IsDouble(txtT_S.Text))
+            if (!fce.IsDouble(txtT_S.Text))
             {
                 errorProvider1.SetError(txtT_S, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
             }
 
-            if (!Helpers.IsDouble(txtT_R.Text))
+            if (!fce.IsDouble(txtT_R.Text))
             {
                 errorProvider1.SetError(txtT_R, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
             }
 
-            if (!Helpers.IsDouble(txtT_Uhel.Text))
+            if (!fce.IsDouble(txtT_Uhel.Text))
             {
                 errorProvider1.SetError(txtT_Uhel, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
@@ -687,13 +687,13 @@ namespace alderel
                 }
             }
 
-            if (!Helpers.IsDouble(txtT_B.Text))
+            if (!fce.IsDouble(txtT_B.Text))
             {
                 errorProvider1.SetError(txtT_B, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
             }
 
-            if (!Helpers.IsDouble(txtT_A.Text))
+            if (!fce.IsDouble(txtT_A.Text))
             {
                 errorProvider1.SetError(txtT_A, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;
@@ -704,7 +704,7 @@ namespace alderel
                 txtT_P.Text = "0";
             }
 
-            if (!Helpers.IsDouble(txtT_P.Text))
+            if (!fce.IsDouble(txtT_P.Text))
             {
                 errorProvider1.SetError(txtT_P, "Nezadaná nebo nevhodná hodnota!");
                 chyba++;

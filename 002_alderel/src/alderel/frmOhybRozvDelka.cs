@@ -20,7 +20,7 @@ namespace alderel
 
             // When the module check for sModul fails, the method returns before any grid is built,
             // so nothing is printed or previewed.
-            if (!Helpers.HlaskaONeregModulu(sModul))
+            if (!fce.HlaskaONeregModulu(sModul))
             {
                 return;
             }
@@ -152,8 +152,8 @@ namespace alderel
         private void frmOhybRozvDelka_FormClosing(object sender, FormClosingEventArgs e)
         {
             saveAndLoadFrm sfrm = new saveAndLoadFrm();
-            sfrm.Path = Helpers.pathToFile();
-            // Control values are saved on every close to the file named by Helpers.pathToFile.
+            sfrm.Path = fce.pathToFile();
+            // Control values are saved on every close to the file named by fce.pathToFile.
             sfrm.SaveFormControls(this);
         }
 
@@ -205,7 +205,7 @@ namespace alderel
                 myDataGridView1[1, 6].Value = txtL_Vysledek.Text;
 
                 #endregion
-                dgv = Helpers.CopyDataGridView(myDataGridView1);
+                dgv = fce.CopyDataGridView(myDataGridView1);
 
                 if (pictureBox1.Visible == true)
                 {
@@ -289,7 +289,7 @@ namespace alderel
                 #endregion
                 // The caller gets the copy, while myDataGridView1 itself stays filled until the
                 // next call.
-                dgv = Helpers.CopyDataGridView(myDataGridView1);
+                dgv = fce.CopyDataGridView(myDataGridView1);
             }
             else if (sTyp == "Z")
             {
@@ -315,7 +315,7 @@ namespace alderel
                 myDataGridView1[1, 7].Value = txtZ_Vysledek.Text;
 
                 #endregion
-                dgv = Helpers.CopyDataGridView(myDataGridView1);
+                dgv = fce.CopyDataGridView(myDataGridView1);
             }
             else if (sTyp == "U")
             {
@@ -341,7 +341,7 @@ namespace alderel
                 myDataGridView1[1, 7].Value = txtU_Vysledek.Text;
 
                 #endregion
-                dgv = Helpers.CopyDataGridView(myDataGridView1);
+                dgv = fce.CopyDataGridView(myDataGridView1);
             }
             else if (sTyp == "C")
             {
@@ -375,7 +375,7 @@ namespace alderel
                 myDataGridView1[1, 11].Value = txtC_Vysledek.Text;
 
                 #endregion
-                dgv = Helpers.CopyDataGridView(myDataGridView1);
+                dgv = fce.CopyDataGridView(myDataGridView1);
             }
             else if (sTyp == "O")
             {
@@ -399,7 +399,7 @@ namespace alderel
                 myDataGridView1[1, 6].Value = txtO_Vysledek.Text;
 
                 #endregion
-                dgv = Helpers.CopyDataGridView(myDataGridView1);
+                dgv = fce.CopyDataGridView(myDataGridView1);
             }
             else if (sTyp == "T")
             {
@@ -423,7 +423,7 @@ namespace alderel
                 myDataGridView1[1, 6].Value = txtT_Vysledek.Text;
 
                 #endregion
-                dgv = Helpers.CopyDataGridView(myDataGridView1);
+                dgv = fce.CopyDataGridView(myDataGridView1);
             }
             return dgv;
         }
@@ -502,7 +502,7 @@ namespace alderel
                 E = new ExportToOpenOffice();
                 // The form title is passed through nazevListuProExcel before it becomes the sheet
                 // name.
-                E.Nazev = Helpers.nazevListuProExcel(this.Text);
+                E.Nazev = fce.nazevListuProExcel(this.Text);
 
                 E.Exportuj(myDataGridView1);
 

@@ -90,7 +90,7 @@ namespace alderel
                 cboObrobitelnost.DisplayMember = "Obrobitelnost";
                 cboObrobitelnost.ValueMember = "ido";
 
-                Helpers.SetComboObrobId(cboObrobitelnost);
+                fce.SetComboObrobId(cboObrobitelnost);
 
                 DataTable dt1 = ds.Tables[1];
                 cboHmotnost.DataSource = dt1;
@@ -160,7 +160,7 @@ namespace alderel
             if (bDontRunHandler) return;
 
             ComboBox cbo;
-            if (Helpers.HlaskaONeregModuluPrekrPocet(k.sModul) == false)
+            if (fce.HlaskaONeregModuluPrekrPocet(k.sModul) == false)
             {
                 // The handler is suppressed while the warning text is written into the combo, so
                 // that the change does not re-enter this method.
@@ -184,7 +184,7 @@ namespace alderel
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
             {
                 skod = dgvOperace[col_IdOperace.Index, i].FormattedValue.ToString();
-                if (Helpers.IsInteger(skod))
+                if (fce.IsInteger(skod))
                     curId = int.Parse(skod);
 
                 if (skod != "Ostat.")
@@ -211,7 +211,7 @@ namespace alderel
                 for (int i = 0; i < dgvOperace.Rows.Count; i++)
                 {
                     skod = dgvOperace[col_IdOperace.Index, i].FormattedValue.ToString();
-                    if (Helpers.IsInteger(skod))
+                    if (fce.IsInteger(skod))
                         curId = int.Parse(skod);
 
                     if (skod != "Ostat.")
@@ -242,7 +242,7 @@ namespace alderel
                 for (int i = 0; i < dgvOperace.Rows.Count; i++)
                 {
                     skod = dgvOperace[col_IdOperace.Index, i].FormattedValue.ToString();
-                    if (Helpers.IsInteger(skod))
+                    if (fce.IsInteger(skod))
                         curId = int.Parse(skod);
 
                     if (skod != "Ostat.")
@@ -355,7 +355,7 @@ namespace alderel
                 if (dgvOperace.Rows[i].Cells["col_id_prevodovka"].FormattedValue.ToString() != glb.AT)
                 {
                     var value = dgvOperace.Rows[i].Cells[col_TBC.Index].FormattedValue.ToString();
-                    if (Helpers.IsDouble(value))
+                    if (fce.IsDouble(value))
                         soucetTbStrNasAT += double.Parse(value);
                 }
             }

@@ -15,7 +15,7 @@ namespace alderel
       // The base call runs first, even when the row-count check below stops the method.
       base.Zadani( row );
       // When the helper returns false, no dialog opens and the grid is left unchanged.
-      if( !tpv.Helpers.HlaskaPocRadku(k.sModul, dgvOperace, 5) ) return;
+      if( !tpv.fce.HlaskaPocRadku(k.sModul, dgvOperace, 5) ) return;
       try
       {
         MainForm frm;
@@ -80,7 +80,7 @@ namespace alderel
         if( sVrtak == StringTable.GetText(538160907) )
         {
           // Only the first letter of the combo text is uppercased before formatting.
-          dgvOperace[col_Parametry.Index,iakt].Value = string.Format(StringTable.GetText(538161810), tpv.Helpers.UppercaseFirst(frm.ComboBox03.Text));
+          dgvOperace[col_Parametry.Index,iakt].Value = string.Format(StringTable.GetText(538161810), tpv.fce.UppercaseFirst(frm.ComboBox03.Text));
           dgvOperace[col_ZpusobUpnuti.Index,iakt].Value = frm.ComboBox03.SelectedValue;
           // Convert.ToInt32(decimal) rounds half to even, so 2.5 becomes 2 and 3.5 becomes 4.
           dgvOperace[col_Pocet.Index,iakt].Value = Convert.ToInt32(frm.NumericUpDown02.Value);
@@ -101,7 +101,7 @@ namespace alderel
           dgvOperace[col_N.Index, iakt].Value = frm.ComboBox05.Text;
           dgvOperace[col_Drsnost.Index, iakt].Value = frm.ComboBox06.Text;
           dgvOperace[col_DveHladici.Index, iakt].Value = frm.CheckBox04.Checked.ToString();
-          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538161886), frm.TextBox03.Text, tpv.Helpers.GetValueVithTol(frm.TextBoxTol02,String.Empty), frm.TextBox02.Text, frm.ComboBox06.Text);
+          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538161886), frm.TextBox03.Text, tpv.fce.GetValueVithTol(frm.TextBoxTol02,String.Empty), frm.TextBox02.Text, frm.ComboBox06.Text);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox76.Text;
           // SelectedValue.ToString() throws if nothing is selected, which sends control to the
           // catch below. When this test fails, Vc, Ap and Posuv keep whatever the clearing loop
@@ -249,7 +249,7 @@ namespace alderel
           // This assignment replaces the tab text instead of appending to it. If no checkbox is
           // checked, the operation text ends up empty.
           dgvOperace[col_TextOperace.Index, iakt].Value = sText;
-          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538162884), tpv.Helpers.GetValueVithTol(frm.TextBoxTol01, String.Empty), frm.TextBox01.Text);
+          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538162884), tpv.fce.GetValueVithTol(frm.TextBoxTol01, String.Empty), frm.TextBox01.Text);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox79.Text;
           if(frm.ComboBox01.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
           {
@@ -493,7 +493,7 @@ namespace alderel
           // In the format, TextBox110 (stored as R3) comes before TextBox111 (stored as R2), so
           // the summary order differs from the column order. The same happens in the next two
           // branches.
-          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163657), tpv.Helpers.GetValueVithTol(frm.TextBoxTol03, String.Empty), frm.TextBox110.Text, frm.TextBox111.Text, frm.ComboBox48.Text);
+          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163657), tpv.fce.GetValueVithTol(frm.TextBoxTol03, String.Empty), frm.TextBox110.Text, frm.TextBox111.Text, frm.ComboBox48.Text);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox109.Text;
           if(frm.RadioButton10.Checked)
           {
@@ -516,7 +516,7 @@ namespace alderel
           dgvOperace[col_IdN.Index, iakt].Value = frm.ComboBox50.SelectedValue;
           dgvOperace[col_N.Index, iakt].Value = frm.ComboBox50.Text;
           dgvOperace[col_Drsnost.Index, iakt].Value = frm.ComboBox51.SelectedIndex;
-          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163657), tpv.Helpers.GetValueVithTol(frm.TextBoxTol04, String.Empty), frm.TextBox113.Text, frm.TextBox114.Text, frm.ComboBox51.Text);
+          dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163657), tpv.fce.GetValueVithTol(frm.TextBoxTol04, String.Empty), frm.TextBox113.Text, frm.TextBox114.Text, frm.ComboBox51.Text);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox112.Text;
         }
         else if( sVrtak == StringTable.GetText(538163398) )
@@ -569,7 +569,7 @@ namespace alderel
             dgvOperace[col_PocTr.Index, iakt].Value = frm.NumericUpDown19.Value.ToString(StringTable.GetText(538165419)) + StringTable.GetText(538165167) + frm.NumericUpDown18.Value.ToString(StringTable.GetText(538165419));
             dgvOperace[col_Otacky.Index, iakt].Value = frm.TextBox99.Text + StringTable.GetText(538161499) + frm.TextBox100.Text;
             dgvOperace[col_Posuv.Index, iakt].Value = frm.TextBox45.Text + StringTable.GetText(538161499) + frm.TextBox46.Text;
-            dgvOperace[col_Vc.Name, iakt].Value = tpv.Helpers.HodnotyDoBunky(frm.TextBox42.Text, frm.TextBox47.Text, true);
+            dgvOperace[col_Vc.Name, iakt].Value = tpv.fce.HodnotyDoBunky(frm.TextBox42.Text, frm.TextBox47.Text, true);
             if( k.id_Typ == 1 || k.id_Typ == 2 )
               dgvOperace[col_Parametry.Name, iakt].Value = string.Format(StringTable.GetText(538165175), frm.TextBox44.Text, frm.TextBox43.Text, frm.TextBox48.Text, frm.TextBox49.Text);
             else
@@ -579,7 +579,7 @@ namespace alderel
           // the branch test.
           dgvOperace[col_XML.Index, iakt].Value = frm.BuildTabXml(StringTable.GetText(538165063));
           // 0d is passed as the fallback value for the text.
-          dgvOperace[col_TAC.Name, iakt].Value = tpv.Helpers.IsDouble2(frm.TextBox50.Text, 0d);
+          dgvOperace[col_TAC.Name, iakt].Value = tpv.fce.IsDouble2(frm.TextBox50.Text, 0d);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox90.Text;
         }
         else if( sVrtak == StringTable.GetText(538164769) )
@@ -605,7 +605,7 @@ namespace alderel
           {
             dgvOperace[col_Otacky.Index, iakt].Value = frm.TextBox102.Text + StringTable.GetText(538161499) + frm.TextBox101.Text;
             dgvOperace[col_Posuv.Index, iakt].Value = frm.TextBox62.Text + StringTable.GetText(538161499) + frm.TextBox51.Text;
-            dgvOperace[col_Vc.Name, iakt].Value = tpv.Helpers.HodnotyDoBunky(frm.TextBox56.Text, frm.TextBox52.Text, true);
+            dgvOperace[col_Vc.Name, iakt].Value = tpv.fce.HodnotyDoBunky(frm.TextBox56.Text, frm.TextBox52.Text, true);
             dgvOperace[col_Parametry.Name, iakt].Value = string.Format(StringTable.GetText(538164840), frm.TextBox60.Text, frm.TextBox58.Text, frm.TextBox54.Text, frm.TextBox55.Text);
           }
           else if( frm.TextBox96.Text.Length == 0 && frm.TextBox95.Text.Length == 0 && frm.TextBox128.Text.Length > 0 )
@@ -619,14 +619,14 @@ namespace alderel
           {
             dgvOperace[col_Otacky.Index, iakt].Value = frm.TextBox102.Text + StringTable.GetText(538161499) + frm.TextBox125.Text;
             dgvOperace[col_Posuv.Index, iakt].Value = frm.TextBox62.Text + StringTable.GetText(538161499) + frm.TextBox123.Text;
-            dgvOperace[col_Vc.Name, iakt].Value = tpv.Helpers.HodnotyDoBunky(frm.TextBox56.Text, frm.TextBox124.Text, true);
+            dgvOperace[col_Vc.Name, iakt].Value = tpv.fce.HodnotyDoBunky(frm.TextBox56.Text, frm.TextBox124.Text, true);
             dgvOperace[col_Parametry.Name, iakt].Value = string.Format(StringTable.GetText(538164950), frm.TextBox60.Text, frm.TextBox58.Text, frm.TextBox127.Text, frm.TextBox129.Text);
           }
           else if( frm.TextBox96.Text.Length == 0 && frm.TextBox95.Text.Length > 0 && frm.TextBox128.Text.Length > 0 )
           {
             dgvOperace[col_Otacky.Index, iakt].Value = frm.TextBox101.Text + StringTable.GetText(538161499) + frm.TextBox125.Text;
             dgvOperace[col_Posuv.Index, iakt].Value = frm.TextBox51.Text + StringTable.GetText(538161499) + frm.TextBox123.Text;
-            dgvOperace[col_Vc.Name, iakt].Value = tpv.Helpers.HodnotyDoBunky(frm.TextBox52.Text, frm.TextBox124.Text, true);
+            dgvOperace[col_Vc.Name, iakt].Value = tpv.fce.HodnotyDoBunky(frm.TextBox52.Text, frm.TextBox124.Text, true);
             dgvOperace[col_Parametry.Name, iakt].Value = string.Format(StringTable.GetText(538164525), frm.TextBox54.Text, frm.TextBox55.Text, frm.TextBox127.Text, frm.TextBox129.Text);
           }
           else if( frm.TextBox96.Text.Length > 0 && frm.TextBox95.Text.Length > 0 && frm.TextBox128.Text.Length > 0 )
@@ -634,11 +634,11 @@ namespace alderel
             dgvOperace[col_Otacky.Index, iakt].Value = frm.TextBox102.Text + StringTable.GetText(538161499) + frm.TextBox101.Text + StringTable.GetText(538161499) + frm.TextBox125.Text;
             dgvOperace[col_Posuv.Index, iakt].Value = frm.TextBox62.Text + StringTable.GetText(538161499) + frm.TextBox51.Text + StringTable.GetText(538161499) + frm.TextBox123.Text;
             // This uses the three-value overload, matching the three joined values above it.
-            dgvOperace[col_Vc.Name, iakt].Value = tpv.Helpers.HodnotyDoBunky(frm.TextBox56.Text, frm.TextBox52.Text, frm.TextBox124.Text, true);
+            dgvOperace[col_Vc.Name, iakt].Value = tpv.fce.HodnotyDoBunky(frm.TextBox56.Text, frm.TextBox52.Text, frm.TextBox124.Text, true);
             dgvOperace[col_Parametry.Name, iakt].Value = string.Format(StringTable.GetText(538164618), frm.TextBox60.Text, frm.TextBox58.Text, frm.TextBox54.Text, frm.TextBox55.Text, frm.TextBox127.Text, frm.TextBox129.Text);
           }
           dgvOperace[col_XML.Index, iakt].Value = frm.BuildTabXml(StringTable.GetText(538164769));
-          dgvOperace[col_TAC.Name, iakt].Value = tpv.Helpers.IsDouble2(frm.TextBox57.Text, 0d);
+          dgvOperace[col_TAC.Name, iakt].Value = tpv.fce.IsDouble2(frm.TextBox57.Text, 0d);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox91.Text;
         }
         else if( sVrtak == StringTable.GetText(538164241) )
@@ -672,11 +672,11 @@ namespace alderel
             dgvOperace[col_Vc.Name, iakt].Value = frm.TextBox68.Text + StringTable.GetText(538161499) + frm.TextBox64.Text;
             // The two values go through HodnotyDoBunky instead of plain concatenation, unlike Vc
             // on the line above.
-            dgvOperace[col_N.Index, iakt].Value = tpv.Helpers.HodnotyDoBunky(frm.TextBox72.Text, frm.TextBox66.Text, true);
+            dgvOperace[col_N.Index, iakt].Value = tpv.fce.HodnotyDoBunky(frm.TextBox72.Text, frm.TextBox66.Text, true);
             dgvOperace[col_Parametry.Name, iakt].Value = string.Format(StringTable.GetText(538164303), frm.TextBox70.Text, frm.TextBox67.Text);
           }
           dgvOperace[col_XML.Index, iakt].Value = frm.BuildTabXml(StringTable.GetText(538164241));
-          dgvOperace[col_TAC.Name, iakt].Value = tpv.Helpers.IsDouble2(frm.TextBox69.Text, 0d);
+          dgvOperace[col_TAC.Name, iakt].Value = tpv.fce.IsDouble2(frm.TextBox69.Text, 0d);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox92.Text;
         }
         else if( sVrtak == StringTable.GetText(538164334) )

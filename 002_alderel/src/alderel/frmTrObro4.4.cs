@@ -45,14 +45,14 @@ namespace alderel
                 // Rows with an empty tool cell add nothing to either total.
                 if (this.dgvOperace.Rows[i].Cells[col_Naradi.Index].FormattedValue.ToString() != "")
                 {
-                    TAC += Helpers.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
+                    TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
                     string operace = this.dgvOperace[col_IdOperace.Index, i].FormattedValue.ToString();
                     // Operations 33, 4 and 26 bring their own setup cost in the TBC cell and are
                     // not charged as tools. Operation 27 is left out of setup but its TAC is
                     // already counted.
                     if (operace == "33" || operace == "4" || operace == "26")
                     {
-                        TB_dotp += Helpers.IsDouble2(dgvOperace.Rows[i].Cells[col_TBC.Name].Value, 0);
+                        TB_dotp += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TBC.Name].Value, 0);
                         continue;
                     }
                     else if (operace == "27")
@@ -110,7 +110,7 @@ namespace alderel
 
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
                 if (this.dgvOperace.Rows[i].Cells[col_Naradi.Index].FormattedValue.ToString() != "")
-                    TAC += Helpers.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
+                    TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
 
 
             bZmena = true;
@@ -145,7 +145,7 @@ namespace alderel
                     // numeric and add nothing, so the tool charges come in here and depend on
                     // SumaCasu having run first.
                     string tb_disk = dgvOperace.Rows[i].Cells[col_TBC.Index].FormattedValue.ToString();
-                    if (Helpers.IsDouble(tb_disk))
+                    if (fce.IsDouble(tb_disk))
                         TB_dotp += double.Parse(tb_disk);
                 }
 

@@ -497,7 +497,7 @@ namespace alderel {
 
             // One setting controls both the TAC and tsc columns, so they are always shown or
             // hidden as a pair.
-            bool rsTAC = Helpers.RozpadSlTAC();
+            bool rsTAC = fce.RozpadSlTAC();
             // This lookup only succeeds if some column's Name, read from resources in
             // NastavSloupce, equals this constant. If none does, the indexer returns null, the
             // assignment throws, and the Load handler logs it and skips the rest of loading.
@@ -506,8 +506,8 @@ namespace alderel {
 
             // Applied after the module branches, so TBC and Poznamka visibility depends only on
             // these helpers and not on the module.
-            dgvOperace.Columns[col_TBC.Name].Visible = Helpers.ShowColumnTBC();
-            dgvOperace.Columns[col_Poznamka.Name].Visible = Helpers.ShowColumnPoznamka();
+            dgvOperace.Columns[col_TBC.Name].Visible = fce.ShowColumnTBC();
+            dgvOperace.Columns[col_Poznamka.Name].Visible = fce.ShowColumnPoznamka();
             this.Text = k.NazevModulu;
             this.Tag = k.NazevModulu;
             ToolStripMenuItemNazevModulu.Text = k.NazevModulu;
@@ -530,7 +530,7 @@ namespace alderel {
                 // log.
                 if (!IsMdiChild)
                 {
-                    Helpers.TitleForm(this, k.sModul);
+                    fce.TitleForm(this, k.sModul);
                     lg.UlozitCestu = true;
                 }
                 // When opened from a calculation, the window cannot be maximized or minimized and
@@ -544,7 +544,7 @@ namespace alderel {
                 }
                 else
                     lg.UlozitLog();
-                Helpers.countRun(true);
+                fce.countRun(true);
 
                 //Nacteni comboboxu ovladacich prvku
                 NactiComba();
@@ -563,7 +563,7 @@ namespace alderel {
 
                 // Replaces the Settings.Default.FormatCasu format set in NastavSloupce. The
                 // settings format therefore only shows until Load runs.
-                string format = Helpers.GetFormat();
+                string format = fce.GetFormat();
                 col_tA101.DefaultCellStyle.Format = format;
                 col_tsc.DefaultCellStyle.Format = format;
                 col_TAC.DefaultCellStyle.Format = format;

@@ -17,7 +17,7 @@ namespace alderel
         // The database version is checked only when the form runs on its own, not as an MDI child.
         if (!this.IsMdiChild)
           tpv.objDb.CheckDbVersion();
-        Helpers.countRun(true);
+        tpv.fce.countRun(true);
         this.menuStrip1.Renderer = (ToolStripRenderer) new TpvControls.MyToolStripRenderer();
         // Column 0 of rows 0–2 labels the inputs and column 3 of rows 0–4 labels the results.
         // NaplnGrid writes columns 1 and 4 of the same rows, so the row count and order must
@@ -37,7 +37,7 @@ namespace alderel
         this.myDataGridView2[0, 1].Value = (object) StringTable.GetText(538121464);
         this.myDataGridView2[3, 0].Value = (object) StringTable.GetText(538123091);
         tpv.saveAndLoadFrm saveAndLoadFrm = new tpv.saveAndLoadFrm();
-        saveAndLoadFrm.Path = Helpers.pathToFile();
+        saveAndLoadFrm.Path = tpv.fce.pathToFile();
         saveAndLoadFrm.LoadFormControls((Form) this);
       }
       catch (Exception ex)
@@ -92,17 +92,17 @@ namespace alderel
       this.errorProvider1.Clear();
       int num1 = 0;
       // Every field is checked before returning, so each invalid box gets its own error marker.
-      if (!Helpers.IsDouble(this.txtDn1.Text))
+      if (!tpv.fce.IsDouble(this.txtDn1.Text))
       {
         this.errorProvider1.SetError((Control) this.txtDn1, StringTable.GetText(538175719));
         ++num1;
       }
-      if (!Helpers.IsDouble(this.txtDn2.Text))
+      if (!tpv.fce.IsDouble(this.txtDn2.Text))
       {
         this.errorProvider1.SetError((Control) this.txtDn2, StringTable.GetText(538175719));
         ++num1;
       }
-      if (!Helpers.IsDouble(this.txtH.Text))
+      if (!tpv.fce.IsDouble(this.txtH.Text))
       {
         this.errorProvider1.SetError((Control) this.txtH, StringTable.GetText(538175719));
         ++num1;
@@ -118,9 +118,9 @@ namespace alderel
       }
       else
       {
-        double num2 = Helpers.IsDouble2(this.txtDn1.Text, 0.0);
-        double num5 = Helpers.IsDouble2(this.txtDn2.Text, 0.0);
-        double num6 = Helpers.IsDouble2(this.txtH.Text, 0.0);
+        double num2 = tpv.fce.IsDouble2(this.txtDn1.Text, 0.0);
+        double num5 = tpv.fce.IsDouble2(this.txtDn2.Text, 0.0);
+        double num6 = tpv.fce.IsDouble2(this.txtH.Text, 0.0);
         // Slant length m is the hypotenuse of height H and the radius difference (Dn2 − Dn1) / 2.
         // For example, Dn1 = 100, Dn2 = 200 and H = 100 give m = √(10000 + 2500) ≈ 111.803.
         double num7 = Math.Sqrt(Math.Pow(num6, 2.0) + Math.Pow((num5 - num2) / 2.0, 2.0));
@@ -177,9 +177,9 @@ namespace alderel
     /// </summary>
     private void Tisk(bool Preview)
     {
-      if (Helpers.IsRegistryModule2(string.Empty) == 0)
+      if (tpv.fce.IsRegistryModule2(string.Empty) == 0)
       {
-        Helpers.HlaskaONeregModulu(string.Empty);
+        tpv.fce.HlaskaONeregModulu(string.Empty);
         return;
       }
       try
@@ -198,13 +198,13 @@ namespace alderel
           // The grid holds only labels until it is filled, so it must be filled before it is
           // copied.
           this.NaplnGrid();
-          grid = Helpers.CopyDataGridView((DataGridView) this.myDataGridView1);
+          grid = tpv.fce.CopyDataGridView((DataGridView) this.myDataGridView1);
           image.theImage = this.pictureBox1.Image;
         }
         else
         {
           this.NaplnGridV();
-          grid = Helpers.CopyDataGridView((DataGridView) this.myDataGridView2);
+          grid = tpv.fce.CopyDataGridView((DataGridView) this.myDataGridView2);
           image.theImage = this.pictureBox2.Image;
         }
         printer.KeepRowsTogetherTolerance = 10f;
@@ -240,9 +240,9 @@ namespace alderel
 
     private void toolStripMenuItemExportXlsx_Click(object sender, EventArgs e)
     {
-      if (Helpers.IsRegistryModule2(string.Empty) == 0)
+      if (tpv.fce.IsRegistryModule2(string.Empty) == 0)
       {
-        Helpers.HlaskaONeregModulu(string.Empty);
+        tpv.fce.HlaskaONeregModulu(string.Empty);
         return;
       }
       try
@@ -272,9 +272,9 @@ namespace alderel
 
     private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
     {
-      if (Helpers.IsRegistryModule2(string.Empty) == 0)
+      if (tpv.fce.IsRegistryModule2(string.Empty) == 0)
       {
-        Helpers.HlaskaONeregModulu(string.Empty);
+        tpv.fce.HlaskaONeregModulu(string.Empty);
         return;
       }
       tpv.ExportToCsv ExportToCsv = new tpv.ExportToCsv();
@@ -295,21 +295,21 @@ namespace alderel
     {
       this.errorProvider1.Clear();
       int num = 0;
-      if (!Helpers.IsDouble(this.txtDnV.Text))
+      if (!tpv.fce.IsDouble(this.txtDnV.Text))
       {
         this.errorProvider1.SetError((Control) this.txtDnV, StringTable.GetText(538175719));
         ++num;
       }
       // An empty height is accepted because the unrolled length below uses the diameter alone. For
       // example, 100 gives 100π ≈ 314.159.
-      if (!Helpers.IsDouble(this.txtHV.Text) && this.txtHV.Text != string.Empty)
+      if (!tpv.fce.IsDouble(this.txtHV.Text) && this.txtHV.Text != string.Empty)
       {
         this.errorProvider1.SetError((Control) this.txtHV, StringTable.GetText(538175719));
         ++num;
       }
       if (num > 0)
         return;
-      this.lblYV.Text = (Helpers.IsDouble2(this.txtDnV.Text, 0.0) * Math.PI).ToString(StringTable.GetText(538178269));
+      this.lblYV.Text = (tpv.fce.IsDouble2(this.txtDnV.Text, 0.0) * Math.PI).ToString(StringTable.GetText(538178269));
     }
 
     private void txtDnV_TextChanged(object sender, EventArgs e)
@@ -322,7 +322,7 @@ namespace alderel
       // Uses the same path as Load, so the values saved here are restored the next time the form
       // opens.
       tpv.saveAndLoadFrm saveAndLoadFrm = new tpv.saveAndLoadFrm();
-      saveAndLoadFrm.Path = Helpers.pathToFile();
+      saveAndLoadFrm.Path = tpv.fce.pathToFile();
       saveAndLoadFrm.SaveFormControls((Form) this);
     }
   }

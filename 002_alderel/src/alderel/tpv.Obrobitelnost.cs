@@ -43,17 +43,17 @@ namespace alderel
             int pPocet = 0;
 
             //kontrola zda je/jsou zadane cislo/d
-            if (!Helpers.IsDouble(txtL_S.Text))
+            if (!fce.IsDouble(txtL_S.Text))
             {
                 errorProvider1.SetError(txtL_S, mGeneral.Vyplnit_Hodnotu);
                 pPocet++;
             }
-            if (!Helpers.IsDouble(txtL_R.Text))
+            if (!fce.IsDouble(txtL_R.Text))
             {
                 errorProvider1.SetError(txtL_R, mGeneral.Vyplnit_Hodnotu);
                 pPocet++;
             }
-            if (!Helpers.IsDouble(txtL_Uhel.Text))
+            if (!fce.IsDouble(txtL_Uhel.Text))
             {
                 errorProvider1.SetError(txtL_Uhel, mGeneral.Vyplnit_Hodnotu);
                 pPocet++;
@@ -74,12 +74,12 @@ namespace alderel
                     pPocet++;
                 }
             }
-            if (!Helpers.IsDouble(txtL_B.Text))
+            if (!fce.IsDouble(txtL_B.Text))
             {
                 errorProvider1.SetError(txtL_B, mGeneral.Vyplnit_Hodnotu);
                 pPocet++;
             }
-            if (!Helpers.IsDouble(txtL_A.Text))
+            if (!fce.IsDouble(txtL_A.Text))
             {
                 errorProvider1.SetError(txtL_A, mGeneral.Vyplnit_Hodnotu);
                 pPocet++;
@@ -92,7 +92,7 @@ namespace alderel
                 txtL_P.Text = "0";
             }
 
-            if (!Helpers.IsDouble(txtL_P.Text))
+            if (!fce.IsDouble(txtL_P.Text))
             {
                 errorProvider1.SetError(txtL_P, mGeneral.Vyplnit_Hodnotu);
                 pPocet++;
@@ -309,7 +309,7 @@ namespace alderel
         /// </summary>
         private void NastavObrazekProL()
         {
-            if (!Helpers.IsDouble(txtL_Uhel.Text))
+            if (!fce.IsDouble(txtL_Uhel.Text))
             {
                  pictureBox1.Visible = false;
                  pictureBox2.Visible = false;
@@ -380,7 +380,7 @@ namespace alderel
             {
                 objDb.CheckDbVersion();
             }
-            Helpers.countRun(true);
+            fce.countRun(true);
 
             menuStrip1.Renderer = new MyToolStripRenderer();
 
@@ -396,7 +396,7 @@ namespace alderel
 
             saveAndLoadFrm objSave = new saveAndLoadFrm();
 
-            objSave.Path = Helpers.pathToFile();
+            objSave.Path = fce.pathToFile();
 
             objSave.LoadFormControls(this);
 

@@ -30,7 +30,7 @@ namespace Dokumenty
         private void frmDokumentyM2_Load(object sender, EventArgs e)
         {
             this.dataGridView1.AutoGenerateColumns = false;
-            GridHelpers.DisableDataGridViewSorting(this.dataGridView1);
+            fce.DisableDataGridViewSorting(this.dataGridView1);
             LoadGrid();
             VytvorSloupce();
             // fm is created in LoadGrid, so the subscription must follow LoadGrid.
@@ -227,7 +227,7 @@ namespace Dokumenty
         protected override void Otevrit()
         {
             // -1 means no row is selected, and nothing is opened.
-            int zaznam = GridHelpers.SelectedRow(this.dataGridView1);
+            int zaznam = fce.SelectedRow(this.dataGridView1);
             if (zaznam != -1)
             {
                 OtevritSoubor(zaznam);

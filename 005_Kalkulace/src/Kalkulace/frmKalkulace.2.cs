@@ -28,7 +28,7 @@ namespace Kalkulace
             // the width of hodnotyMaterialu before the main loop runs.
             for (int t = 2; t < tabControl1.TabCount; t++)
             {
-                if (Toolkit.GridHelpers.ReturnBoolean(dialog.pageGrid[0, t - 2].FormattedValue.ToString(), false)) pocetVybranych++;
+                if (tpv.fce.ReturnBoolean(dialog.pageGrid[0, t - 2].FormattedValue.ToString(), false)) pocetVybranych++;
             }
 
             // The dialog's choices are copied back to this form's check boxes, so the next call
@@ -66,7 +66,7 @@ namespace Kalkulace
             }
 
             //načtu názvy materiálů
-            Toolkit.AdoSQLite conn = new Toolkit.AdoSQLite();
+            tpv.AdoSQLite conn = new tpv.AdoSQLite();
             // Materials are sorted by name. The order of the dictionary keys follows this, and
             // IndexOf on the keys has to give the same index as materialy.Rows[i] when the rows
             // are written out later.
@@ -95,7 +95,7 @@ namespace Kalkulace
             dns.Format = sFormat;
 
             //v tuto chvilku by se queri hodnoty ipi které se použijí při počítání
-            conn = new Toolkit.AdoSQLite();
+            conn = new tpv.AdoSQLite();
             conn.SetQuery = "SELECT * from RA_EXCEL_13";
             DataTable jc = conn.ReturnDataTable();
 
@@ -116,7 +116,7 @@ namespace Kalkulace
             {
 
                 bool zapsat = false;
-                if (Toolkit.GridHelpers.ReturnBoolean(dialog.pageGrid[0, t - 2].FormattedValue.ToString(), false)) zapsat = true;
+                if (tpv.fce.ReturnBoolean(dialog.pageGrid[0, t - 2].FormattedValue.ToString(), false)) zapsat = true;
 
                 //pokud má polozky je vytvořen nový sloupec
                 if (zapsat)
@@ -159,7 +159,7 @@ namespace Kalkulace
 
                     ZapisHodn("Datum_registrace_ceny_KSS", -1, dtpTmp.Value.ToShortDateString());        //datum registraci ceny kss
                     inTmp = ArrayHelpers.FirstElement(tabControl1.TabPages[t].Controls.Find("inKSS_Kc_Kg", true)) as TextBox;
-                    if (Toolkit.GridHelpers.IsDouble(inTmp.Text))
+                    if (tpv.fce.IsDouble(inTmp.Text))
                     {
                         // The KSS price per kg times the piece count gives the KSS value for this
                         // component. If the text is not numeric, the cell is left empty and the
@@ -192,8 +192,8 @@ namespace Kalkulace
 
                         //zjistím z tabulky MaterialuPolotovaru 
                         queri["Col_Q_msp_nedelitelne", i].FormattedValue.ToString();
-                        double finPoz = Toolkit.GridHelpers.IsDouble2(queri["Col_Q_msp_celkem", i].Value, 0),
-                            msp_nedelitelne = Toolkit.GridHelpers.IsDouble2(queri["Col_Q_msp_nedelitelne", i].Value, 0);
+                        double finPoz = tpv.fce.IsDouble2(queri["Col_Q_msp_celkem", i].Value, 0),
+                            msp_nedelitelne = tpv.fce.IsDouble2(queri["Col_Q_msp_nedelitelne", i].Value, 0);
                         // With piece counting switched off, the indivisible fixed amount is
                         // ignored for every row of this tab.
                         if (!xCount) msp_nedelitelne = 0;
@@ -230,14 +230,14 @@ namespace Kalkulace
                                 }
                             }
                         }
-                        double xKurz = Toolkit.GridHelpers.IsDouble2(queri["Col_Q_Mena", i].Value, 1);
+                        double xKurz = tpv.fce.IsDouble2(queri["Col_Q_Mena", i].Value, 1);
                         // An ANO row that still has the default rate of 1 takes its part number
                         // and rate from the next row when both rows share the same indivisible
                         // value. The next row must exist, which the Count - 1 > i check ensures.
                         if (xKurz == 1 && typMsp == "ANO" && queri.Rows.Count - 1 > i && queri["Col_Q_msp_nedelitelne", i].FormattedValue.ToString() == queri["Col_Q_msp_nedelitelne", i + 1].FormattedValue.ToString())
                         {
                             queri["Col_Q_part_no730", i].Value = queri["Col_Q_part_no730", i + 1].FormattedValue.ToString();
-                            xKurz = Toolkit.GridHelpers.IsDouble2(queri["Col_Q_Mena", i + 1].Value, 1);
+                            xKurz = tpv.fce.IsDouble2(queri["Col_Q_Mena", i + 1].Value, 1);
                             queri["Col_Q_Mena", i].Value = xKurz;
                         }
                         if (typMsp == "ANO")
@@ -304,7 +304,7 @@ namespace Kalkulace
                                     // plain price × weight.
                                     if (material.ToUpper() == "UTIP")
                                     {
-                                        double val = Toolkit.GridHelpers.IsDouble2(queri["Col_Q_DOC_utip", i].FormattedValue.ToString(), 0);
+                                        double val = tpv.fce.IsDouble2(queri["Col_Q_DOC_utip", i].FormattedValue.ToString(), 0);
                                         hodnotyMaterialu[hodnotyMaterialu.GetLength(0) - 1, od] += (finPoz * hmtnst * val);
                                     }
                                     else
@@ -331,11 +331,11 @@ namespace Kalkulace
                         {
                             // ANO rows use the same formula as above, but on the whole-number
                             // weight, without the piece count, and with a missing rate taken as 0.
-                            queri["Col_Q_Doc_Hod", i].Value = (Toolkit.GridHelpers.IsInteger2(queri["Col_Q_Hmotnost", i].Value, 0) * Toolkit.GridHelpers.IsDouble2(queri["Col_Q_msp_cena", i].Value, 0) + Toolkit.GridHelpers.IsDouble2(queri["Col_Q_msp_nedelitelne", i].Value, 0)) / delitel * Toolkit.GridHelpers.IsDouble2(queri["Col_Q_Mena", i].Value, 0);
+                            queri["Col_Q_Doc_Hod", i].Value = (tpv.fce.IsInteger2(queri["Col_Q_Hmotnost", i].Value, 0) * tpv.fce.IsDouble2(queri["Col_Q_msp_cena", i].Value, 0) + tpv.fce.IsDouble2(queri["Col_Q_msp_nedelitelne", i].Value, 0)) / delitel * tpv.fce.IsDouble2(queri["Col_Q_Mena", i].Value, 0);
                         }
                         else
                         {
-                            queri["Col_Q_Doc_Hod", i].Value = Toolkit.GridHelpers.IsInteger2(queri["Col_Q_Hmotnost", i].Value, 0) * Toolkit.GridHelpers.IsDouble2(queri["Col_Q_msp_cena", i].Value, 0) * Toolkit.GridHelpers.IsDouble2(queri["Col_Q_Mena", i].Value, 0);
+                            queri["Col_Q_Doc_Hod", i].Value = tpv.fce.IsInteger2(queri["Col_Q_Hmotnost", i].Value, 0) * tpv.fce.IsDouble2(queri["Col_Q_msp_cena", i].Value, 0) * tpv.fce.IsDouble2(queri["Col_Q_Mena", i].Value, 0);
                         }
                     }
 
@@ -366,7 +366,7 @@ namespace Kalkulace
 
                     // Reads back the KSS cell just written for this tab's column. The per-KSS
                     // figure is written only if that cell is numeric and nonzero.
-                    if (Toolkit.GridHelpers.IsDouble(dgvCelkem2[dgvCelkem2.Columns.Count - 1, findRadek("KSS_Kč_1_kus")].FormattedValue.ToString()))
+                    if (tpv.fce.IsDouble(dgvCelkem2[dgvCelkem2.Columns.Count - 1, findRadek("KSS_Kč_1_kus")].FormattedValue.ToString()))
                     {
                         double kss = double.Parse(dgvCelkem2[dgvCelkem2.Columns.Count - 1, findRadek("KSS_Kč_1_kus")].FormattedValue.ToString());
                         if (kss != 0)
@@ -389,7 +389,7 @@ namespace Kalkulace
                     //sečtu celý řádek celkových hodnot
                     for (int j = Col_Soucet2.Index + 1; j < dgvCelkem2.Columns.Count; j++)
                     {
-                        if (Toolkit.GridHelpers.IsDouble(dgvCelkem2[j, i].FormattedValue.ToString()))
+                        if (tpv.fce.IsDouble(dgvCelkem2[j, i].FormattedValue.ToString()))
                             suma += double.Parse(dgvCelkem2[j, i].FormattedValue.ToString());
                     }
                     //a výsledek uložím do soucet radku
@@ -445,7 +445,7 @@ namespace Kalkulace
             {
                 string tmp = dgvCelkem2[Col_Soucet.Index, findRadek("Celkem_k_nakupu_op_a_fin_mat")].FormattedValue.ToString();
                 string kss = dgvCelkem2[Col_Soucet.Index, findRadek("KSS_Kč_1_kus")].FormattedValue.ToString();
-                if (Toolkit.GridHelpers.IsDouble(tmp) && Toolkit.GridHelpers.IsDouble(kss) && double.Parse(kss) != 0)
+                if (tpv.fce.IsDouble(tmp) && tpv.fce.IsDouble(kss) && double.Parse(kss) != 0)
                     ZapisHodn("Celkem_k_nakupu_op_a_fin_mat/1_ks", Col_Soucet.Index, double.Parse(tmp) / double.Parse(kss));
 
                 // The sum column is hidden when only one component column exists, or when the
@@ -488,7 +488,7 @@ namespace Kalkulace
                 tabControl1.SelectedTab = tabControl1.TabPages[1];
 
                 this.FormatujBunkyvKalkulaci(xHutniCelkem);
-                Toolkit.AutoClosingMessageBox.Show("Dokončený výpočet", "Celkem kalkulací: " + Toolkit.GridHelpers.dobaTrvani(d1) + " sekund.", System.Windows.Forms.MessageBoxIcon.Asterisk, 1500);
+                tpv.AutoClosingMessageBox.Show("Dokončený výpočet", "Celkem kalkulací: " + tpv.fce.dobaTrvani(d1) + " sekund.", System.Windows.Forms.MessageBoxIcon.Asterisk, 1500);
             }
         }
     }

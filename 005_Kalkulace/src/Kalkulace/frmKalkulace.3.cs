@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using System.Linq;
-using ahoj = Toolkit.GridHelpers;
+using ahoj = tpv.fce;
 
 namespace Kalkulace
 {
@@ -25,12 +25,12 @@ namespace Kalkulace
             }  
             try 
             {
-                Toolkit.frmLoadFiltered f = new Toolkit.frmLoadFiltered();
+                tpv.frmLoadFiltered f = new tpv.frmLoadFiltered();
                 if (idLastRecent == -1)
                 {
                     if (this.fLoad == null)
                     {
-                        f = new Toolkit.frmLoadFiltered(this.typeId);
+                        f = new tpv.frmLoadFiltered(this.typeId);
                         f.StartPosition = FormStartPosition.CenterParent;
                         dr = f.ShowDialog();
                     }
@@ -52,20 +52,20 @@ namespace Kalkulace
                     // The splash screen runs on its own background thread so it can update while
                     // this thread is busy loading, and cannot keep the process alive after the
                     // form closes.
-                    Thread t = new Thread(new ThreadStart(Toolkit.SplashScreenTPV.ShowSplashScreen));
+                    Thread t = new Thread(new ThreadStart(tpv.SplashScreenTPV.ShowSplashScreen));
                     t.IsBackground = true;
                     t.Start();
 
-                    Toolkit.SplashScreenTPV.UdpateStatusText("Načítám kalkulaci");
+                    tpv.SplashScreenTPV.UdpateStatusText("Načítám kalkulaci");
                     int Id = 0;
                     if (idLastRecent == -1)
                     {
-                        int selectedrowindex = Toolkit.GridHelpers.SelectedRow(f.dataGridView1);
+                        int selectedrowindex = tpv.fce.SelectedRow(f.dataGridView1);
                         // With no row selected, the splash must be closed and both layouts resumed
                         // before returning, or the form would stay suspended.
                         if (selectedrowindex == -1)
                         {
-                            Toolkit.SplashScreenTPV.CloseSplashScreen();
+                            tpv.SplashScreenTPV.CloseSplashScreen();
                             this.tabControl1.ResumeLayout(false);
                             this.ResumeLayout(false);
                             return;
@@ -83,7 +83,7 @@ namespace Kalkulace
                     styleNormal.Alignment = DataGridViewContentAlignment.MiddleRight;
                     styleNormal.Format = "";
                     
-                    Toolkit.AdoSQLiteSaveDb localSql = new Toolkit.AdoSQLiteSaveDb();
+                    tpv.AdoSQLiteSaveDb localSql = new tpv.AdoSQLiteSaveDb();
                     localSql.SetQuery = "SELECT * FROM Kalkulace WHERE Id_Kalk = @Id_Kalk";
                     localSql.AddParameter("@Id_Kalk", Id);
                     DataSet ds = localSql.ReturnDataSet();
@@ -147,20 +147,20 @@ namespace Kalkulace
                         this.chkZobrazitSazby.Checked = bool.Parse(retval);
                     else
                         this.chkZobrazitSazby.Checked = true;
-                    chkAktualizovatSazby.Checked = Toolkit.GridHelpers.ReturnBoolean(dt.Rows[0]["AktualizovatSazby"].ToString(), true);
+                    chkAktualizovatSazby.Checked = tpv.fce.ReturnBoolean(dt.Rows[0]["AktualizovatSazby"].ToString(), true);
 
-                    chkHutniCelkem.Checked = Toolkit.GridHelpers.ReturnBoolean(dt.Rows[0]["HutniCelkem"].ToString(), false);
-                    chkHutniPodrobne.Checked = Toolkit.GridHelpers.ReturnBoolean(dt.Rows[0]["HutniPodrobne"].ToString(), false);
+                    chkHutniCelkem.Checked = tpv.fce.ReturnBoolean(dt.Rows[0]["HutniCelkem"].ToString(), false);
+                    chkHutniPodrobne.Checked = tpv.fce.ReturnBoolean(dt.Rows[0]["HutniPodrobne"].ToString(), false);
 
-                    chkShowCelkem.Checked = Toolkit.GridHelpers.ReturnBoolean(dt.Rows[0]["ShowCelkem"].ToString(), false);
-                    chkShowPoz.Checked = Toolkit.GridHelpers.ReturnBoolean(dt.Rows[0]["ShowPozice"].ToString(), true);
+                    chkShowCelkem.Checked = tpv.fce.ReturnBoolean(dt.Rows[0]["ShowCelkem"].ToString(), false);
+                    chkShowPoz.Checked = tpv.fce.ReturnBoolean(dt.Rows[0]["ShowPozice"].ToString(), true);
 
                     // Every column after Col_Soucet2 is removed so that result columns from the
                     // previous calculation do not remain.
                     for (int i = this.dgvCelkem2.Columns.Count - 1; i > this.Col_Soucet2.Index; i--)
                         this.dgvCelkem2.Columns.RemoveAt(i);
                     DataTable celkem = ds.Tables[1];
-                    Toolkit.SplashScreenTPV.UdpateStatusText("Načítám hodnoty kalkulace");
+                    tpv.SplashScreenTPV.UdpateStatusText("Načítám hodnoty kalkulace");
                     for (int i = 0; i < celkem.Rows.Count; i++)
                     {
                         int radek = Int32.Parse(celkem.Rows[i]["Poradi_Text"].ToString());
@@ -211,7 +211,7 @@ namespace Kalkulace
                         // row order.
                         if (iPage != (Int32.Parse(post.Rows[i]["idPage"].ToString()) + 1))
                         {
-                            Toolkit.SplashScreenTPV.UdpateStatusText("Načítám operaci " + post.Rows[i]["Nazev"].ToString());
+                            tpv.SplashScreenTPV.UdpateStatusText("Načítám operaci " + post.Rows[i]["Nazev"].ToString());
                             this.NovyPostup();
                             iPage = Int32.Parse(post.Rows[i]["idPage"].ToString()) + 1;
                             this.tabControl1.TabPages[iPage].Text = post.Rows[i]["Nazev"].ToString();
@@ -305,7 +305,7 @@ namespace Kalkulace
                                         string hodnota = bunka.Substring(iZavinac + 1, bunka.Length - 1 - iZavinac);
                                         // Numeric text is stored as a double so the grid can
                                         // format it; anything else is kept as a string.
-                                        if (Toolkit.GridHelpers.IsDouble(hodnota))
+                                        if (tpv.fce.IsDouble(hodnota))
                                             dgvPostup[casti[0], dgvPostup.Rows.Count - 1].Value = double.Parse(hodnota);
                                         else
                                             dgvPostup[casti[0], dgvPostup.Rows.Count - 1].Value = hodnota;
@@ -330,7 +330,7 @@ namespace Kalkulace
                     else
                         this.Col_Soucet.Visible = true;
 
-                    localSql = new Toolkit.AdoSQLiteSaveDb();
+                    localSql = new tpv.AdoSQLiteSaveDb();
                     // AgendaId 10 limits the attachments to this module, the same agenda number
                     // the log entry below uses.
                     localSql.SetQuery = "select * from Dokumenty where Id_F=@Id_Kalk and AgendaId=10";
@@ -347,7 +347,7 @@ namespace Kalkulace
                         this.uc_SouboryGrid1.dgvSoubory[this.uc_SouboryGrid1.col_Cesta_Dok.Index, this.uc_SouboryGrid1.dgvSoubory.Rows.Count - 1].Value = dt1.Rows[i]["Cesta_Dok"].ToString();
                         this.uc_SouboryGrid1.dgvSoubory[this.uc_SouboryGrid1.col_Poznamka_Dok.Index, this.uc_SouboryGrid1.dgvSoubory.Rows.Count - 1].Value = dt1.Rows[i]["Poznamka"].ToString();
                     }
-                    Toolkit.GridHelpers.TitleForm(this, sModul);
+                    tpv.fce.TitleForm(this, sModul);
                     // The title gets the record number, the name, the drawing number only when it
                     // is not empty, and a trailing " *".
                     this.Text += " č." + this.Ulozeni.Id + " - " + this.Ulozeni.Nazev + (this.Ulozeni.Cis_Vykr != string.Empty ? (" - " + this.Ulozeni.Cis_Vykr) : string.Empty) + " *";
@@ -355,11 +355,11 @@ namespace Kalkulace
                     // bZmena is true while the formatting, logging and recent-list refresh run,
                     // and is set back to false once loading is complete.
                     bZmena = true;
-                    Toolkit.log ll = new Toolkit.log(this.Text, 10, 2, Ulozeni.Id);
+                    tpv.log ll = new tpv.log(this.Text, 10, 2, Ulozeni.Id);
                     ll.UlozitLog();
                     this.tabControl1.SelectedIndex = 1;
 
-                    Toolkit.SplashScreenTPV.CloseSplashScreen();
+                    tpv.SplashScreenTPV.CloseSplashScreen();
                     this.NactiNaposledyOtevrene();
                     this.tabControl1.ResumeLayout(false);
                     this.ResumeLayout(false);
@@ -370,8 +370,8 @@ namespace Kalkulace
             {
                 // On any failure during loading the splash screen is closed before the error is
                 // logged.
-                Toolkit.SplashScreenTPV.CloseSplashScreen();
-                new Toolkit.ErrToLog(ex, this.Name, true, "Kalkulace");
+                tpv.SplashScreenTPV.CloseSplashScreen();
+                new tpv.ErrToLog(ex, this.Name, true, "Kalkulace");
             }
         }
 
@@ -387,7 +387,7 @@ namespace Kalkulace
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            if (!Toolkit.GridHelpers.HlaskaONeregModulu(sModul))
+            if (!tpv.fce.HlaskaONeregModulu(sModul))
                 return;
             // A single visible column means the totals have not been calculated yet. The user is
             // offered a calculation, but printing goes ahead whatever the answer.
@@ -413,7 +413,7 @@ namespace Kalkulace
                         // Each tab is printed only when its row in the page selection grid is
                         // checked. iKopie counts the pages printed so far, so only the first
                         // printed page gets true for that argument.
-                        if (Toolkit.GridHelpers.ReturnBoolean(aa.pageGrid[0, iS].FormattedValue.ToString(),false)) 
+                        if (tpv.fce.ReturnBoolean(aa.pageGrid[0, iS].FormattedValue.ToString(),false)) 
                         {
                             bTiskni = true;
                             iKopie++;
@@ -435,7 +435,7 @@ namespace Kalkulace
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            if (!Toolkit.GridHelpers.HlaskaONeregModulu(sModul))
+            if (!tpv.fce.HlaskaONeregModulu(sModul))
                 return;
             int iIndex = this.tabControl1.SelectedIndex;
             if (iIndex == 0)
@@ -459,7 +459,7 @@ namespace Kalkulace
 
         private void exportDoExceluToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!Toolkit.GridHelpers.HlaskaONeregModulu(sModul))
+            if (!tpv.fce.HlaskaONeregModulu(sModul))
                 return;
             // Export runs only when the options dialog returns Yes; its page grid decides which
             // tabs are exported.
@@ -468,7 +468,7 @@ namespace Kalkulace
             DialogResult dialogResult = aa.ShowDialog();
             if (dialogResult == DialogResult.Yes)
             {
-                Toolkit.ExportToExcel e1 = new Toolkit.ExportToExcel();
+                tpv.ExportToExcel e1 = new tpv.ExportToExcel();
                 e1.PrvniSloupecPovolitVypocet = true;
                 e1.ExportDoExceluKalkulaci(aa.pageGrid, this.tabControl1, this.dgvCelkem2);
             }

@@ -2,7 +2,7 @@ using System;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using Toolkit;
+using tpv;
 using ExcelApi;
 using alderel;
 using System.Resources;
@@ -21,8 +21,8 @@ namespace Kalkulace
             // each call. Any exception is logged here and not rethrown.
             try
             {
-                Toolkit.DGVPrinter printer = new Toolkit.DGVPrinter();
-                System.Windows.Forms.DataGridView printDgv = Toolkit.GridHelpers.CopyDataGridView(this.uc_SouboryGrid1.dgvSoubory);
+                tpv.DGVPrinter printer = new tpv.DGVPrinter();
+                System.Windows.Forms.DataGridView printDgv = tpv.fce.CopyDataGridView(this.uc_SouboryGrid1.dgvSoubory);
 
                 int lastColumnIndex = printDgv.Columns.Count;
 
@@ -83,7 +83,7 @@ namespace Kalkulace
                     }
                 }
 
-                Toolkit.GridHelpers.setColumnsWidth(this.dgvPrintHeader);
+                tpv.fce.setColumnsWidth(this.dgvPrintHeader);
 
                 int heightDgvHeader = 0;
 
@@ -100,10 +100,10 @@ namespace Kalkulace
                 Bitmap ABitmapHead = new Bitmap(dgvPrintHeader.Width, dgvPrintHeader.Height);
                 dgvPrintHeader.DrawToBitmap(ABitmapHead, new System.Drawing.Rectangle(0, 0, dgvPrintHeader.Width, dgvPrintHeader.Height));
 
-                Toolkit.DGVPrinter.ImbeddedImage titleDHSDBimage = new Toolkit.DGVPrinter.ImbeddedImage();
+                tpv.DGVPrinter.ImbeddedImage titleDHSDBimage = new tpv.DGVPrinter.ImbeddedImage();
 
-                titleDHSDBimage.ImageAlignment = Toolkit.DGVPrinter.Alignment.Center;
-                titleDHSDBimage.ImageLocation = Toolkit.DGVPrinter.Location.AboveText;
+                titleDHSDBimage.ImageAlignment = tpv.DGVPrinter.Alignment.Center;
+                titleDHSDBimage.ImageLocation = tpv.DGVPrinter.Location.AboveText;
                 // Two steps of 100 move the header image 200 units further than its starting
                 // ImageY.
                 titleDHSDBimage.ImageY += 100;
@@ -114,12 +114,12 @@ namespace Kalkulace
 
                 if (this.pictureBox1.Image != null)
                 {
-                    Toolkit.DGVPrinter.ImbeddedImage zAWimage = new Toolkit.DGVPrinter.ImbeddedImage();
-                    zAWimage.ImageAlignment = Toolkit.DGVPrinter.Alignment.Right;
-                    zAWimage.ImageLocation = Toolkit.DGVPrinter.Location.AboveText;
+                    tpv.DGVPrinter.ImbeddedImage zAWimage = new tpv.DGVPrinter.ImbeddedImage();
+                    zAWimage.ImageAlignment = tpv.DGVPrinter.Alignment.Right;
+                    zAWimage.ImageLocation = tpv.DGVPrinter.Location.AboveText;
                     // The drawing's bound is the header height plus 40. Six rows of 22 px give
                     // 132, so the drawing fits within 172 by 172.
-                    zAWimage.theImage = Toolkit.GridHelpers.ScaleImage(this.pictureBox1.Image, heightDgvHeader + 40, heightDgvHeader + 40, true);
+                    zAWimage.theImage = tpv.fce.ScaleImage(this.pictureBox1.Image, heightDgvHeader + 40, heightDgvHeader + 40, true);
                     printer.ImbeddedImageList.Add(zAWimage);
                 }
 
@@ -181,9 +181,9 @@ namespace Kalkulace
         private void TiskKalk(bool Preview, bool showPrinters, string jmenoTiskarny = "")
         {
             System.Windows.Forms.DataGridView printDgv = new DataGridView();
-            printDgv = Toolkit.GridHelpers.CopyDataGridView(dgvCelkem2);
+            printDgv = tpv.fce.CopyDataGridView(dgvCelkem2);
 
-            Toolkit.DGVPrinter printer = new Toolkit.DGVPrinter();
+            tpv.DGVPrinter printer = new tpv.DGVPrinter();
 
             printer.Title = this.Text + " - Kalkulace zakázky";
             string subTitleString = Environment.NewLine;
@@ -227,7 +227,7 @@ namespace Kalkulace
             DataGridView dgv = ArrayHelpers.FirstElement(tp.Controls.Find("dgvNaklady", true)) as DataGridView;
 
             System.Windows.Forms.DataGridView printDgv = new DataGridView();
-            printDgv = Toolkit.GridHelpers.CopyDataGridView(dgv);
+            printDgv = tpv.fce.CopyDataGridView(dgv);
 
             int rCount = printDgv.Rows.Count;
             int cCount = printDgv.Columns.Count;
@@ -242,7 +242,7 @@ namespace Kalkulace
             printDgv.Width = 1000;
             printDgv.Invalidate();
 
-            Toolkit.DGVPrinter printer = new Toolkit.DGVPrinter();
+            tpv.DGVPrinter printer = new tpv.DGVPrinter();
 
             printer.Title = this.Text + " - " + tp.Text;
             
@@ -313,10 +313,10 @@ namespace Kalkulace
             Bitmap ABitmapHeadP = new Bitmap(dgvPrintHeaderP.Width, dgvPrintHeaderP.Height);
             dgvPrintHeaderP.DrawToBitmap(ABitmapHeadP, new System.Drawing.Rectangle(0, 0, dgvPrintHeaderP.Width, dgvPrintHeaderP.Height));
 
-            Toolkit.DGVPrinter.ImbeddedImage titleDHSDBimageP = new Toolkit.DGVPrinter.ImbeddedImage();
+            tpv.DGVPrinter.ImbeddedImage titleDHSDBimageP = new tpv.DGVPrinter.ImbeddedImage();
 
-            titleDHSDBimageP.ImageAlignment = Toolkit.DGVPrinter.Alignment.Center;
-            titleDHSDBimageP.ImageLocation = Toolkit.DGVPrinter.Location.AboveText;
+            titleDHSDBimageP.ImageAlignment = tpv.DGVPrinter.Alignment.Center;
+            titleDHSDBimageP.ImageLocation = tpv.DGVPrinter.Location.AboveText;
             titleDHSDBimageP.ImageY += 100;
             titleDHSDBimageP.ImageY += 100;
             titleDHSDBimageP.theImage = ABitmapHeadP;
@@ -325,12 +325,12 @@ namespace Kalkulace
 
             if (pboZAW.Image != null)
             {
-                Toolkit.DGVPrinter.ImbeddedImage zAWimageP = new Toolkit.DGVPrinter.ImbeddedImage();
-                zAWimageP.ImageAlignment = Toolkit.DGVPrinter.Alignment.Right;
-                zAWimageP.ImageLocation = Toolkit.DGVPrinter.Location.AboveText;
+                tpv.DGVPrinter.ImbeddedImage zAWimageP = new tpv.DGVPrinter.ImbeddedImage();
+                zAWimageP.ImageAlignment = tpv.DGVPrinter.Alignment.Right;
+                zAWimageP.ImageLocation = tpv.DGVPrinter.Location.AboveText;
                 // Unlike the file list, the drawing here is bounded by the header height alone,
                 // with no 40 px added.
-                zAWimageP.theImage = Toolkit.GridHelpers.ScaleImage(pboZAW.Image, heightDgvHeaderP, heightDgvHeaderP, true);
+                zAWimageP.theImage = tpv.fce.ScaleImage(pboZAW.Image, heightDgvHeaderP, heightDgvHeaderP, true);
                 printer.ImbeddedImageList.Add(zAWimageP);
             }
 

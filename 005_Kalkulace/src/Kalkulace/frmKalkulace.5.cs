@@ -6,7 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using TpvControls;
-using Toolkit;
+using tpv;
 using ExcelApi;
 using System.IO.Ports;
 namespace Kalkulace
@@ -313,7 +313,7 @@ namespace Kalkulace
 
         private void toolStripMenuItemExportODS_Click(object sender, EventArgs e)
         {
-            if (!GridHelpers.HlaskaONeregModulu(sModul))
+            if (!fce.HlaskaONeregModulu(sModul))
                 return;
 
             ExportOptionsForm oVyberList = new ExportOptionsForm(tabControl1, true);
@@ -565,7 +565,7 @@ namespace Kalkulace
             }
             // The sheet name is taken from the tab text and passed through the helper before it is
             // used as a table name.
-            dt.TableName = GridHelpers.nazevListuProExcel(tabControl1.TabPages[i].Text);
+            dt.TableName = fce.nazevListuProExcel(tabControl1.TabPages[i].Text);
 
             return dt;
         }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Threading;
 using TpvControls;
-using Toolkit;
+using tpv;
 using alderel;
 using DgvFilterPopup;
 using Stehovani;
@@ -369,7 +369,7 @@ namespace Kalkulace
         {
             // Export is refused when the module is not registered; HlaskaONeregModulu is expected
             // to show its own message.
-            if (!GridHelpers.HlaskaONeregModulu(sModul)) return;
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             int iVisColCount = this.dgvCelkem2.Columns.GetColumnCount(DataGridViewElementStates.Visible);
             DialogResult Vysledek = new DialogResult();
             // A single visible column in the totals grid is taken to mean the totals have not been
@@ -406,7 +406,7 @@ namespace Kalkulace
 
         private void toolStripMenuItemExportKalkPostup_Click(object sender, EventArgs e)
         {
-            if (!GridHelpers.HlaskaONeregModulu(sModul)) return;
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             ExportOptionsForm f = new ExportOptionsForm(this.tabControl1);
             f.StartPosition = FormStartPosition.CenterParent;
             // bKPosup switches the options dialog to the process-steps variant of the export.

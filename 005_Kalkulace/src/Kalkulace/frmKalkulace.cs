@@ -5,7 +5,7 @@ using System.IO.Ports;
 using System.Net.Mail;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Toolkit;
+using tpv;
 using TpvControls;
 using Profily;
 using OhybTr;
@@ -33,7 +33,7 @@ namespace Kalkulace
             tabControl1 = new System.Windows.Forms.TabControl();
             tabPage2 = new System.Windows.Forms.TabPage();
             panel1 = new System.Windows.Forms.Panel();
-            uc_SouboryGrid1 = new Toolkit.uc_SouboryGrid();
+            uc_SouboryGrid1 = new tpv.uc_SouboryGrid();
             btnUkazka = new MyButton();
             imageList1 = new System.Windows.Forms.ImageList(components);
             btnPridat = new MyButton();

@@ -5,7 +5,7 @@ using System.Data;
 using System.IO;
 using System.Drawing;
 using System.Drawing.Imaging;
-using Toolkit;
+using tpv;
 
 namespace Kalkulace
 {
@@ -163,7 +163,7 @@ namespace Kalkulace
                     {
                         // Any registration status other than 2 is treated as a trial. A trial may
                         // hold at most five calculations of this type.
-                        int VersionStatus = GridHelpers.IsRegistryModule2(sModul);
+                        int VersionStatus = fce.IsRegistryModule2(sModul);
                         if (VersionStatus != 2)
                         {
                             ConSave.SetQuery = "SELECT Count(Id) FROM Tab_Mod_Kalk WHERE id_module=@id_modul and id_typ=@id_typ;";
@@ -299,7 +299,7 @@ namespace Kalkulace
                                 // -1 is the "not a number" sentinel. A numeric cell is stored as
                                 // the double's text. Any other cell, including one that really
                                 // holds -1, is stored as its formatted text.
-                                double tt = GridHelpers.IsDouble2(dgv[cols, rows].Value, -1d);
+                                double tt = fce.IsDouble2(dgv[cols, rows].Value, -1d);
                                 // Each stored value has the form "ColumnName;value", for example
                                 // "Delka;25". This lets a value be matched to its grid column when
                                 // read back, whatever its position.
@@ -466,8 +466,8 @@ namespace Kalkulace
                                     // leaves the total undivided.
                                     int rowComp = findRadek("Pc a");
                                     int rowSum = findRadek("Součet");
-                                    double sum = GridHelpers.IsDouble2(dgvCelkem2[Col_Soucet.Name, rowSum].Value, 0d);
-                                    double dividor = GridHelpers.IsDouble2(dgvCelkem2[Col_Soucet.Name, rowComp].Value, 0d);
+                                    double sum = fce.IsDouble2(dgvCelkem2[Col_Soucet.Name, rowSum].Value, 0d);
+                                    double dividor = fce.IsDouble2(dgvCelkem2[Col_Soucet.Name, rowComp].Value, 0d);
                                     if (dividor > 0) { sum = sum / dividor; }
 
                                     PortalDB.AddParameterAsDouble("@PSK_TPZ", sum * 60);
@@ -528,7 +528,7 @@ namespace Kalkulace
 
                     // The title is rebuilt from the base title, so repeated saves do not keep
                     // appending the suffix.
-                    GridHelpers.TitleForm(this, sModul);
+                    fce.TitleForm(this, sModul);
 
                     this.Text = this.Text + " - modul: Kalkulace " + Ulozeni.Id + " - " + Ulozeni.Nazev + (Ulozeni.Cis_Vykr != string.Empty ? ", výkres: " + Ulozeni.Cis_Vykr : string.Empty) + ")";
                     // Clears the unsaved flag on the form and on every operation tab, again

@@ -716,7 +716,7 @@ namespace SyroTro
             int errors = 0;
             if (editorTabs.SelectedIndex == 0)
             {
-                if (tpv.NumberChecks.IsDouble(firstTextBox.Text) == false)
+                if (tpv.fce.IsDouble(firstTextBox.Text) == false)
                 {
                     errorProvider.SetError(firstTextBox, StringTable.cu(-1687130379));
                     errors++;
@@ -724,7 +724,7 @@ namespace SyroTro
             }
             else if (editorTabs.SelectedIndex == 1)
             {
-                if (tpv.NumberChecks.IsDouble(secondTextBox.Text) == false)
+                if (tpv.fce.IsDouble(secondTextBox.Text) == false)
                 {
                     errorProvider.SetError(secondTextBox, StringTable.cu(-1687130379));
                     errors++;
@@ -734,12 +734,12 @@ namespace SyroTro
             {
                 // The numeric control already limits the count to 1 to 1000, so this check mainly
                 // guards the value's text form.
-                if (tpv.NumberChecks.IsDouble(thirdNumeric.Value.ToString()) == false)
+                if (tpv.fce.IsDouble(thirdNumeric.Value.ToString()) == false)
                 {
                     errorProvider.SetError(thirdNumeric, StringTable.cu(-1687131882));
                     errors++;
                 }
-                if (tpv.NumberChecks.IsDouble(thirdSignedBox.Text) == false)
+                if (tpv.fce.IsDouble(thirdSignedBox.Text) == false)
                 {
                     errorProvider.SetError(thirdSignedBox, StringTable.cu(-1687130379));
                     errors++;

@@ -71,7 +71,7 @@ namespace SyroTro
                 log log = new log(base.Text, this.k.id_Typ, 1);
                 if (!base.IsMdiChild && !this.OtevrenoZKalkulace)
                 {
-                    NumberChecks.TitleForm((Form)this, this.k.sModul);
+                    fce.TitleForm((Form)this, this.k.sModul);
                     log.UlozitCestu = true;
                 }
                 if (this.OtevrenoZKalkulace)
@@ -148,7 +148,7 @@ namespace SyroTro
         {
             // The row count is checked through HlaskaPocRadku before the editor opens. When it
             // returns false, nothing is entered.
-            if (NumberChecks.HlaskaPocRadku(this.k.sModul, this.dgvOperace, 5))
+            if (fce.HlaskaPocRadku(this.k.sModul, this.dgvOperace, 5))
             {
                 EntryEditorForm newZadani;
                 if (row == -1)
@@ -232,7 +232,7 @@ namespace SyroTro
                     // The strip length is parsed through IsDouble2 with 1000 as its second
                     // argument, while thickness and count go through double.Parse and throw on bad
                     // text.
-                    double delka = NumberChecks.IsDouble2(this.dgvOperace[this.col_Delka.Name, r].FormattedValue.ToString(), 1000);
+                    double delka = fce.IsDouble2(this.dgvOperace[this.col_Delka.Name, r].FormattedValue.ToString(), 1000);
                     double pocet = double.Parse(this.dgvOperace[this.col_Pocet.Name, r].FormattedValue.ToString());
 
                     double sirka = 0;
@@ -308,8 +308,8 @@ namespace SyroTro
                     string type = this.dgvOperace[this.col_Id_Operace.Name, i].FormattedValue.ToString();
                     // Cells that don't parse count as 0, so a row left empty by a failed lookup
                     // adds nothing.
-                    numBC += NumberChecks.IsDouble2(this.dgvOperace.Rows[i].Cells[this.col_TBC.Name].Value, 0);
-                    this.TAC += NumberChecks.IsDouble2(this.dgvOperace.Rows[i].Cells[this.col_TAC.Name].Value, 0);
+                    numBC += fce.IsDouble2(this.dgvOperace.Rows[i].Cells[this.col_TBC.Name].Value, 0);
+                    this.TAC += fce.IsDouble2(this.dgvOperace.Rows[i].Cells[this.col_TAC.Name].Value, 0);
                 }
             }
 

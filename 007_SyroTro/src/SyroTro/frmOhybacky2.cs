@@ -74,9 +74,9 @@ namespace SyroTro
 
         double VypoctiHmotnost(string S, string L)
         {
-            double sirka = NumberChecks.IsDouble2(S, 0);
-            double delka = NumberChecks.IsDouble2(L, 0);
-            double tloust = NumberChecks.IsDouble2(txtTlPlechu.Text, 0);
+            double sirka = fce.IsDouble2(S, 0);
+            double delka = fce.IsDouble2(L, 0);
+            double tloust = fce.IsDouble2(txtTlPlechu.Text, 0);
             // Mass in kg from mm dimensions and the loaded density; an unparsable size counts as
             // 0.
             double mAA = sirka * delka * tloust * this.hustota / 1000000.0;
@@ -94,7 +94,7 @@ namespace SyroTro
             if (!IsMdiChild)
                 if (!OtevrenoZKalkulace)
                 {
-                    NumberChecks.TitleForm(this, k.sModul);
+                    fce.TitleForm(this, k.sModul);
                     oLog.UlozitCestu = true;
                 }
             if (OtevrenoZKalkulace)
@@ -155,7 +155,7 @@ namespace SyroTro
         protected override void Zadani(int row)
         {
             // Stops when the line limit for this module is reached.
-            if (!NumberChecks.HlaskaPocRadku(k.sModul, dgvOperace, 5))
+            if (!fce.HlaskaPocRadku(k.sModul, dgvOperace, 5))
                 return;
             ItemEditForm2 ohDlg;
             if (row == -1)
@@ -231,8 +231,8 @@ namespace SyroTro
                 // Rows without an operation id, such as a blank row, are left out of the totals.
                 if (dgvOperace.Rows[i].Cells[col_Id_Operace.Name].FormattedValue.ToString() != string.Empty)
                 {
-                    dTBC += NumberChecks.IsDouble2(dgvOperace.Rows[i].Cells[col_TBC.Name].Value, 0);
-                    TAC += NumberChecks.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
+                    dTBC += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TBC.Name].Value, 0);
+                    TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
                 }
             }
             lblVysledekTAC.SetValue(TAC, sFormat);

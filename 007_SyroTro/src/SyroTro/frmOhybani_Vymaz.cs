@@ -422,9 +422,9 @@ namespace SyroTro
         /// </summary>
         private void VypoctiHmotnost()
         {
-            double sirka = NumberChecks.IsDouble2(txtSirka.Text, 0);
-            double delka = NumberChecks.IsDouble2(txtDelka.Text, 0);
-            double tl = NumberChecks.IsDouble2(txtTlPlechu.Text, 0);
+            double sirka = fce.IsDouble2(txtSirka.Text, 0);
+            double delka = fce.IsDouble2(txtDelka.Text, 0);
+            double tl = fce.IsDouble2(txtTlPlechu.Text, 0);
 
             // Weight from the sheet dimensions and the density loaded for the machine. For
             // example, 1000 × 500 × 2 with density 7.85 gives 1000·500·2·7.85 / 1000000 = 7.85.
@@ -445,7 +445,7 @@ namespace SyroTro
                 {
                     if (!this.OtevrenoZKalkulace)
                     {
-                        NumberChecks.TitleForm(this, k.sModul);
+                        fce.TitleForm(this, k.sModul);
                         L.UlozitCestu = true;
                     }
                 }
@@ -550,7 +550,7 @@ namespace SyroTro
         /// <param name="row"></param>
         protected override void Zadani(int row)
         {
-            if (!NumberChecks.HlaskaPocRadku(k.sModul, dgvOperace, 5))
+            if (!fce.HlaskaPocRadku(k.sModul, dgvOperace, 5))
             {
                 return;
             }
@@ -558,17 +558,17 @@ namespace SyroTro
             int iPocitadlo = 0;
 
 
-            if (!NumberChecks.IsDouble(this.txtTlPlechu.Text))
+            if (!fce.IsDouble(this.txtTlPlechu.Text))
             {
                 this.errorProvider1.SetError(this.txtTlPlechu, "Zadejte tloušťku plechu");
                 iPocitadlo++;
             }
-            if (!NumberChecks.IsDouble(this.txtSirka.Text))
+            if (!fce.IsDouble(this.txtSirka.Text))
             {
                 this.errorProvider1.SetError(this.txtSirka, "Zadejte šířku pro kontrolu plechu");
                 iPocitadlo++;
             }
-            if (!NumberChecks.IsDouble(this.txtDelka.Text))
+            if (!fce.IsDouble(this.txtDelka.Text))
             {
                 this.errorProvider1.SetError(this.txtDelka, "Zadejte délku pro kontrolu plechu");
                 iPocitadlo++;
@@ -807,8 +807,8 @@ namespace SyroTro
                 if (dgvOperace.Rows[i].Cells[col_Hidden.Name].FormattedValue.ToString() != "True")
                 {
                     string sOperace = dgvOperace[col_Id_Operace.Name, i].FormattedValue.ToString();
-                    dTBC += NumberChecks.IsDouble2(dgvOperace.Rows[i].Cells[col_TBC.Name].Value, 0);
-                    TAC += NumberChecks.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
+                    dTBC += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TBC.Name].Value, 0);
+                    TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
                 }
             }
 

@@ -15,7 +15,7 @@ namespace OptDel
         private void toolStripMenuItemExportXlsx_Click(object sender, EventArgs e)
         {
             // The export is available only when the module check passes.
-            if (!AppHelpers.HlaskaONeregModulu(sModul))
+            if (!fce.HlaskaONeregModulu(sModul))
                 return;
 
             // The start time supplies the date used in the default file name.
@@ -46,8 +46,8 @@ namespace OptDel
             // The default name is the short date plus the template name. It is made unique in the
             // last used folder, and the dialog gets that name without its extension.
             saveFile1.FileName = zacatek.ToShortDateString() + Nastaveni.Constants.tOptDelXls;
-            saveFile1.InitialDirectory = AppHelpers.GetLastOpenFolder();
-            string path = AppHelpers.GetUniqueFilename(Path.Combine(saveFile1.InitialDirectory, saveFile1.FileName + Nastaveni.Constants.cXLS));
+            saveFile1.InitialDirectory = fce.GetLastOpenFolder();
+            string path = fce.GetUniqueFilename(Path.Combine(saveFile1.InitialDirectory, saveFile1.FileName + Nastaveni.Constants.cXLS));
             saveFile1.FileName = Path.GetFileNameWithoutExtension(path);
 
             if (saveFile1.ShowDialog() != DialogResult.OK)
@@ -59,10 +59,10 @@ namespace OptDel
                 // The last five characters of the chosen name are compared case-insensitively with
                 // the extension constant, and the extension is appended when they differ. The
                 // check relies on that constant being five characters long.
-                iNameLength = 5; if (AppHelpers.Right(sDstFile, iNameLength).ToLower() != Nastaveni.Constants.cXLS.ToLower()) { sDstFile += Nastaveni.Constants.cXLS; }
+                iNameLength = 5; if (fce.Right(sDstFile, iNameLength).ToLower() != Nastaveni.Constants.cXLS.ToLower()) { sDstFile += Nastaveni.Constants.cXLS; }
                 // A destination file held open elsewhere cannot be overwritten, so the export
                 // stops with a warning.
-                if (AppHelpers.FileInUse(sDstFile))
+                if (fce.FileInUse(sDstFile))
                 {
                     MessageBox.Show(String.Format(Nastaveni.Constants.cUlozenoJePouzito, sDstFile), Nastaveni.Constants.cAppName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -219,7 +219,7 @@ namespace OptDel
                     xlPackage.SaveAs(fiTempl2);
                     // The folder is remembered only after a successful save, so it becomes the
                     // next default directory.
-                    AppHelpers.SaveLastOpenFolder(Path.GetDirectoryName(sDstFile));
+                    fce.SaveLastOpenFolder(Path.GetDirectoryName(sDstFile));
 
                     DialogResult dlgResult = MessageBox.Show("Vytvořen soubor " + sDstFile + "\r\nChcete soubor otevřít?", Nastaveni.Constants.cAppName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     if (dlgResult == System.Windows.Forms.DialogResult.Yes) System.Diagnostics.Process.Start(sDstFile);
@@ -253,7 +253,7 @@ namespace OptDel
             string sTag = mi.Tag.ToString();
             // Tags that are not integers are ignored. Selecting the document already open only
             // shows a warning instead of reopening it.
-            if (AppHelpers.IsInteger(sTag))
+            if (fce.IsInteger(sTag))
             {
                 if (int.Parse(sTag) == Ulozeni.Id)
                 {
@@ -280,7 +280,7 @@ namespace OptDel
                     if (File.Exists(FileDialog.FileName))
                     {
                         Bitmap tmpImage = new Bitmap(FileDialog.FileName); Image imageToDisplay = tmpImage;
-                        AppHelpers.ScaleImage(imageToDisplay, 1500, 1500, true);
+                        fce.ScaleImage(imageToDisplay, 1500, 1500, true);
                         pictureBox1.Image = imageToDisplay;
                     }
                 }

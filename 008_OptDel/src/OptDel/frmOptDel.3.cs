@@ -16,7 +16,7 @@ namespace OptDel
         {
             
             // Stop here when the module check fails, before any dialog or file work.
-            if (!AppHelpers.HlaskaONeregModulu(sModul))
+            if (!fce.HlaskaONeregModulu(sModul))
             {
                 return;
             }
@@ -59,16 +59,16 @@ namespace OptDel
 
             }
 
-            AppHelpers.GetLastOpenFolder();
+            fce.GetLastOpenFolder();
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Excel file (*.xlsx)|*.xlsx";
             fileDialog.Title = "Vyberte umístění tiskového sestavy";
             fileDialog.FileName = dt.ToShortDateString() + "_ND";
 
-            fileDialog.InitialDirectory = AppHelpers.GetLastOpenFolder();
+            fileDialog.InitialDirectory = fce.GetLastOpenFolder();
             // The suggested name is the short date plus "_ND" in the last used folder, passed
             // through GetUniqueFilename so the offered name does not clash with an existing file.
-            string sNewFile = AppHelpers.GetUniqueFilename(Path.Combine(fileDialog.InitialDirectory, fileDialog.FileName + ".xlsx"));
+            string sNewFile = fce.GetUniqueFilename(Path.Combine(fileDialog.InitialDirectory, fileDialog.FileName + ".xlsx"));
             fileDialog.FileName = Path.GetFileNameWithoutExtension(sNewFile);
 
             if (fileDialog.ShowDialog() != DialogResult.OK)
@@ -80,13 +80,13 @@ namespace OptDel
                 sOutputFile = fileDialog.FileName;
                 // The dialog may return a name without the extension, so ".xlsx" is appended,
                 // compared without regard to case.
-                if (AppHelpers.Right(sOutputFile, 5).ToLower() != ".xlsx")
+                if (fce.Right(sOutputFile, 5).ToLower() != ".xlsx")
                 {
                     sOutputFile = sOutputFile + ".xlsx";
                 }
                 // Check this before building the package so that SaveAs does not fail on a file
                 // another program holds open.
-                if (AppHelpers.FileInUse(sOutputFile))
+                if (fce.FileInUse(sOutputFile))
                 {
                     MessageBox.Show(
                         $"Soubor {sOutputFile} je právě používán jiným procesem.",
@@ -243,7 +243,7 @@ namespace OptDel
                     // several columns, and every such column is filled.
                     for (int i = 1; i <= iConec; i++)
                     {
-                        string nazevTextu = (AppHelpers.NullSafeToString(worksheetRezanyPlan.Cells[1, i].Value)).ToUpper();
+                        string nazevTextu = (fce.NullSafeToString(worksheetRezanyPlan.Cells[1, i].Value)).ToUpper();
                         if (nazevTextu == "Char12".ToUpper())
                         {
                             iBold.Add(i);
@@ -340,7 +340,7 @@ namespace OptDel
                             {
                                 // A time that does not parse is written as 0.0 instead of
                                 // throwing.
-                                worksheetRezanyPlan.Cells[i + 5, iRezaneCasy[j]].Value = AppHelpers.IsDouble2(dgvV[V_CasRez.Name, i].FormattedValue.ToString(), 0.0);
+                                worksheetRezanyPlan.Cells[i + 5, iRezaneCasy[j]].Value = fce.IsDouble2(dgvV[V_CasRez.Name, i].FormattedValue.ToString(), 0.0);
                             }
                             for (int j = 0; j < iZbytky.Count; j++)
                             {
@@ -362,7 +362,7 @@ namespace OptDel
                             }
                             for (int j = 0; j < iRezaneCasy.Count; j++)
                             {   
-                                worksheetRezanyPlan.Cells[i + 5, iRezaneCasy[j]].Value = AppHelpers.IsDouble2(dgvV[V_CasRez.Name, i].FormattedValue.ToString(), 0.0);
+                                worksheetRezanyPlan.Cells[i + 5, iRezaneCasy[j]].Value = fce.IsDouble2(dgvV[V_CasRez.Name, i].FormattedValue.ToString(), 0.0);
                             }
                         }
                         iPorovnani = iPorVo;
@@ -394,7 +394,7 @@ namespace OptDel
                     // the output lists the matching non-empty fields in this fixed order, joined
                     // by " / ", and the tags themselves are dropped. With #Nazev# and #Zakaznik#
                     // present and both fields filled, the result is "name / customer".
-                    string sCellValue = AppHelpers.NullSafeToString(worksheetRezanyPlan.Cells["U3"].Value);
+                    string sCellValue = fce.NullSafeToString(worksheetRezanyPlan.Cells["U3"].Value);
                     string sUpravaTXT = string.Empty;
 
                     //nastavím text hlavičky a odeberu nadefinované značky
@@ -455,7 +455,7 @@ namespace OptDel
                     // The folder is remembered only after a successful save.
                     xlPackage.SaveAs(excelFile);
 
-                    AppHelpers.SaveLastOpenFolder(Path.GetDirectoryName(sOutputFile));
+                    fce.SaveLastOpenFolder(Path.GetDirectoryName(sOutputFile));
 
                     DialogResult result = MessageBox.Show("Effektivně uspořádané doporučené délky pro rozřezání tyčí byly uloženy do souboru\n" +
                         sOutputFile + "\nPřáli byste si soubor nyní otevřít?",

@@ -98,7 +98,7 @@ namespace OptDel
                         // Only a return value of 2 skips the limit check. Any other value caps the
                         // number of saved calculations at 5. The count covers every row in
                         // OptDel_Hlavicka, whatever its type.
-                        int register = AppHelpers.IsRegistryModule2(sModul);
+                        int register = fce.IsRegistryModule2(sModul);
                         if (register != 2)
                         {
                             SQLite.SetQuery = "SELECT COUNT(*) as Test FROM OptDel_Hlavicka";
@@ -257,7 +257,7 @@ namespace OptDel
                     }
                     // The title is reset to its base text first, so the saved-record suffix is not
                     // appended twice.
-                    AppHelpers.TitleForm(this, sModul);
+                    fce.TitleForm(this, sModul);
                     this.Text = this.Text + "  " + Ulozeni.Id + "  -  " + Ulozeni.Nazev + (Ulozeni.Cis_Vykr != string.Empty ? " - " + Ulozeni.Cis_Vykr : string.Empty) + " - uložené";
                 }
             }
@@ -476,11 +476,11 @@ namespace OptDel
                 // A row's count is added only when it is numeric. Its length adds to the total
                 // only when both the count and the length are valid. For example, length 6000 with
                 // count 3 adds 18000.
-                if (pocet != string.Empty && (AppHelpers.IsDouble(pocet)))
+                if (pocet != string.Empty && (fce.IsDouble(pocet)))
                 {
                     Suma_ks = Suma_ks + double.Parse(pocet);
 
-                    if (delka != string.Empty && (AppHelpers.IsDouble(delka)))
+                    if (delka != string.Empty && (fce.IsDouble(delka)))
                     {
                         Suma_Delka = Suma_Delka + (double.Parse(delka) * double.Parse(pocet));
                     }
@@ -501,11 +501,11 @@ namespace OptDel
                 {
                     string delka = dgvZ[0, i].FormattedValue.ToString();
                     string pocet = dgvZ[1, i].FormattedValue.ToString();
-                    if (pocet != string.Empty && (AppHelpers.IsDouble(pocet)))
+                    if (pocet != string.Empty && (fce.IsDouble(pocet)))
                     {
                         Suma_ks = Suma_ks + double.Parse(pocet);
 
-                        if (delka != string.Empty && (AppHelpers.IsDouble(delka)))
+                        if (delka != string.Empty && (fce.IsDouble(delka)))
                         {
                             Suma_Delka = Suma_Delka + (double.Parse(delka) * double.Parse(pocet));
                             // Only rows with both a valid count and a valid length are counted

@@ -6,11 +6,11 @@ using System.Linq;
 using System.Data;
 using Profily;
 using NCalc;
-using PointOfSale;
+using tpv;
 
 namespace Profily
 {
-    public class frmRezani4 : PointOfSale.frmBaseTABD
+    public class frmRezani4 : tpv.frmBaseTABD
     {
         private System.ComponentModel.IContainer components;
         private TpvControls.MyButton btnVyberObrobProfily;
@@ -388,11 +388,11 @@ namespace Profily
                 this.Text = Moduly.ToStringEnums((Moduly.Id_Typ)Moduly.Id_Typ.PasekPriameHrany);
                 // Must run before the log is created, because the log reads k.id_Typ.
                 InitializeVar();
-                ActivityLog log = new ActivityLog(this.Text, k.id_Typ, (int)Moduly.modulAplikace.kalkulator4);
+                log log = new log(this.Text, k.id_Typ, (int)Moduly.modulAplikace.kalkulator4);
                 // The path is recorded only for a standalone window.
                 if (!IsMdiChild && !OtevrenoZKalkulace)
                 {
-                    AppHelpers.TitleForm((Form)this, k.sModul);
+                    fce.TitleForm((Form)this, k.sModul);
                     log.UlozitCestu = true;
                 }
 
@@ -418,14 +418,14 @@ namespace Profily
                 cboStroj.DataSource = dt;
                 cboStroj.DisplayMember = dt.Columns[1].ToString();
                 cboStroj.ValueMember = dt.Columns[0].ToString();
-                AppHelpers.SetComboPila(cboStroj);
+                fce.SetComboPila(cboStroj);
 
                 // The second table of the same result feeds the machinability combo.
                 DataTable dt2 = ds.Tables[1];
                 cboObrobitelnost.DataSource = dt2;
                 cboObrobitelnost.DisplayMember = "Obrobitelnost";
                 cboObrobitelnost.ValueMember = "id";
-                AppHelpers.SetComboObrobId(cboObrobitelnost);
+                fce.SetComboObrobId(cboObrobitelnost);
                 Ulozeni = new ulozeni();
                 Ulozeni.Id = -1;
                 bDontRunHandler = false;
@@ -499,7 +499,7 @@ namespace Profily
                             if (a1[0].ToUpper() == "STROJ")
                             {
                                 TpvControls.MyComboBox cboSt = (TpvControls.MyComboBox)this.Controls.Find("cboStroj", true).SingleOrDefault();
-                                if (cboSt != null && AppHelpers.IsInteger(a1[1]))
+                                if (cboSt != null && fce.IsInteger(a1[1]))
                                 {
                                     cboSt.SelectedValue = a1[1];
                                     // A new machine needs its coefficients reloaded. Machinability
@@ -511,7 +511,7 @@ namespace Profily
                             {
                                 conn = new AdoSQLite();
                                 TpvControls.MyComboBox cboObrob = (TpvControls.MyComboBox)this.Controls.Find("cboObrobitelnost", true).SingleOrDefault();
-                                if (cboObrob != null && AppHelpers.IsInteger(a1[1]))
+                                if (cboObrob != null && fce.IsInteger(a1[1]))
                                 {
                                     cboObrob.SelectedValue = a1[1];
                                 }
@@ -521,7 +521,7 @@ namespace Profily
                                 TpvControls.MyNumericUpDown myNum = (TpvControls.MyNumericUpDown)this.Controls.Find("numPocKusuVDavce", true).SingleOrDefault();
                                 if (myNum != null)
                                 {
-                                    if (AppHelpers.IsDouble(a1[1])) myNum.Value = decimal.Parse(a1[1]);
+                                    if (fce.IsDouble(a1[1])) myNum.Value = decimal.Parse(a1[1]);
                                 }
                             }
                             else if (a1[0].ToUpper() == "UKONY")
@@ -555,7 +555,7 @@ namespace Profily
             if (bDontRunHandler) return;
             if (bHlaskaIndexPocHor)
             {
-                if (!AppHelpers.HlaskaONeregModuluPrekrPocet(k.sModul))
+                if (!fce.HlaskaONeregModuluPrekrPocet(k.sModul))
                 {
                     // Cleared so that the nested SelectedIndexChanged raised by going back to
                     // index 0 does not prompt again.
@@ -595,7 +595,7 @@ namespace Profily
             k.Kc = double.Parse(dt.Rows[0][2].ToString());
             k.Kv = double.Parse(dt.Rows[0][3].ToString());
             k.id_Dv = int.Parse(dt.Rows[0]["id_Dv"].ToString());
-            k.vzorec1tA11 = AppHelpers.NullSafeToString(dt.Rows[0]["vzorec1tA11"].ToString());
+            k.vzorec1tA11 = fce.NullSafeToString(dt.Rows[0]["vzorec1tA11"].ToString());
             NactiSazbu();
         }
 
@@ -604,7 +604,7 @@ namespace Profily
               if (bDontRunHandler) return;
               if (bHlaskaIndexPocHor)
               {
-                  if (!AppHelpers.HlaskaONeregModuluPrekrPocet(k.sModul))
+                  if (!fce.HlaskaONeregModuluPrekrPocet(k.sModul))
                   {
                       // Cleared so that the change caused by setting the text does not prompt
                       // again.
@@ -638,7 +638,7 @@ namespace Profily
 
         protected override void Zadani(int row)
         {
-            if (!AppHelpers.HlaskaPocRadku(k.sModul, dgvOperace, 5)) return;
+            if (!fce.HlaskaPocRadku(k.sModul, dgvOperace, 5)) return;
 
             EntryEditForm a;
             if (row == -1)
@@ -681,7 +681,7 @@ namespace Profily
                 dgvOperace["col_Pocet", InsertAt].Value = Convert.ToInt32(a.ProfileCountUpDown.Value);
                 dgvOperace["col_Profil", InsertAt].Value = a.ProfileCombo.SelectedValue;
                 dgvOperace["col_RozmA", InsertAt].Value = a.SubProfileCombo.SelectedValue;
-                dgvOperace["col_Delka", InsertAt].Value = AppHelpers.GetValueVithTol(a.ValueTextBox, sFormat);
+                dgvOperace["col_Delka", InsertAt].Value = fce.GetValueVithTol(a.ValueTextBox, sFormat);
                 dgvOperace["col_RozmC", InsertAt].Value = a.ValueTextBox.Text;
                 dgvOperace["col_VypHmDelky", InsertAt].Value = a.ModeCombo.SelectedIndex.ToString();
                 dgvOperace["col_Poznamka", InsertAt].Value = string.Format("{0} {1}", a.ProfileCombo.Text, a.SubProfileCombo.Text);
@@ -696,8 +696,8 @@ namespace Profily
                 // Detail modes below index 2 take the length from the third value box, the others
                 // from the second.
                 dgvOperace["col_Delka", InsertAt].Value = a.SecondModeCombo.SelectedIndex < 2
-                                                              ? AppHelpers.GetValueVithTol(a.ThirdValueTextBox, sFormat)
-                                                              : AppHelpers.GetValueVithTol(a.SecondValueTextBox, sFormat);
+                                                              ? fce.GetValueVithTol(a.ThirdValueTextBox, sFormat)
+                                                              : fce.GetValueVithTol(a.SecondValueTextBox, sFormat);
                 dgvOperace["col_RozmC", InsertAt].Value = a.ThirdValueTextBox.Text;
                 dgvOperace["col_VypHmDelky", InsertAt].Value = a.ThirdModeCombo.SelectedIndex.ToString();
                 if (int.Parse(a.SecondModeCombo.SelectedValue.ToString())<=2)
@@ -741,7 +741,7 @@ namespace Profily
             if (bDontRunHandler) return;
             try
             {
-                this.sFormat = AppHelpers.GetFormat();
+                this.sFormat = fce.GetFormat();
                 DataGridViewRow v = dgvOperace.Rows[r];
                 // The error text is rebuilt on every recompute, and the messages below are
                 // appended to it.
@@ -750,10 +750,10 @@ namespace Profily
                 // Auxiliary cuts keep the TAC entered in Zadani and are never recomputed.
                 if (typOp == "Pomocný řez") return;
                 string pocet = dgvOperace["col_Pocet", r].Value.ToString();
-                string sPocet = AppHelpers.ExtractDigicS(dgvOperace.Rows[r].Cells["col_Delka"].FormattedValue.ToString());
+                string sPocet = fce.ExtractDigicS(dgvOperace.Rows[r].Cells["col_Delka"].FormattedValue.ToString());
                 string hmSirka = dgvOperace.Rows[r].Cells["col_RozmA"].FormattedValue.ToString();
-                string delka = AppHelpers.ExtractDigicS(dgvOperace.Rows[r].Cells["col_RozmB"].FormattedValue.ToString());
-                string tloustka = AppHelpers.ExtractDigicS(dgvOperace.Rows[r].Cells["col_RozmC"].FormattedValue.ToString());
+                string delka = fce.ExtractDigicS(dgvOperace.Rows[r].Cells["col_RozmB"].FormattedValue.ToString());
+                string tloustka = fce.ExtractDigicS(dgvOperace.Rows[r].Cells["col_RozmC"].FormattedValue.ToString());
 
                 // Empty dimension fields count as 0 so the parses below do not throw.
                 if (sPocet == string.Empty) sPocet ="0";
@@ -841,7 +841,7 @@ namespace Profily
                     {
                         // Without a matching row TAC is set to 0, so the total does not keep an
                         // old value.
-                        dgvOperace.Rows[r].ErrorText += "\n" + AppHelpers.NacistRetezec(10994);
+                        dgvOperace.Rows[r].ErrorText += "\n" + fce.NacistRetezec(10994);
                         dgvOperace[col_TAC.Index, r].Value = "0";
                     }
                 }
@@ -866,7 +866,7 @@ namespace Profily
                             DataTable dt = conn.ReturnDataTable();
                             if (dt.Rows.Count == 0)
                             {
-                                dgvOperace.Rows[r].ErrorText += "\n" + AppHelpers.NacistRetezec(10994);
+                                dgvOperace.Rows[r].ErrorText += "\n" + fce.NacistRetezec(10994);
                                 dOriginValues = 0;
                             }
                             else dOriginValues = double.Parse(dt.Rows[0][0].ToString());
@@ -920,7 +920,7 @@ namespace Profily
                             DataTable dt = conn.ReturnDataTable();
                             if (dt.Rows.Count == 0)
                             {
-                                dgvOperace.Rows[r].ErrorText += "\n" + AppHelpers.NacistRetezec(10994);
+                                dgvOperace.Rows[r].ErrorText += "\n" + fce.NacistRetezec(10994);
                                 dOriginValues = 0;
                             }
                             else dOriginValues = double.Parse(dt.Rows[0][0].ToString());
@@ -956,7 +956,7 @@ namespace Profily
                             DataTable dt = conn.ReturnDataTable();
                             if (dt.Rows.Count == 0)
                             {
-                                dgvOperace.Rows[r].ErrorText += "\n" + AppHelpers.NacistRetezec(10994);
+                                dgvOperace.Rows[r].ErrorText += "\n" + fce.NacistRetezec(10994);
                                 dOriginValues = 0;
                             }
                             else dOriginValues = double.Parse(dt.Rows[0][0].ToString());
@@ -992,7 +992,7 @@ namespace Profily
                             DataTable dt = conn.ReturnDataTable();
                             if (dt.Rows.Count == 0)
                             {
-                                dgvOperace.Rows[r].ErrorText += "\n" + AppHelpers.NacistRetezec(10994);
+                                dgvOperace.Rows[r].ErrorText += "\n" + fce.NacistRetezec(10994);
                                 dOriginValues = 0;
                             }
                             else dOriginValues = double.Parse(dt.Rows[0][0].ToString());
@@ -1024,7 +1024,7 @@ namespace Profily
                             DataTable dt = conn.ReturnDataTable();
                             if (dt.Rows.Count == 0)
                             {
-                                dgvOperace.Rows[r].ErrorText += "\n" + AppHelpers.NacistRetezec(10994);
+                                dgvOperace.Rows[r].ErrorText += "\n" + fce.NacistRetezec(10994);
                                 dOriginValues = 0;
                             }
                             else dOriginValues = double.Parse(dt.Rows[0][0].ToString());
@@ -1080,7 +1080,7 @@ namespace Profily
                         if (sTypOp == "Zádání detailu")
                         {
                             if (
-                                AppHelpers.IsInteger2(dgvOperace["col_Profil", i].FormattedValue.ToString()) > 2)
+                                fce.IsInteger2(dgvOperace["col_Profil", i].FormattedValue.ToString()) > 2)
                             {
                                 sTmp = dgvOperace["Zadání", i].FormattedValue.ToString() + "/" +
                                        dgvOperace["col_Profil", i].FormattedValue.ToString() + "/" +
@@ -1107,7 +1107,7 @@ namespace Profily
                             lastKs = sTmp;
                         }
                     }
-                    TAC = TAC + AppHelpers.IsDouble2(dgvOperace.Rows[i].Cells["col_TAC"].Value);
+                    TAC = TAC + fce.IsDouble2(dgvOperace.Rows[i].Cells["col_TAC"].Value);
                 }
             }
 
@@ -1142,7 +1142,7 @@ namespace Profily
 
         protected override void toolStripMenuItem_NacistZeSchranky_Click(object sender, EventArgs e)
         {
-            if (!AppHelpers.HlaskaONeregModulu(k.sModul)) return;
+            if (!fce.HlaskaONeregModulu(k.sModul)) return;
             string tx = Clipboard.GetText();
             NactiUkonyZTextu(tx);
         }
@@ -1172,8 +1172,8 @@ namespace Profily
                     else if (ss.Length == 2 || ss.Length == 3)
                     {
 
-                        if (AppHelpers.IsDouble(ss[0])) iColKs = 0;
-                        else if (AppHelpers.IsDouble(ss[1])) iColKs = 1;
+                        if (fce.IsDouble(ss[0])) iColKs = 0;
+                        else if (fce.IsDouble(ss[1])) iColKs = 1;
                         else
                         {
                             MessageBox.Show("Chybná syntaxe!", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1240,28 +1240,28 @@ namespace Profily
                                 if (iColKs == -1)
                                 {
                                     boRow = true;
-                                    typ = AppHelpers.VratProfil(sss[0], col, colsIds, colsEd);
+                                    typ = fce.VratProfil(sss[0], col, colsIds, colsEd);
                                 }
                                 else if (iColKs == 0)
                                 {
                                     // A count that is not a number still adds the row, but marks
                                     // it and counts as a failure. A blank count passes.
-                                    if (!AppHelpers.IsDouble(sss[0]) && sss[0].Replace("\r", string.Empty).Replace("\n", string.Empty).Replace(" ", string.Empty) != string.Empty)
+                                    if (!fce.IsDouble(sss[0]) && sss[0].Replace("\r", string.Empty).Replace("\n", string.Empty).Replace(" ", string.Empty) != string.Empty)
                                     {
                                         boRow = false;
                                         countFailed++;
                                     }
 
-                                    typ = AppHelpers.VratProfil(sss[1].Replace("\r", string.Empty).Replace("\n", string.Empty), col, colsIds, colsEd);
+                                    typ = fce.VratProfil(sss[1].Replace("\r", string.Empty).Replace("\n", string.Empty), col, colsIds, colsEd);
                                 }
                                 else
                                 {
-                                    if (!AppHelpers.IsDouble(sss[1]) && sss[1].Replace("\r", string.Empty).Replace("\n", string.Empty).Replace(" ", string.Empty) != string.Empty)
+                                    if (!fce.IsDouble(sss[1]) && sss[1].Replace("\r", string.Empty).Replace("\n", string.Empty).Replace(" ", string.Empty) != string.Empty)
                                     {
                                         boRow = false;
                                         countFailed++;
                                     }
-                                    typ = AppHelpers.VratProfil(sss[0], col, colsIds, colsEd);
+                                    typ = fce.VratProfil(sss[0], col, colsIds, colsEd);
                                 }
 
                                 // An unrecognised profile gets a placeholder row instead, so every
@@ -1278,7 +1278,7 @@ namespace Profily
                                         dgvOperace["Zadání", iRow].Value = typ.typ;
                                         dgvOperace["col_Popis", iRow].Value = typ.typ.ToString();
                                         //Pokud má více řádků nahradí v poli ks počet ks
-                                        dgvOperace["col_Pocet", iRow].Value = iColKs == -1 ? 1 : AppHelpers.ReturnAbsAndRound(sss[iColKs]);
+                                        dgvOperace["col_Pocet", iRow].Value = iColKs == -1 ? 1 : fce.ReturnAbsAndRound(sss[iColKs]);
                                         dgvOperace["col_Profil", iRow].Value = typ.idS;
                                         dgvOperace["col_RozmA", iRow].Value = typ.idP;
                                         dgvOperace["col_Delka", iRow].Value = typ.delka.ToString(sFormat);
@@ -1305,7 +1305,7 @@ namespace Profily
                                     {
                                         dgvOperace["Zadání", iRow].Value = typ.typ;
                                         dgvOperace["col_Popis", iRow].Value = typ.typ.ToString();
-                                        dgvOperace["col_Pocet", iRow].Value = iColKs == -1 ? 1 : AppHelpers.ReturnAbsAndRound(sss[iColKs]);
+                                        dgvOperace["col_Pocet", iRow].Value = iColKs == -1 ? 1 : fce.ReturnAbsAndRound(sss[iColKs]);
                                         dgvOperace["col_Profil", iRow].Value = typ.idP;
                                         dgvOperace["col_RozmA", iRow].Value = typ.rozmA;
                                         dgvOperace["col_RozmB", iRow].Value = typ.rozmB;

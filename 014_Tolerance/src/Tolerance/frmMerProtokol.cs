@@ -80,7 +80,7 @@ namespace Tolerance {
 
             if (!IsMdiChild) {
                 if (!OtevrenoZKalkulace) {
-                    tpv.TextHelpers.TitleForm(this, k.sModul);
+                    tpv.fce.TitleForm(this, k.sModul);
                     uklog.UlozitCestu = true;
                 }
             }
@@ -101,9 +101,9 @@ namespace Tolerance {
         }
 
         protected override void Zadani(int row) {
-            // Stops here when TextHelpers.HlaskaPocRadku returns false, before any dialog is
+            // Stops here when fce.HlaskaPocRadku returns false, before any dialog is
             // shown.
-            if (!tpv.TextHelpers.HlaskaPocRadku(k.sModul, dgvOperace, 5)) {
+            if (!tpv.fce.HlaskaPocRadku(k.sModul, dgvOperace, 5)) {
                 return;
             }
 
@@ -275,8 +275,8 @@ namespace Tolerance {
                     txtPamet.Text = Regex.Replace(dgvOperace[col_Rozmer.Name, r].FormattedValue.ToString(), k.TolSeparatorAlt, k.TolSeparator);
 
                     ado.AddParameter("@par_TypTol", "ISO286");
-                    ado.AddParameter("@par_Funkce", tpv.TextHelpers.ExtractString(txtPamet.TolerancniPole));
-                    ado.AddParameter("@par_TolStupen", tpv.TextHelpers.ExtractDigic(txtPamet.TolerancniPole));
+                    ado.AddParameter("@par_Funkce", tpv.fce.ExtractString(txtPamet.TolerancniPole));
+                    ado.AddParameter("@par_TolStupen", tpv.fce.ExtractDigic(txtPamet.TolerancniPole));
                     ado.AddParameterAsDouble("@par_Cislo", txtPamet.Cislo);
                     ado.SetQuery = "SELECT Hodnota_µm FROM ISO_Zaokrouhlovani_hodnot_tolerance_na_1µm " +
                             "WHERE Nastaveni = 'iso286' " +
@@ -327,8 +327,8 @@ namespace Tolerance {
                     txtPamet.Text = Regex.Replace(dgvOperace[col_Rozmer.Name, r].FormattedValue.ToString(), k.TolSeparatorAlt, k.TolSeparator);
 
                     ado.AddParameter("@par_TypTol", "DINEN2697");
-                    ado.AddParameter("@par_Funkce", tpv.TextHelpers.ExtractString(txtPamet.TolerancniPole));
-                    ado.AddParameter("@par_TolStupen", tpv.TextHelpers.ExtractDigic(txtPamet.TolerancniPole));
+                    ado.AddParameter("@par_Funkce", tpv.fce.ExtractString(txtPamet.TolerancniPole));
+                    ado.AddParameter("@par_TolStupen", tpv.fce.ExtractDigic(txtPamet.TolerancniPole));
                     ado.AddParameterAsDouble("@par_Cislo", txtPamet.Cislo);
                     ado.SetQuery = "SELECT Horni_µm, Dolní_µm FROM ISO_Zaokrouhlovani_hodnot_tolerance_na_1µm " +
                             "WHERE Nastaveni = @par_TypTol " +
@@ -480,14 +480,14 @@ namespace Tolerance {
                     // Rozmer. The first pass after entry reads Rozmer, and later passes read the
                     // RozmerBT written below.
                     double IntX = 0;
-                    if (tpv.TextHelpers.IsDouble(dgvOperace[col_RozmerBT.Name, r].FormattedValue.ToString())) {
-                        IntX = tpv.TextHelpers.IsDouble2(dgvOperace[col_RozmerBT.Name, r].FormattedValue.ToString());
+                    if (tpv.fce.IsDouble(dgvOperace[col_RozmerBT.Name, r].FormattedValue.ToString())) {
+                        IntX = tpv.fce.IsDouble2(dgvOperace[col_RozmerBT.Name, r].FormattedValue.ToString());
                     }
                     else {
-                        IntX = tpv.TextHelpers.IsDouble2(dgvOperace[col_Rozmer.Name, r].FormattedValue.ToString());
+                        IntX = tpv.fce.IsDouble2(dgvOperace[col_Rozmer.Name, r].FormattedValue.ToString());
                     }
-                    double DTnorm = tpv.TextHelpers.IsDouble2(dgvOperace[col_DT.Name, r].FormattedValue.ToString().Replace(k.TolSeparator, string.Empty));
-                    double HTnorm = tpv.TextHelpers.IsDouble2(dgvOperace[col_HT.Name, r].FormattedValue.ToString().Replace(k.TolSeparator, string.Empty));
+                    double DTnorm = tpv.fce.IsDouble2(dgvOperace[col_DT.Name, r].FormattedValue.ToString().Replace(k.TolSeparator, string.Empty));
+                    double HTnorm = tpv.fce.IsDouble2(dgvOperace[col_HT.Name, r].FormattedValue.ToString().Replace(k.TolSeparator, string.Empty));
                     // This is the same symmetric test as for ISO 286. For deviations -0.1 and +0.1
                     // with nominal 20 the tolerance is "±0.1", and the limits are 19.9 and 20.1.
                     if (System.Math.Abs(HTnorm) == System.Math.Abs(DTnorm) && HTnorm > 0 && DTnorm < 0) {
@@ -527,15 +527,15 @@ namespace Tolerance {
         }
 
         protected override void Tisk(bool Preview) {
-            // Printing and pasting both stop when TextHelpers.HlaskaONeregModulu returns false for
+            // Printing and pasting both stop when fce.HlaskaONeregModulu returns false for
             // this module.
-            if (!tpv.TextHelpers.HlaskaONeregModulu(k.sModul)) {
+            if (!tpv.fce.HlaskaONeregModulu(k.sModul)) {
                 return;
             }
 
             DataGridView dgvTisk = new DataGridView();
             // Printing uses a copy, so the column changes below do not affect the grid on screen.
-            dgvTisk = tpv.TextHelpers.CopyDataGridView(dgvOperace);
+            dgvTisk = tpv.fce.CopyDataGridView(dgvOperace);
 
             // Vymažeme sloupec imageColumn (indikátor) pokud existuje.
             // Provede se od konce inverzním for cyklem, je to zde schůdnější než foreach cyklem.
@@ -585,7 +585,7 @@ namespace Tolerance {
             printer.Title = this.Text;
             dgvPrintHeader.ColumnHeadersVisible = false;
             dgvPrintHeader.CellBorderStyle = DataGridViewCellBorderStyle.None;
-            tpv.TextHelpers.setColumnsWidth(dgvPrintHeader);
+            tpv.fce.setColumnsWidth(dgvPrintHeader);
 
             int dgvPrintHeaderHeight = 0;
             foreach (DataGridViewRow row in dgvPrintHeader.Rows) {
@@ -611,7 +611,7 @@ namespace Tolerance {
                 m_imgHeaderImage.ImageLocation = DGVPrinter.Location.Header;
                 // The picture is scaled to the height of the header table, so both images take up
                 // the same band.
-                m_imgHeaderImage.theImage = tpv.TextHelpers.ScaleImage(pictureBox1.Image, dgvPrintHeaderHeight, dgvPrintHeaderHeight, true);
+                m_imgHeaderImage.theImage = tpv.fce.ScaleImage(pictureBox1.Image, dgvPrintHeaderHeight, dgvPrintHeaderHeight, true);
                 printer.ImbeddedImageList.Add(m_imgHeaderImage);
             }
             // Určují vertikální velikost grdu.
@@ -652,7 +652,7 @@ namespace Tolerance {
         }
 
         protected override void toolStripMenuItem_NacistZeSchranky_Click(object sender, EventArgs e) {
-            if (!tpv.TextHelpers.HlaskaONeregModulu(k.sModul)) {
+            if (!tpv.fce.HlaskaONeregModulu(k.sModul)) {
                 return;
             }
 
@@ -722,9 +722,9 @@ namespace Tolerance {
                                 // database just above. rozmer is whatever stands in front of
                                 // tole4. If the part before it is not a number, none of the
                                 // standard branches below will match.
-                                string tole1 = tpv.TextHelpers.ExtractDigic(r.Replace(k.TolSeparator, string.Empty)); //0,032
+                                string tole1 = tpv.fce.ExtractDigic(r.Replace(k.TolSeparator, string.Empty)); //0,032
                                 string tole2 = r.Substring(0, r.Length - tole1.Length);//počáteční číslo bez 0,032
-                                string tole3 = tpv.TextHelpers.ExtractStringRev(tole2).Replace(k.TolSeparator, string.Empty); //h7
+                                string tole3 = tpv.fce.ExtractStringRev(tole2).Replace(k.TolSeparator, string.Empty); //h7
                                 string tole4 = tole3 + tole1; //h7 0,032
                                 string rozmer = r.Substring(0, r.Length - tole4.Length).Trim(); //50
                                 // Checks whether the character just before tole4 is the separator,
@@ -743,7 +743,7 @@ namespace Tolerance {
                                 // tole4 wins. A value found in more than one table is always typed
                                 // as the earlier standard, ISO 286 before DIN EN 2697 before
                                 // BSEN/ISO2768 before JIS B 0405.
-                                if (customsourceN.Contains(tole4) && tpv.TextHelpers.IsDouble(rozmer)) {
+                                if (customsourceN.Contains(tole4) && tpv.fce.IsDouble(rozmer)) {
                                     // Indikujeme, že přidání nového řádku nemá spouštět handler. (Kvůli änimaci indikátoru při načítaní protokolu)
                                     bDontRunHandler = true;
                                     // Vložím nový záznam.
@@ -757,7 +757,7 @@ namespace Tolerance {
                                     dgvOperace[col_Rozmer.Name, rowIndex1].Value = (rozmer + space + tole4);
                                     VypoctiCas(rowIndex1);
                                 }
-                                else if (customsourceT.Contains(tole4) && tpv.TextHelpers.IsDouble(rozmer)) {
+                                else if (customsourceT.Contains(tole4) && tpv.fce.IsDouble(rozmer)) {
                                     // Indikujeme, že přidání nového řádku nemá spouštět handler. (Kvůli änimaci indikátoru při načítaní protokolu)
                                     bDontRunHandler = true;
                                     // Vložím nový záznam.
@@ -771,7 +771,7 @@ namespace Tolerance {
                                     dgvOperace[col_Rozmer.Name, rowIndex2].Value = (rozmer + space + tole4);
                                     VypoctiCas(rowIndex2);
                                 }
-                                else if (customsourceH.Contains(tole4) && tpv.TextHelpers.IsDouble(rozmer)) {
+                                else if (customsourceH.Contains(tole4) && tpv.fce.IsDouble(rozmer)) {
                                     // Indikujeme, že přidání nového řádku nemá spouštět handler. (Kvůli änimaci indikátoru při načítaní protokolu)
                                     bDontRunHandler = true;
                                     // Vložím nový záznam.
@@ -785,7 +785,7 @@ namespace Tolerance {
                                     dgvOperace[col_Rozmer.Name, rowIndex3].Value = (rozmer + space + tole4);
                                     VypoctiCas(rowIndex3);
                                 }
-                                else if (customsourceJ.Contains(tole4) && tpv.TextHelpers.IsDouble(rozmer)) {
+                                else if (customsourceJ.Contains(tole4) && tpv.fce.IsDouble(rozmer)) {
                                     // Indikujeme, že přidání nového řádku nemá spouštět handler. (Kvůli änimaci indikátoru při načítaní protokolu)
                                     bDontRunHandler = true;
                                     // Vložím nový záznam.
@@ -799,7 +799,7 @@ namespace Tolerance {
                                     dgvOperace[col_Rozmer.Name, rowIndex6].Value = (rozmer + space + tole4);
                                     VypoctiCas(rowIndex6);
                                 }
-                                else if (r.Contains('±') && cisla.Length == 2 && tpv.TextHelpers.IsDouble(cisla[0]) && tpv.TextHelpers.IsDouble(cisla[1])) {
+                                else if (r.Contains('±') && cisla.Length == 2 && tpv.fce.IsDouble(cisla[0]) && tpv.fce.IsDouble(cisla[1])) {
                                     // Indikujeme, že přidání nového řádku nemá spouštět handler. (Kvůli änimaci indikátoru při načítaní protokolu)
                                     bDontRunHandler = true;
                                     // Vložím nový záznam.

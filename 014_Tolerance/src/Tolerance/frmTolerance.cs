@@ -12,7 +12,7 @@ namespace Tolerance
             this.errorProvider1.Clear();
             // Input must pass IsDouble before double.Parse is called. Each check that fails sets
             // an error on the text box and returns before any database work is done.
-            if ( TextHelpers.IsDouble(this.txtDelkovyRozmer.Text) == false )
+            if ( tpv.fce.IsDouble(this.txtDelkovyRozmer.Text) == false )
             {
                 this.errorProvider1.SetError(this.txtDelkovyRozmer, ResourceKeys.GetString(579576214));
                 return;
@@ -107,7 +107,7 @@ namespace Tolerance
         {
             this.errorProvider1.Clear();
 
-            if ( TextHelpers.IsDouble(this.txtZkoseni.Text) == false )
+            if ( tpv.fce.IsDouble(this.txtZkoseni.Text) == false )
             {
                 this.errorProvider1.SetError(this.txtZkoseni, ResourceKeys.GetString(579576214));
                 return;
@@ -177,7 +177,7 @@ namespace Tolerance
         {
             this.errorProvider1.Clear();
 
-            if ( TextHelpers.IsDouble(this.txt_T2_Rozmer.Text) == false )
+            if ( tpv.fce.IsDouble(this.txt_T2_Rozmer.Text) == false )
             {
                 this.errorProvider1.SetError(this.txt_T2_Rozmer, ResourceKeys.GetString(579576214));
                 return;

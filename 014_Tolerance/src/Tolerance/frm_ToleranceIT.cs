@@ -32,7 +32,7 @@ namespace Tolerance
             {
                 errorProvider1.Clear();
                 List<IT_Tolerance> lit = new List<IT_Tolerance>();
-                if (TextHelpers.IsDouble(txtRozmer.Text) == true)
+                if (fce.IsDouble(txtRozmer.Text) == true)
                 {
                     double Rozmer = double.Parse(txtRozmer.Text);
                     // Konstanty must have at least as many entries as IT, because each grade name
@@ -121,7 +121,7 @@ namespace Tolerance
 
         private void toolStripMenuItemExcel_Click(object sender, EventArgs e)
         {
-            if (!TextHelpers.HlaskaONeregModulu(sModul)) return;
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             try
             {
                 ExportToExcel Expt = new ExportToExcel();
@@ -139,11 +139,11 @@ namespace Tolerance
         
         private void toolStripMenuItemExportOpenOffice_Click(object sender, EventArgs e)
         {
-            if (!TextHelpers.HlaskaONeregModulu(sModul)) return;
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             try
             {
                 ExportToOpenOffice Expt = new ExportToOpenOffice();
-                Expt.Nazev = TextHelpers.nazevListuProExcel(this.Text);
+                Expt.Nazev = fce.nazevListuProExcel(this.Text);
                 Expt.Exportuj(myDataGridView1);
             }
             catch (Exception Ex)
@@ -154,7 +154,7 @@ namespace Tolerance
 
         private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
         {
-            if (!TextHelpers.HlaskaONeregModulu(sModul)) return;
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             try
             {
                 ExportToCsv Expt = new ExportToCsv();
@@ -176,11 +176,11 @@ namespace Tolerance
 
         private void Tisk(bool Preview)
         {
-            if (!TextHelpers.HlaskaONeregModulu(sModul)) return;
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             System.Windows.Forms.DataGridView PrintGrid = new System.Windows.Forms.DataGridView();
             // Printing works on a copy of the grid, so print settings never change the table on
             // screen.
-            PrintGrid = TextHelpers.CopyDataGridView(myDataGridView1);
+            PrintGrid = fce.CopyDataGridView(myDataGridView1);
 
             DGVPrinter printer = new DGVPrinter();
            

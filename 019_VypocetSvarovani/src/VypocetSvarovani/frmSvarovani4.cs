@@ -532,7 +532,7 @@ namespace VypocetSvarovani
             {
                 if (!OtevrenoZKalkulace)
                 {
-                    FormHelpers.TitleForm(this, this.sModul);
+                    fce.TitleForm(this, this.sModul);
                     l.UlozitCestu = true;
                 }
             }
@@ -559,7 +559,7 @@ namespace VypocetSvarovani
             cboStroj.DataSource = dt;
             cboStroj.DisplayMember = dt.Columns[1].ToString();
             cboStroj.ValueMember = dt.Columns[0].ToString();
-            FormHelpers.SetComboZpusobSvar(cboStroj);
+            fce.SetComboZpusobSvar(cboStroj);
             col_SpDratu.DefaultCellStyle.Format = this.sFormat;
             col_TAC.DefaultCellStyle.Format = this.sFormat;
 
@@ -624,8 +624,8 @@ namespace VypocetSvarovani
         protected override void Zadani(int row)
         {
             base.Zadani(row);
-            if (!FormHelpers.HlaskaPocRadku(sModul, dgvOperace, 5)) { return; }
-            if (!FormHelpers.HlaskaLiteVyberZpusobu("Svaření odporem", cboStroj, false, errorProvider1)) { return; }
+            if (!fce.HlaskaPocRadku(sModul, dgvOperace, 5)) { return; }
+            if (!fce.HlaskaLiteVyberZpusobu("Svaření odporem", cboStroj, false, errorProvider1)) { return; }
             RecordEditForm f;
             if (row == -1)
             {
@@ -907,7 +907,7 @@ namespace VypocetSvarovani
                     return;
                 }
                 double sirka = double.Parse(this.dgvOperace[this.col_PrPocBodu.Name, r].FormattedValue.ToString());
-                double delka = FormHelpers.IsDouble2(this.dgvOperace[this.col_DelkaS.Name, r].Value, 0);
+                double delka = fce.IsDouble2(this.dgvOperace[this.col_DelkaS.Name, r].Value, 0);
                 // This local cas hides the field of the same name inside this branch only.
                 double cas = double.Parse(ds.Tables[1].Rows[0][0].ToString());
                 double time = double.Parse(dtNp.Rows[0][0].ToString());
@@ -921,7 +921,7 @@ namespace VypocetSvarovani
             else if (kod == "Sovaojmizpripravku")
             {
                 a.SetQuery = @"SELECT Cas FROM DavkovacSvaru WHERE (NazevSAteplotou = @Nazev)";
-                double delka = FormHelpers.IsDouble2(dgvOperace[col_DelkaS.Name, r].Value, 0);
+                double delka = fce.IsDouble2(dgvOperace[col_DelkaS.Name, r].Value, 0);
                 // The entered length is multiplied by 1000, so 0.25 becomes 250.
                 delka = delka * 1000;
                 a.AddParameterAsDouble("@IdS", dgvOperace[col_idS.Index, r].FormattedValue.ToString());
@@ -991,7 +991,7 @@ namespace VypocetSvarovani
                 {
                     drat = double.Parse(dtDr.Rows[0][0].ToString());
                 }
-                double delka = FormHelpers.IsDouble2(dgvOperace[col_DelkaS.Name, r].Value, 0);
+                double delka = fce.IsDouble2(dgvOperace[col_DelkaS.Name, r].Value, 0);
                 // Example: length 200, SV_CAS 0.05, preheating factor 1.2, other factors 1 and the
                 // field cas 1 give 12. For 3 pieces with Kc and Kv of 1 that becomes 36.
                 double time = delka * double.Parse(dtSs.Rows[0]["sv_cas"].ToString())
@@ -1029,8 +1029,8 @@ namespace VypocetSvarovani
             {
                 if (dgvOperace.Rows[r].Cells["col_PriznakRadku"].FormattedValue.ToString() != "sRowPridano")
                 {
-                    TAC += FormHelpers.IsDouble2(dgvOperace.Rows[r].Cells["col_TAC"].Value, 0);
-                    kg += FormHelpers.IsDouble2(dgvOperace[this.col_SpDratu.Index, r].Value, 0);
+                    TAC += fce.IsDouble2(dgvOperace.Rows[r].Cells["col_TAC"].Value, 0);
+                    kg += fce.IsDouble2(dgvOperace[this.col_SpDratu.Index, r].Value, 0);
                 }
             }
             lblVysledekTAC.SetValue(TAC, this.sFormat);
@@ -1057,8 +1057,8 @@ namespace VypocetSvarovani
             {
                 if (dgvOperace.Rows[r].Cells["col_PriznakRadku"].FormattedValue.ToString() != "sRowPridano")
                 {
-                    TAC += FormHelpers.IsDouble2(dgvOperace.Rows[r].Cells["col_TAC"].Value, 0);
-                    kg += FormHelpers.IsDouble2(dgvOperace[this.col_SpDratu.Index, r].Value, 0);
+                    TAC += fce.IsDouble2(dgvOperace.Rows[r].Cells["col_TAC"].Value, 0);
+                    kg += fce.IsDouble2(dgvOperace[this.col_SpDratu.Index, r].Value, 0);
                 }
             }
             bZmena = true;

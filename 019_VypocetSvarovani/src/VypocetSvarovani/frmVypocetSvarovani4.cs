@@ -82,7 +82,7 @@ namespace VypocetSvarovani
             if (!IsMdiChild)
                 if (!OtevrenoZKalkulace)
                 {
-                    FormHelpers.TitleForm(this, k.sModul);
+                    fce.TitleForm(this, k.sModul);
                     l.UlozitCestu = true;
                 }
 
@@ -108,7 +108,7 @@ namespace VypocetSvarovani
             cboStroj.DisplayMember = dt.Columns[1].ToString();
             cboStroj.ValueMember = dt.Columns[0].ToString();
 
-            FormHelpers.SetComboZpusobSvar(cboStroj);
+            fce.SetComboZpusobSvar(cboStroj);
 
             bDontRunHandler = false;
             if (fLoad == null)
@@ -199,10 +199,10 @@ namespace VypocetSvarovani
         protected override void Zadani(Int32 row)
         {
             // This stops the dialog when the row limit for the module has been reached.
-            if (!FormHelpers.HlaskaPocRadku(k.sModul, dgvOperace, 5))
+            if (!fce.HlaskaPocRadku(k.sModul, dgvOperace, 5))
                 return;
 
-            if (!FormHelpers.HlaskaLiteVyberZpusobu(k.sModul, cboStroj, false, errorProvider1))
+            if (!fce.HlaskaLiteVyberZpusobu(k.sModul, cboStroj, false, errorProvider1))
             {
                 return;
             }
@@ -336,7 +336,7 @@ namespace VypocetSvarovani
             {
                 kr = double.Parse(dtkd.Rows[0][0].ToString());
             }
-            double d  = FormHelpers.IsDouble2(dgvOperace[col_DelkaS.Name, r].Value);
+            double d  = fce.IsDouble2(dgvOperace[col_DelkaS.Name, r].Value);
 
             // TA is the length times the time per unit from the position query, times every factor
             // that was switched on, divided by cas. For example, 100 mm × 0.02 × 1.2 for preheat,
@@ -373,8 +373,8 @@ namespace VypocetSvarovani
                 // Rows whose "row" cell shows "new" are left out of all totals.
                 if (dgvOperace.Rows[i].Cells["row"].FormattedValue.ToString() != "new")
                 {
-                    TAC += FormHelpers.IsDouble2(dgvOperace.Rows[i].Cells["col_TAC"].Value);
-                    kg += FormHelpers.IsDouble2(dgvOperace[col_SpDratu.Index, i].Value);
+                    TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells["col_TAC"].Value);
+                    kg += fce.IsDouble2(dgvOperace[col_SpDratu.Index, i].Value);
                 }
             }
             lblVysledekTAC.SetValue(TAC, sFormat);

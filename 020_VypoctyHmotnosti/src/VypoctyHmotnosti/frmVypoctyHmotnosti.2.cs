@@ -56,7 +56,7 @@ namespace VypoctyHmotnosti
                     rychlostPal = double.Parse(dtOtvory.Rows[0][0].ToString());
                     // If this column is not a number, the hole-burning rate falls back to the
                     // plain burning rate.
-                    rychlostPalPripHr = HelperFunctions.IsDouble2(dtOtvory.Rows[0]["Hodnota_rychlostSDJPripHr"].ToString(), rychlostPal);
+                    rychlostPalPripHr = fce.IsDouble2(dtOtvory.Rows[0]["Hodnota_rychlostSDJPripHr"].ToString(), rychlostPal);
                     // Column index 1 is Hodnota_rychlostSDJPripHr, the same column read just above
                     // by name. So the torch-preparation cost takes that column's raw value, with
                     // no fallback.
@@ -118,7 +118,7 @@ namespace VypoctyHmotnosti
 
                 double casPripFormatu = double.Parse(dt1.Rows[0][1].ToString());
                 bool dovoleno = bool.Parse(dt1.Rows[0]["Povoleno_Papirenske"].ToString());
-                double cenaDoOd = HelperFunctions.IsDouble2(dt1.Rows[0]["Hodnota_cenaDoOd"].ToString(), 0);
+                double cenaDoOd = fce.IsDouble2(dt1.Rows[0]["Hodnota_cenaDoOd"].ToString(), 0);
 
                 // The per-unit burning rates from CasOperaciPrip are scaled by the
                 // pieces-per-minute and preparation factors of the chosen burning method. This
@@ -335,7 +335,7 @@ namespace VypoctyHmotnosti
         private void ulozHistorii(TabPage t, string profil)
         {
             tpv.saveAndLoadFrm sav = new tpv.saveAndLoadFrm();
-            sav.Path = HelperFunctions.pathToFile();
+            sav.Path = fce.pathToFile();
             sav.SaveFormControls(this, t, profil, false);
             ulozHistoriiSpolPrvky(profil);
         }
@@ -345,7 +345,7 @@ namespace VypoctyHmotnosti
             //beru jenom control co je v danem tabPage
             Control c;
             tpv.saveAndLoadFrm sav = new tpv.saveAndLoadFrm();
-            sav.Path = HelperFunctions.pathToFile();
+            sav.Path = fce.pathToFile();
             // Only the tab's direct child text boxes are cleared first. A box with no saved value
             // therefore stays empty instead of keeping an older result.
             foreach (Control c2 in t.Controls)

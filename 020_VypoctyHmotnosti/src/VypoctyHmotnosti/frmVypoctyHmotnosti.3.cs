@@ -28,7 +28,7 @@ namespace VypoctyHmotnosti
                 double m1 = Double.Parse(dt.Rows[0][0].ToString());
                 double m2 = Double.Parse(dt.Rows[0][1].ToString());
                 double m3 = Double.Parse(dt.Rows[0][2].ToString());
-                string format1 = HelperFunctions.NullSafeToString(dt.Rows[0]["formatHmotnosti"].ToString());
+                string format1 = fce.NullSafeToString(dt.Rows[0]["formatHmotnosti"].ToString());
                 con = new AdoSQLite();
                 con.SetQuery = "select n from obrabenyMaterial where idObrabenyMaterial = :idObrabenyMaterial";
                 con.AddParameter(":idObrabenyMaterial", cboObrob.SelectedValue);

@@ -39,7 +39,7 @@ namespace VypoctyHmotnosti
                 double PilaCenaStroje = double.Parse(tbPila.Rows[0][0].ToString());
                 double PilakOsetreni = double.Parse(tbPila.Rows[0][1].ToString());
                 double Pilaladeni = double.Parse(tbPila.Rows[0][2].ToString());
-                string PilaFormat = HelperFunctions.NullSafeToString(tbPila.Rows[0]["format"].ToString());
+                string PilaFormat = fce.NullSafeToString(tbPila.Rows[0]["format"].ToString());
 
                 // obrábění - proměnné
                 tpv.AdoSQLite clAdoSQLite1;

@@ -214,20 +214,20 @@ namespace VypoctyHmotnosti
                 // the launch path; as an MDI child the host does this.
                 if (!IsMdiChild)
                 {//přiřazení ukladani cesty o startu
-                    HelperFunctions.TitleForm(this, sModul);
+                    fce.TitleForm(this, sModul);
                     objDb.CheckDbVersion();
                     el.UlozitCestu = true;
                 }
                 // The log entry is written in both cases; for an MDI child it is written without
                 // the path.
                 el.UlozitLog();//ukladani id modulu a cestu spusteni do log_access
-                HelperFunctions.countRun(true);
+                fce.countRun(true);
                 bLoad = true;
 
                 #region nastaveni
                 this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
-                HelperFunctions.TitleForm(this, sModul);
-                HelperFunctions.countRun(true);
+                fce.TitleForm(this, sModul);
+                fce.countRun(true);
                 menuStrip2.Renderer = new MyToolStripRenderer();
 
                 // bEvents is cleared while the lists are bound so that assigning DataSource and
@@ -243,7 +243,7 @@ namespace VypoctyHmotnosti
                 cboHustota.DataSource = dtOba;
                 cboHustota.DisplayMember = dtOba.Columns["Nazev_prvku"].ToString();
                 cboHustota.ValueMember = dtOba.Columns["Tloustka_prvku"].ToString();
-                HelperFunctions.SetComboHustota(cboHustota);
+                fce.SetComboHustota(cboHustota);
 
                 ado = new AdoSQLite();
                 ado.SetQuery = "SELECT * FROM Config_FormatPlechu";
@@ -261,7 +261,7 @@ namespace VypoctyHmotnosti
                 cboPocHoraku.DataSource = dtHor;
                 cboPocHoraku.DisplayMember = dtHor.Columns[1].ToString();
                 cboPocHoraku.ValueMember = dtHor.Columns[0].ToString();
-                HelperFunctions.SetComboHoraky(cboPocHoraku);
+                fce.SetComboHoraky(cboPocHoraku);
 
                 ado = new AdoSQLite();
                 ado.SetQuery = "SELECT * FROM Config_ZpusobyPalVH ORDER BY Z_ord";
@@ -269,7 +269,7 @@ namespace VypoctyHmotnosti
                 cboTryskani.DataSource = dtZpPal;
                 cboTryskani.DisplayMember = dtZpPal.Columns[1].ToString();
                 cboTryskani.ValueMember = dtZpPal.Columns[0].ToString();
-                HelperFunctions.SetComboTryskani(cboTryskani);
+                fce.SetComboTryskani(cboTryskani);
 
                 ado = new AdoSQLite();
                 ado.SetQuery = "SELECT * FROM Config_Profily ORDER BY Nazev_Profilu";
@@ -296,7 +296,7 @@ namespace VypoctyHmotnosti
                 cboPila.DataSource = dtPila;
                 cboPila.DisplayMember = dtPila.Columns[1].ToString();
                 cboPila.ValueMember = dtPila.Columns[0].ToString();
-                HelperFunctions.SetComboPila(cboPila);
+                fce.SetComboPila(cboPila);
 
                 // This reruns the query still held by ado, so cboPilaOst gets its own DataTable
                 // with the same rows as cboPila; separate tables keep the two lists from sharing a
@@ -306,7 +306,7 @@ namespace VypoctyHmotnosti
                 cboPilaOst.DataSource = dtPila;
                 cboPilaOst.DisplayMember = dtPila.Columns[1].ToString();
                 cboPilaOst.ValueMember = dtPila.Columns[0].ToString();
-                HelperFunctions.SetComboPila(cboPilaOst);
+                fce.SetComboPila(cboPilaOst);
 
                 ado = new AdoSQLite();
                 ado.SetQuery = "SELECT * FROM Config_Obrobky ORDER BY O_Nazev";
@@ -315,7 +315,7 @@ namespace VypoctyHmotnosti
                 cboObrob.DataSource = dtPila;
                 cboObrob.DisplayMember = dtPila.Columns[1].ToString();
                 cboObrob.ValueMember = dtPila.Columns[0].ToString();
-                HelperFunctions.SetComboObrob(cboObrob);
+                fce.SetComboObrob(cboObrob);
 
                 // Reruns the Config_Obrobky query so cboObrobOst is bound to its own table rather
                 // than the one cboObrob uses.
@@ -324,7 +324,7 @@ namespace VypoctyHmotnosti
                 cboObrobOst.DataSource = dtPila;
                 cboObrobOst.DisplayMember = dtPila.Columns[1].ToString();
                 cboObrobOst.ValueMember = dtPila.Columns[0].ToString();
-                HelperFunctions.SetComboObrob(cboObrobOst);
+                fce.SetComboObrob(cboObrobOst);
 
 
                 ado = new AdoSQLite();
@@ -377,8 +377,8 @@ namespace VypoctyHmotnosti
                 // The profile is restored before its image and the other-profile captions and
                 // image are loaded, because those calls read the current selections.
                 cboProfil.SelectedIndex = sf.GetSetting(this, cboProfil, 0);
-                HelperFunctions.SetComboProfil(cboProfil);
-                HelperFunctions.SetComboProfilOst(cboProfilOst);
+                fce.SetComboProfil(cboProfil);
+                fce.SetComboProfilOst(cboProfilOst);
                 NactiHistoriiDoFrm();
                 NactiImgProfil();
                 NastavNazvyProfOst();
@@ -445,7 +445,7 @@ namespace VypoctyHmotnosti
                         errorProvider1.SetError(txtPlechyTloustka, "položka nesmí být prázdná");
                         bRet = false;
                     }
-                    else if (!HelperFunctions.IsDouble(txtPlechyTloustka.Text))
+                    else if (!fce.IsDouble(txtPlechyTloustka.Text))
                     {
                         errorProvider1.SetError(txtPlechyTloustka, "položka musí být číslo");
                         bRet = false;
@@ -460,7 +460,7 @@ namespace VypoctyHmotnosti
                             bRet = false;
                         }
                     }
-                    else if (!HelperFunctions.IsDouble(txtPlechyDelka.Text))
+                    else if (!fce.IsDouble(txtPlechyDelka.Text))
                     {
                         errorProvider1.SetError(txtPlechyDelka, "položka musí být číslo");
                         bRet = false;
@@ -470,7 +470,7 @@ namespace VypoctyHmotnosti
                         errorProvider1.SetError(txtPlechySirka, "položka nesmí být prázdná");
                         bRet = false;
                     }
-                    else if (!HelperFunctions.IsDouble(txtPlechySirka.Text))
+                    else if (!fce.IsDouble(txtPlechySirka.Text))
                     {
                         errorProvider1.SetError(txtPlechySirka, "položka musí být číslo");
                         bRet = false;
@@ -489,7 +489,7 @@ namespace VypoctyHmotnosti
                             errorProvider1.SetError(txtPrumer, "pokud musí být položka vyplněna nebo odškrtnut výpočet kriticky svislých otvorů");
                             bRet = false;
                         }
-                        else if (!HelperFunctions.IsDouble(txtPrumer.Text))
+                        else if (!fce.IsDouble(txtPrumer.Text))
                         {
                             errorProvider1.SetError(txtPrumer, "položka musí být číslo");
                             bRet = false;
@@ -515,7 +515,7 @@ namespace VypoctyHmotnosti
                         errorProvider1.SetError(txtProfilyDelka, "je nutno vyplnit délku");
                         bRet = false;
                     }
-                    else if (!HelperFunctions.IsDouble(txtProfilyDelka.Text))
+                    else if (!fce.IsDouble(txtProfilyDelka.Text))
                     {
                         errorProvider1.SetError(txtProfilyDelka, "položka musí být číslo");
                         bRet = false;
@@ -568,7 +568,7 @@ namespace VypoctyHmotnosti
                         errorProvider1.SetError(txtProfOstR1, "je nutno vyplnit délku");
                         bRet = false;
                     }
-                    else if (!HelperFunctions.IsDouble(txtProfOstR1.Text))
+                    else if (!fce.IsDouble(txtProfOstR1.Text))
                     {
                         errorProvider1.SetError(txtProfOstR1, "položka musí být číslo");
                         bRet = false;
@@ -578,7 +578,7 @@ namespace VypoctyHmotnosti
                         errorProvider1.SetError(txtProfOstR2, "je nutno vyplnit délku");
                         bRet = false;
                     }
-                    else if (!HelperFunctions.IsDouble(txtProfOstR2.Text))
+                    else if (!fce.IsDouble(txtProfOstR2.Text))
                     {
                         errorProvider1.SetError(txtProfOstR2, "položka musí být číslo");
                         bRet = false;
@@ -594,7 +594,7 @@ namespace VypoctyHmotnosti
                             errorProvider1.SetError(txtProfOstR3, "je nutno vyplnit délku");
                             bRet = false;
                         }
-                        else if (!HelperFunctions.IsDouble(txtProfOstR3.Text))
+                        else if (!fce.IsDouble(txtProfOstR3.Text))
                         {
                             errorProvider1.SetError(txtProfOstR3, "položka musí být číslo");
                             bRet = false;

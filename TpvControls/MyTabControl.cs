@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace TpvControls
+{
+    public class MyTabControl : TabControl
+    {
+    }
+}
