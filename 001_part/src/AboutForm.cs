@@ -10,6 +10,11 @@ using TpvControls;
 
 public sealed class AboutForm : Form
 {
+    public AboutForm()
+    {
+        InitializeComponent();
+    }
+
     // Methods
     private void AboutForm_Load(object sender, EventArgs e)
     {

@@ -36,7 +36,7 @@ public sealed class DownloadForm : Form
             this.client.DownloadFileCompleted += delegate(object q, AsyncCompletedEventArgs e)
             {
                 this.stopwatch.Reset();
-                if (e.Cancelled)
+                if (e.Cancelled || e.Error != null)
                 {
                     MessageBox.Show("Soubor se nepodařilo načíst");
                 }

@@ -3025,6 +3025,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                     }
                 }
             }
+            if (e.Cancel) return;
             tpv.frmAutoBackupDb backup = new tpv.frmAutoBackupDb();
             backup.ShowDialog();
         });

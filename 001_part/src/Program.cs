@@ -65,7 +65,7 @@ public sealed partial class MainForm : RibbonForm
         // Read once at the start; the topic lookup below uses this value even after the message
         // box and download dialog have been shown.
         System.Windows.Forms.Form ActiveMdi = this.ActiveMdiChild;
-        string helpFile = StringLookup.nk(717680542);
+        string helpFile = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, StringLookup.nk(717680542));
 
         // The help file is expected next to the executable. If it is absent, the user is offered a
         // download, and declining or a failed download ends the method without opening help.

@@ -99,6 +99,11 @@ public sealed class SettingsForm : Form
     private CheckBox chkSendErr;
     #endregion
 
+    public SettingsForm()
+    {
+        InitializeComponent();
+    }
+
     /// <summary>
     /// The order matters. Empty inspection fields are checked first, then the grid counts. The grid
     /// and inspection texts are committed to the database before the folder is checked, so an

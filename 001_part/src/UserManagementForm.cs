@@ -28,6 +28,11 @@ public sealed class UserManagementForm : Form
     private DataGridViewCheckBoxColumn columnSecondFlag;
     private DataGridViewCheckBoxColumn columnHiddenFlag;
 
+    public UserManagementForm()
+    {
+        InitializeComponent();
+    }
+
     private void OnFormLoad(object sender, EventArgs e)
     {
         LoadUsers();

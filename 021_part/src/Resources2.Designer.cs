@@ -1,3 +1,4 @@
+namespace VypoctyHmotnosti2 {
 /// <summary>
 ///   A strongly-typed resource class, for looking up localized strings, etc.
 /// </summary>
@@ -73,4 +74,5 @@ internal sealed class Resources2 {
         object obj = GetResourceManager().GetObject("sipkadolu", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
+}
 }

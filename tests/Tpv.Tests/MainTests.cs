@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using tpv;
+using Xunit;
+
+namespace Tpv.Tests
+{
+    public class MainTests
+    {
+        public MainTests() { TestEnv.Init(); }
+
+        private static T Ctl<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>While a dialog runs, closes the topmost form each time pick says so.</summary>
+        private static Timer Closing(Func<Form, bool> pick)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (top != null && pick(top)) top.Close();
+            };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void The_coordinates_start_refuses_a_demo_copy_with_its_notice()
+        {
+            List<string> shown = new List<string>();
+            using (Closing(f => { shown.Add(f is frmHlaska h ? h.lblHlaska.Text : f.GetType().Name); return true; }))
+                Type.GetType("Startup, Souradnice", true).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Assert.Equal(new[] { StringResources.Get(-546774438) }, shown);
+        }
+
+        [Fact]
+        public void A_user_is_added_edited_and_refused_with_a_wrong_password()
+        {
+            using (UserEditForm f = new UserEditForm())
+            {
+                f.Show();
+                Ctl<TextBox>(f, "txtJmeno").Text = "dvorak";
+                Ctl<TextBox>(f, "txtHeslo").Text = "heslo1";
+                Ctl<TextBox>(f, "txtHesloVerify").Text = "heslo1";
+                Ctl<Button>(f, "cmdOk").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = "SELECT id FROM tpv_user WHERE name = 'dvorak'";
+            int id = ado.ReturnIntOneValue();
+
+            using (UserEditForm f = new UserEditForm(id, "dvorak", false, false, false))
+            {
+                f.Show();
+                Ctl<TextBox>(f, "txtJmeno").Text = "dvorak2";
+                Ctl<TextBox>(f, "txtHeslo").Text = "heslo2";
+                Ctl<TextBox>(f, "txtHesloVerify").Text = "jine";
+                Ctl<Button>(f, "cmdOk").PerformClick();
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+                Ctl<TextBox>(f, "txtHesloVerify").Text = "heslo2";
+                Ctl<Button>(f, "cmdOk").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+
+            using (frmLogin login = new frmLogin())
+            {
+                login.Show();
+                login.txtJmeno.Text = "dvorak2";
+                login.txtHeslo.Text = "heslo1";
+                login.btnOk.PerformClick();
+                Assert.Equal(string.Empty, App.LogonName);
+                login.txtHeslo.Text = "heslo2";
+                login.btnOk.PerformClick();
+                Assert.Equal("dvorak2", App.LogonName);
+            }
+            App.LogonName = string.Empty;
+        }
+
+        [Fact]
+        public void A_failed_download_is_told_and_not_reported_as_done()
+        {
+            int boxes = 0;
+            using (Closing(f => f.GetType().Name == "MessageBoxForm" ? ++boxes > 0 : boxes > 0))
+            using (DownloadForm f = new DownloadForm("https://127.0.0.1:1/napoveda.chm", Path.Combine(TestEnv.Folder, "napoveda.chm")))
+                Assert.NotEqual(DialogResult.OK, f.ShowDialog());
+            Assert.Equal(1, boxes);
+        }
+
+        [Fact]
+        public void Absences_show_for_the_chosen_person_in_the_date_range()
+        {
+            AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
+            ado.SetQuery = "INSERT INTO employee (id, prijmeni, jmeno, stav) VALUES (1, 'Novák', 'Jan', 1), (2, 'Svobodová', 'Eva', 1), (3, 'Beneš', 'Petr', 0)";
+            ado.ExecuteCommand();
+            ado.SetQuery = "INSERT INTO pracdny (idEmp, num, datum, pocetHod, zkratPrac, stav) VALUES (1, 1, @d10, 1, 'DOV', 1), (1, 2, @d200, 1, 'DOV', 1), (1, 3, @d5, 1, 'NEM', 0), (2, 4, @d1, 2, 'NEM', 1)";
+            foreach (int d in new[] { 1, 5, 10, 200 }) ado.AddParameter("@d" + d, DateTime.Today.AddDays(-d).ToString("yyyy-MM-dd"));
+            ado.ExecuteCommand();
+
+            using (FilterGridForm f = new FilterGridForm())
+            {
+                f.Show();
+                ComboBox osoba = Ctl<ComboBox>(f, "mcbOsoba");
+                DataGridView dgv = Ctl<DataGridView>(f, "dgv");
+                Assert.Equal(2, osoba.Items.Count);
+                Assert.Equal(new[] { "1" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Num"].FormattedValue.ToString()));
+                osoba.SelectedIndex = 1;
+                Assert.Equal(new[] { "NEM" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ZKRAT"].FormattedValue.ToString()));
+            }
+        }
+    }
+}
