@@ -23,6 +23,29 @@ namespace tpv
 
         public AdoSQLite() { }
 
+        static AdoSQLite()
+        {
+            SQLiteFunction.RegisterFunction(typeof(CzechCollation));
+            SQLiteFunction.RegisterFunction(typeof(Utf8Collation));
+            SQLiteFunction.RegisterFunction(typeof(SlovakCollation));
+        }
+
+        /// <summary>The collations that the queries name: texts compared in the Czech (Slovak) culture.</summary>
+        [SQLiteFunction(Name = "czech", FuncType = FunctionType.Collation)]
+        private class CzechCollation : SQLiteFunction
+        {
+            public override int Compare(string a, string b) { return string.Compare(a, b, false, CultureInfo.GetCultureInfo("cs-CZ")); }
+        }
+
+        [SQLiteFunction(Name = "UTF8_COLLATE", FuncType = FunctionType.Collation)]
+        private class Utf8Collation : CzechCollation { }
+
+        [SQLiteFunction(Name = "PRISLOVENSKU", FuncType = FunctionType.Collation)]
+        private class SlovakCollation : SQLiteFunction
+        {
+            public override int Compare(string a, string b) { return string.Compare(a, b, false, CultureInfo.GetCultureInfo("sk-SK")); }
+        }
+
         public void SetConnStringToSaveDb()
         {
             sPath = fce.dbPath(fce.dbSaveName());
