@@ -11,6 +11,24 @@ namespace TpvControls
         public ButtonBorderStyle BorderStyle { get; set; } = ButtonBorderStyle.Solid;
         public bool CrossDisabled { get; set; }
 
+        /// <summary>
+        /// Selects the item whose value equals the given one after conversion to the type of the
+        /// items' values ("5" finds the id 5L), as .NET's bound lists do; Mono's would not find it.
+        /// </summary>
+        public new object SelectedValue
+        {
+            get => base.SelectedValue;
+            set => base.SelectedValue = HodnotaTypu(this, value);
+        }
+
+        public static object HodnotaTypu(ComboBox cb, object v)
+        {
+            if (v == null || cb.Items.Count == 0 || cb.ValueMember.Length == 0) return v;
+            object first = cb.GetType().GetMethod("FilterItemOnProperty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(object), typeof(string) }, null)?.Invoke(cb, new[] { cb.Items[0], cb.ValueMember });
+            try { return first == null || first is System.DBNull ? v : System.Convert.ChangeType(v, first.GetType(), System.Globalization.CultureInfo.CurrentCulture); }
+            catch (System.Exception e) when (e is System.FormatException || e is System.InvalidCastException || e is System.OverflowException) { return v; }
+        }
+
         // Items other than left-aligned are drawn by the box itself.
         public HorizontalAlignment TextAlign
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using TpvControls;
@@ -22,13 +23,27 @@ namespace tpv
             InitializeComponent();
         }
 
-        /// <summary>TAC of the rows in the calculation, from their col_TAC cells.</summary>
+        /// <summary>TAC of the rows in the calculation, from their col_TAC cells (the name in any case: Mono compares it exactly).</summary>
         protected override void SumaTAC()
         {
             TAC = 0;
-            if (dgvOperace.Columns.Contains("col_TAC"))
+            DataGridViewColumn c = dgvOperace.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => string.Equals(x.Name, "col_TAC", StringComparison.OrdinalIgnoreCase));
+            if (c != null)
                 foreach (DataGridViewRow r in dgvOperace.Rows)
-                    if (Zahrnout(r)) TAC += fce.IsDouble2(r.Cells["col_TAC"].Value, 0);
+                    if (Zahrnout(r)) TAC += fce.IsDouble2(r.Cells[c.Index].Value, 0);
+        }
+
+        /// <summary>Totals of the rows: TAC, the machine's setup TB × Kc as TBC, the batch and piece times, the price and the count.</summary>
+        protected override void SumaCasu()
+        {
+            SumaTAC();
+            double n = (double)numPocKusuVDavce.Value, tbc = k.TB * k.Kc;
+            lblVysledekTAC.SetValue(TAC, sFormat);
+            lblVysledekTBC.SetValue(tbc, sFormat);
+            lblVysledekTD.SetValue(TAC * n + tbc, sFormat);
+            lblVysledekTD_kus.SetValue(TAC + tbc / n, sFormat);
+            VypoctiCenu();
+            NactiStatistiku();
         }
 
         /// <summary>Recomputes the batch and piece times for a new batch size from TAC and TBC.</summary>
