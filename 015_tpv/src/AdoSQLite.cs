@@ -10,9 +10,8 @@ using System.Text.RegularExpressions;
 namespace tpv
 {
     /// <summary>
-    /// Access to the main (configuration) database. SetQuery starts a new command and clears the
-    /// parameters; the Excecute...Transaction calls keep one transaction open until Confirm or
-    /// Reject. A database file that is missing is created from its schema first.
+    /// Access to the main (configuration) database. A query runs with the parameters added since the
+    /// last run; the Excecute...Transaction calls keep one transaction open until Confirm or Reject. A database file that is missing is created from its schema first.
     /// </summary>
     public class AdoSQLite
     {
@@ -20,6 +19,7 @@ namespace tpv
         private SQLiteConnection con;
         private SQLiteTransaction tran;
         private SQLiteCommand cmd = new SQLiteCommand();
+        private readonly List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
 
         public AdoSQLite() { }
 
@@ -51,17 +51,18 @@ namespace tpv
             sPath = fce.dbPath(fce.dbSaveName());
         }
 
+        /// <summary>The query of the next command. The parameters added before it (or after it) belong to it; each run clears them.</summary>
         public string SetQuery
         {
-            set { cmd = new SQLiteCommand(value); }
+            get { return cmd.CommandText; }
+            set { cmd.CommandText = value; }
         }
 
         public void AddParameter(string name, object value)
         {
-            cmd.Parameters.AddWithValue(ParamName(cmd.CommandText, name), value ?? DBNull.Value);
+            parameters.Add(new KeyValuePair<string, object>(name, value ?? DBNull.Value));
         }
 
-        /// <summary>A text with a decimal comma or point is stored as a number; empty text as NULL.</summary>
         public void AddParameterAsDouble(string name, object value)
         {
             if (value is string s)
@@ -103,16 +104,23 @@ namespace tpv
             return "@" + bare;
         }
 
+        private void Open()
+        {
+            if (con != null) return;
+            fce.CreateDbIfMissing(sPath);
+            con = new SQLiteConnection("Data Source=" + sPath);
+            con.Open();
+        }
+
         private SQLiteCommand Prepare()
         {
-            if (con == null)
-            {
-                fce.CreateDbIfMissing(sPath);
-                con = new SQLiteConnection("Data Source=" + sPath);
-                con.Open();
-            }
+            Open();
             cmd.Connection = con;
             cmd.Transaction = tran;
+            cmd.Parameters.Clear();
+            foreach (KeyValuePair<string, object> p in parameters)
+                cmd.Parameters.AddWithValue(ParamName(cmd.CommandText, p.Key), p.Value);
+            parameters.Clear();
             return cmd;
         }
 
@@ -184,7 +192,7 @@ namespace tpv
         private void BeginTransaction()
         {
             if (tran != null) return;
-            Prepare();
+            Open();
             tran = con.BeginTransaction();
         }
 

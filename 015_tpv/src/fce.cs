@@ -156,6 +156,7 @@ namespace tpv
             foreach (DataGridViewColumn c in dgv.Columns)
             {
                 DataGridViewColumn n = (DataGridViewColumn)c.Clone();
+                n.HeaderCell = (DataGridViewColumnHeaderCell)c.HeaderCell.Clone();
                 copy.Columns.Add(n);
             }
             foreach (DataGridViewRow r in dgv.Rows)
@@ -295,7 +296,8 @@ namespace tpv
         /// <summary>Caption of a module's window, with its edition.</summary>
         public static void TitleForm(Form f, string sModul)
         {
-            f.Text = f.Text + " - " + AppSettings.App_TypeOfLicence;
+            string edice = " - " + AppSettings.App_TypeOfLicence;
+            if (!f.Text.EndsWith(edice)) f.Text += edice;
         }
 
         /// <summary>The registration name, empty when the program is not registered.</summary>
