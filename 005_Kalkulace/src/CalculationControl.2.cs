@@ -250,7 +250,7 @@
                                      "[popis]," + //3
                                      "[prescat]," +//4
                                      "[poradi] " +//5
-                                     "FROM Stehovani_UD_stroje WHERE kod = '@1' AND cislokalkulace = @2 AND idTezkeKov = @3";
+                                     "FROM Stehovani_UD_stroje WHERE kod = @1 AND cislokalkulace = @2 AND idTezkeKov = @3";
                             cmdm.AddParameter("@1", "v");
                             cmdm.AddParameter("@2", StringResources.GetString(-1021178969));
                             cmdm.AddParameter("@3", this.CalculationName);
@@ -305,7 +305,7 @@
                                      "[popis]," + //3
                                      "[prescat]," +//4
                                      "[poradi] " +//5
-                                     "FROM Stehovani_UD_stroje WHERE kod = '@1' AND cislokalkulace = @2 AND idTezkeKov = @3";
+                                     "FROM Stehovani_UD_stroje WHERE kod = @1 AND cislokalkulace = @2 AND idTezkeKov = @3";
                             string pole = txtbox.Tag.ToString();
                             // The dragged box's Tag holds "code|calculation number". Both parts
                             // are required, since r[1] is read without a length check.

@@ -15,7 +15,7 @@ public sealed partial class CalculationControl : UserControl
     {
         try
         {
-            RecordEditForm frm_validace;
+            CalculationRecordEditForm frm_validace;
             //Pridani operace - i_index = -1
             if (i_index == -1)
             {
@@ -24,8 +24,8 @@ public sealed partial class CalculationControl : UserControl
                 // The rate offered to a new row is taken from the rows up to and including the
                 // selected one. The one-based count is why 1 is added to the selected index.
                 double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
-                frm_validace = (defaultFlag ? new RecordEditForm(categoryBox, zeroCounter, minusOneMarkerW, minusOneMarkerX, CalculationName, sazba) :
-                    new RecordEditForm(categoryBox, CalculationName, sazba));
+                frm_validace = (defaultFlag ? new CalculationRecordEditForm(categoryBox, zeroCounter, minusOneMarkerW, minusOneMarkerX, CalculationName, sazba) :
+                    new CalculationRecordEditForm(categoryBox, CalculationName, sazba));
                 // The extended constructor is used only for the first form opened after
                 // defaultFlag was set. Clearing the flag makes every later add use the short
                 // constructor.
@@ -47,8 +47,8 @@ public sealed partial class CalculationControl : UserControl
                     if (pom_okno.rbTab.Checked)
                     {
                         double sazba = GetMaximumPriceUpTo(fce.SelectedRow(dataGrid) + 1);
-                        frm_validace = (defaultFlag ? new RecordEditForm(categoryBox, zeroCounter, minusOneMarkerW, minusOneMarkerX, CalculationName, sazba) :
-                            new RecordEditForm(categoryBox, CalculationName, sazba));
+                        frm_validace = (defaultFlag ? new CalculationRecordEditForm(categoryBox, zeroCounter, minusOneMarkerW, minusOneMarkerX, CalculationName, sazba) :
+                            new CalculationRecordEditForm(categoryBox, CalculationName, sazba));
                         defaultFlag = false;
                     }
                     else
@@ -404,7 +404,7 @@ public sealed partial class CalculationControl : UserControl
                 }
                 // An existing row with no calculator XML is edited from its own cells, and the
                 // rate is passed as 0.
-                frm_validace = new RecordEditForm(dataGrid.Rows[i_index], categoryBox, CalculationName, 0);
+                frm_validace = new CalculationRecordEditForm(dataGrid.Rows[i_index], categoryBox, CalculationName, 0);
             }
             // This reopens the form on the tab that was last confirmed with the checkbox. An empty
             // lastValue means no tab was remembered.
@@ -419,10 +419,8 @@ public sealed partial class CalculationControl : UserControl
                     pozice_vybrani = fce.SelectedRow(dataGrid);
                     if (pozice_vybrani == -1)
                     {
-                        // With no selected row, a row is appended and index 0 is used for the
-                        // values.
-                        dataGrid.Rows.Add();
-                        pozice_vybrani = 0;
+                        // With no selected row, a row is appended and takes the values.
+                        pozice_vybrani = dataGrid.Rows.Add();
                     }
                     else
                     {

@@ -51,9 +51,8 @@ public sealed partial class CalculationControl : UserControl
         }
         else
         {
-            dataGrid.Rows.Add();
-            DataGridViewRow r = dataGrid.Rows[0];
-            ((DataGridViewImageCell)dataGrid.Rows[0].Cells[imageColumn.Name]).Value = vlsg;
+            DataGridViewRow r = dataGrid.Rows[dataGrid.Rows.Add()];
+            ((DataGridViewImageCell)r.Cells[imageColumn.Name]).Value = vlsg;
         }
     }
     void OnEmptyHandler(object sender, EventArgs e)
@@ -398,6 +397,7 @@ public sealed partial class CalculationControl : UserControl
             this.dataGrid[this.rateColumn.Name, poslPrazdny].Value = vybUkon.sazba;
             this.dataGrid[this.unitColumn.Name, poslPrazdny].Value = vybUkon.jednotka;
             this.dataGrid[this.noteColumn.Name, poslPrazdny].Value = "1";
+            this.dataGrid[this.costColumn.Name, poslPrazdny].Value = (vybUkon.PocKs * vybUkon.TAC + vybUkon.TBC) / (categoryBox.SelectedIndex == 0 ? 60 : 1) * vybUkon.sazba;
             // Selecting the new row adds it to any existing selection. This keeps exactly one row
             // selected afterwards.
             if (dataGrid.SelectedRows.Count > 1)

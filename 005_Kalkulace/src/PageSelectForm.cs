@@ -90,11 +90,11 @@ public sealed class PageSelectForm : Form
             {
                 // The search is recursive, and the first control with this name on the tab is
                 // used.
-                tb = ArrayHelpers.FirstElement(this.tabKalkulace.TabPages[i].Controls.Find("txtPrefix", true)) as TextBox;
+                tb = ArrayHelpers.FirstElement(this.tabKalkulace.TabPages[i].Controls.Find("txtNazevUziv", true)) as TextBox;
                 pageGrid[ZkrNabidka.Index, pageGrid.Rows.Count - 1].Value = tb.Text;
-                tb = ArrayHelpers.FirstElement(this.tabKalkulace.TabPages[i].Controls.Find("txtPrefObjednavka", true)) as TextBox;
+                tb = ArrayHelpers.FirstElement(this.tabKalkulace.TabPages[i].Controls.Find("txtCas", true)) as TextBox;
                 pageGrid[ZkrObjednavka.Index, pageGrid.Rows.Count - 1].Value = tb.Text;
-                num = ArrayHelpers.FirstElement(this.tabKalkulace.TabPages[i].Controls.Find("txtCislo", true)) as NumericUpDown;
+                num = ArrayHelpers.FirstElement(this.tabKalkulace.TabPages[i].Controls.Find("nudVstupniCena", true)) as NumericUpDown;
                 // The decimal value is rounded away from zero, so 2.5 shows as 3.
                 pageGrid[Cislo.Index, pageGrid.Rows.Count - 1].Value = Math.Round((double)num.Value, MidpointRounding.AwayFromZero);
                 // Clak is hidden and holds the tab index. It is set only from the third tab on, so

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using tpv;
 using TpvControls;
 
-public sealed class RecordEditForm : System.Windows.Forms.Form
+public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 {
 	#region variables
 
@@ -172,7 +172,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 	/// Constructor for a new entry with no source row: Load fills the title fields with f and
 	/// leaves the current tab at index 0.
 	/// </summary>
-	public RecordEditForm(ComboBox a, string e, double f)
+	public CalculationRecordEditForm(ComboBox a, string e, double f)
 	{
 		InitializeComponent();
 		modeCombo = a;
@@ -186,7 +186,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 	/// Constructor for a new entry that opens on tab e at screen point (f, i). The Location setting
 	/// only sticks if the caller changes StartPosition, because the designer sets CenterParent.
 	/// </summary>
-	public RecordEditForm(ComboBox a, int e, int f, int i, string o, double r)
+	public CalculationRecordEditForm(ComboBox a, int e, int f, int i, string o, double r)
 	{
 		InitializeComponent();
 		modeCombo = a;
@@ -200,7 +200,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 	/// Constructor for editing: Load copies fields from row a through LoadRow. The header text is
 	/// set here and set again in Load.
 	/// </summary>
-	public RecordEditForm(DataGridViewRow a, ComboBox e, string f, double i)
+	public CalculationRecordEditForm(DataGridViewRow a, ComboBox e, string f, double i)
 	{
 		InitializeComponent();
 		sourceRow = a;
@@ -215,7 +215,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 	/// Used only by the designer. modeCombo stays null, so the category handlers would throw if
 	/// they ever ran past their guards.
 	/// </summary>
-	public RecordEditForm()
+	public CalculationRecordEditForm()
 	{
 		InitializeComponent();
 	}
@@ -241,7 +241,7 @@ public sealed class RecordEditForm : System.Windows.Forms.Form
 	private void InitializeComponent()
 	{
 		this.components = new System.ComponentModel.Container();
-		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RecordEditForm));
+		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CalculationRecordEditForm));
 		this.TabControlMain = new TpvControls.MyTabControl();
 		this.tabPage1 = new System.Windows.Forms.TabPage();
 		this.subscriptMainDiscount = new TpvControls.MylblSubscript();

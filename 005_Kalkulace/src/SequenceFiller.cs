@@ -25,7 +25,7 @@ public static class SequenceFiller
             }
 
             MessageBox.Show("Předvyplnění pozic je hotovo.",
-            "Nelze uložit", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            "Kalkulace", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

@@ -39,13 +39,13 @@ public sealed partial class TabPageSelectForm : Form
             pageGrid.Rows.Add();
             pageGrid[selectColumn.Index, pageGrid.Rows.Count-1].Value = true;
             pageGrid[codeColumn.Index, pageGrid.Rows.Count-1].Value = tabControl.TabPages[i].Text;
-            // Each result page must contain controls named verze_kod_, verze_nazev_ and
-            // verze_podil_ of these types, or the cast yields null and the next line throws.
-            verze_kod = ArrayHelpers.FirstElement(tabControl.TabPages[i].Controls.Find("verze_kod_", true)) as TextBox;
+            // Each result page must contain controls named txtNazevUziv, txtCas and
+            // nudVstupniCena of these types, or the cast yields null and the next line throws.
+            verze_kod = ArrayHelpers.FirstElement(tabControl.TabPages[i].Controls.Find("txtNazevUziv", true)) as TextBox;
             pageGrid[savedColumn.Index, pageGrid.Rows.Count - 1].Value = verze_kod.Text;
-            verze_nazev = ArrayHelpers.FirstElement(tabControl.TabPages[i].Controls.Find("verze_nazev_", true)) as TextBox;
+            verze_nazev = ArrayHelpers.FirstElement(tabControl.TabPages[i].Controls.Find("txtCas", true)) as TextBox;
             pageGrid[lastSavedColumn.Index, pageGrid.Rows.Count - 1].Value = verze_nazev.Text;
-            verze_podil = ArrayHelpers.FirstElement(tabControl.TabPages[i].Controls.Find("verze_podil_", true)) as NumericUpDown;
+            verze_podil = ArrayHelpers.FirstElement(tabControl.TabPages[i].Controls.Find("nudVstupniCena", true)) as NumericUpDown;
             // The share is rounded to a whole number with halves away from zero, e.g. 2.5 shows as
             // 3.
             pageGrid[versionColumn.Index, pageGrid.Rows.Count - 1].Value = Math.Round(Convert.ToDouble(verze_podil.Value), MidpointRounding.AwayFromZero);

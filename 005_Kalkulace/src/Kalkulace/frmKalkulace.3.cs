@@ -84,7 +84,8 @@ namespace Kalkulace
                     styleNormal.Format = "";
                     
                     tpv.AdoSQLiteSaveDb localSql = new tpv.AdoSQLiteSaveDb();
-                    localSql.SetQuery = "SELECT * FROM Kalkulace WHERE Id_Kalk = @Id_Kalk";
+                    localSql.SetQuery = "SELECT * FROM Kalkulace WHERE Id_Kalk = @Id_Kalk; SELECT * FROM Kalkulace_Celkem WHERE Id_Kalk = @Id_Kalk ORDER BY Poradi_Sloupe, Poradi_Text; " +
+                        "SELECT * FROM Kalkulace_Postup WHERE Id_Kalk = @Id_Kalk ORDER BY idPage, Id_Raw; SELECT * FROM Kalkulace_Nakres WHERE Id_Kalk = @Id_Kalk ORDER BY idPage";
                     localSql.AddParameter("@Id_Kalk", Id);
                     DataSet ds = localSql.ReturnDataSet();
 
@@ -224,35 +225,35 @@ namespace Kalkulace
                                 uo.ApplyRowStrikeStyles();
                             }
 
-                            uo = this.tabControl1.TabPages[iPage].Controls.Find("uo_1", true).FirstOrDefault() as CalculationControl;
+                            uo = this.tabControl1.TabPages[iPage].Controls.Find("uc_Souradnice1", true).FirstOrDefault() as CalculationControl;
                             // The control stays read-only while its fields and grid rows are
                             // filled.
                             uo.IsReadOnly = true;
 
-                                TextBox t1 = uo.Controls.Find("txt_Nazev", false).FirstOrDefault() as TextBox;
+                                TextBox t1 = uo.Controls.Find("txtNazevUziv", false).FirstOrDefault() as TextBox;
                                 t1.Text = post.Rows[i]["Nazev"].ToString();
 
-                                t1 = uo.Controls.Find("txt_Polotovar", false).FirstOrDefault() as TextBox;
+                                t1 = uo.Controls.Find("txtCas", false).FirstOrDefault() as TextBox;
                                 t1.Text = post.Rows[i]["Polotovar"].ToString();
 
-                                t1 = uo.Controls.Find("txt_Výrobce", false).FirstOrDefault() as TextBox;
+                                t1 = uo.Controls.Find("txtPrirez", false).FirstOrDefault() as TextBox;
                                 t1.Text = post.Rows[i]["Vyrobce"].ToString();
 
-                                t1 = uo.Controls.Find("txt_Poznámka", false).FirstOrDefault() as TextBox;
+                                t1 = uo.Controls.Find("txtPozn", false).FirstOrDefault() as TextBox;
                                 t1.Text = post.Rows[i]["Poznamka"].ToString();
 
-                                ComboBox c1 = uo.Controls.Find("cbo_Resource", false).FirstOrDefault() as ComboBox;
+                                ComboBox c1 = uo.Controls.Find("cboOperator", false).FirstOrDefault() as ComboBox;
                                 // Masina is stored as an index into the resource list, not as a
                                 // name.
                                 c1.SelectedIndex = Int32.Parse(post.Rows[i]["Masina"].ToString());
 
-                                NumericUpDown n1 = uo.Controls.Find("nud_PocetN", false).FirstOrDefault() as NumericUpDown;
+                                NumericUpDown n1 = uo.Controls.Find("nudVstupniCena", false).FirstOrDefault() as NumericUpDown;
                                 n1.Value = decimal.Parse(post.Rows[i]["Pocet_necinny_v_hodinach"].ToString());
 
-                                t1 = uo.Controls.Find("txt_Dalsi", false).FirstOrDefault() as TextBox;
+                                t1 = uo.Controls.Find("txtEfekt", false).FirstOrDefault() as TextBox;
                                 t1.Text = post.Rows[i]["Dalsi"].ToString();
 
-                                DateTimePicker d1 = uo.Controls.Find("dtp_Platnost", false).FirstOrDefault() as DateTimePicker;
+                                DateTimePicker d1 = uo.Controls.Find("dtpUkonceni", false).FirstOrDefault() as DateTimePicker;
                                 if (!ahoj.IsDate(post.Rows[i]["Platnost"].ToString()))
                                 {
                                     d1.Value = DateTime.Today;
@@ -268,7 +269,7 @@ namespace Kalkulace
                                         d1.Value = DateTime.Parse(post.Rows[i]["Platnost"].ToString());
                                 }
 
-                                PictureBox p1 = uo.Controls.Find("picture1", false).First() as PictureBox;
+                                PictureBox p1 = uo.Controls.Find("f1606663_25d7_4cf7_9506_ae4bf529aa78", false).First() as PictureBox;
                                 // Sketch rows are matched by position: tab 2 uses row 0, tab 3
                                 // uses row 1, and so on. Table 3 must therefore hold one row per
                                 // operation in the same order.
@@ -284,7 +285,7 @@ namespace Kalkulace
                                 }
 
 
-                                dgvPostup = uo.Controls.Find("dgv_Postup", false).FirstOrDefault() as DataGridView;
+                                dgvPostup = uo.Controls.Find("dgvPopis", false).FirstOrDefault() as DataGridView;
 
 
                         }
@@ -296,10 +297,10 @@ namespace Kalkulace
                             for (int j = 13; j < post.Columns.Count; j++)
                             {
                                 string bunka = post.Rows[i][j].ToString();
-                                int iZavinac = bunka.IndexOf('@');
+                                int iZavinac = bunka.IndexOf(';');
                                 if (iZavinac != -1)
                                 {
-                                    string[] casti = bunka.Split(new char[] { '@' });
+                                    string[] casti = bunka.Split(new char[] { ';' });
                                     if (casti.Length >= 2)
                                     {
                                         string hodnota = bunka.Substring(iZavinac + 1, bunka.Length - 1 - iZavinac);
@@ -470,7 +471,7 @@ namespace Kalkulace
             {
                 tpv.ExportToExcel e1 = new tpv.ExportToExcel();
                 e1.PrvniSloupecPovolitVypocet = true;
-                e1.ExportDoExceluKalkulaci(aa.pageGrid, this.tabControl1, this.dgvCelkem2);
+                e1.ExportDoExceluKalkulaci(aa.dataGridView1, this.tabControl1, this.dgvCelkem2);
             }
         }
         void KopirujKalkulaciDoExcelu(NetOffice.ExcelApi.Workbook wb, System.Windows.Forms.TabPage tp)

@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using tpv;
-using ExcelApi;
 using alderel;
 using System.Resources;
 
@@ -224,7 +223,7 @@ namespace Kalkulace
         /// </summary>
         private void TiskPost(bool Preview, TabPage tp, bool showPrinters, string jmenoTiskarny = "")
         {
-            DataGridView dgv = ArrayHelpers.FirstElement(tp.Controls.Find("dgvNaklady", true)) as DataGridView;
+            DataGridView dgv = ArrayHelpers.FirstElement(tp.Controls.Find("dgvPopis", true)) as DataGridView;
 
             System.Windows.Forms.DataGridView printDgv = new DataGridView();
             printDgv = tpv.fce.CopyDataGridView(dgv);
@@ -246,16 +245,16 @@ namespace Kalkulace
 
             printer.Title = this.Text + " - " + tp.Text;
             
-            TextBox taQCis = ArrayHelpers.FirstElement(tp.Controls.Find("txtCisOp", true)) as TextBox;
-            TextBox taQNazev = ArrayHelpers.FirstElement(tp.Controls.Find("txtNazev", true)) as TextBox;
-            TextBox txtCisVykr = ArrayHelpers.FirstElement(tp.Controls.Find("txtCisVykr", true)) as TextBox;
-            TextBox txtCisZak = ArrayHelpers.FirstElement(tp.Controls.Find("txtCisZak", true)) as TextBox;
-            ComboBox cboVypracoval = ArrayHelpers.FirstElement(tp.Controls.Find("cboVypracoval", true)) as ComboBox;
-            NumericUpDown nudPocet = ArrayHelpers.FirstElement(tp.Controls.Find("nudPocet", true)) as NumericUpDown;
-            TextBox txtDatKalk = ArrayHelpers.FirstElement(tp.Controls.Find("txtDatKalk", true)) as TextBox;
-            DateTimePicker dtpKalk = ArrayHelpers.FirstElement(tp.Controls.Find("dtpKalk", true)) as DateTimePicker;
+            TextBox taQCis = ArrayHelpers.FirstElement(tp.Controls.Find("txtEfekt", true)) as TextBox;
+            TextBox taQNazev = ArrayHelpers.FirstElement(tp.Controls.Find("txtNazevUziv", true)) as TextBox;
+            TextBox txtCisVykr = ArrayHelpers.FirstElement(tp.Controls.Find("txtPrirez", true)) as TextBox;
+            TextBox txtCisZak = ArrayHelpers.FirstElement(tp.Controls.Find("txtCas", true)) as TextBox;
+            ComboBox cboVypracoval = ArrayHelpers.FirstElement(tp.Controls.Find("cboOperator", true)) as ComboBox;
+            NumericUpDown nudPocet = ArrayHelpers.FirstElement(tp.Controls.Find("nudVstupniCena", true)) as NumericUpDown;
+            TextBox txtDatKalk = ArrayHelpers.FirstElement(tp.Controls.Find("txtPozn", true)) as TextBox;
+            DateTimePicker dtpKalk = ArrayHelpers.FirstElement(tp.Controls.Find("dtpUkonceni", true)) as DateTimePicker;
 
-            PictureBox pboZAW = ArrayHelpers.FirstElement(tp.Controls.Find("pictureBox1", true)) as PictureBox;
+            PictureBox pboZAW = ArrayHelpers.FirstElement(tp.Controls.Find("f1606663_25d7_4cf7_9506_ae4bf529aa78", true)) as PictureBox;
 
             this.dgvPrintHeaderP.Rows.Clear();
             // This layout writes up to column index 7, so dgvPrintHeaderP needs at least eight
@@ -273,20 +272,22 @@ namespace Kalkulace
             this.dgvPrintHeaderP[3, 2].Value = "Číslo zakázky:";
             this.dgvPrintHeaderP[3, 3].Value = "Číslo výkresu:";
             this.dgvPrintHeaderP[3, 4].Value = "Číslo opakování:";
-            this.dgvPrintHeaderP[4, 2].Value = taQNazev.Text;
-            this.dgvPrintHeaderP[4, 3].Value = txtCisZak.Text;
-            this.dgvPrintHeaderP[4, 4].Value = txtCisVykr.Text;
+            this.dgvPrintHeaderP[1, 2].Value = taQNazev.Text;
+            this.dgvPrintHeaderP[4, 2].Value = txtCisZak.Text;
+            this.dgvPrintHeaderP[4, 3].Value = txtCisVykr.Text;
 
             this.dgvPrintHeaderP[6, 2].Value = "Datum tisku:";
             this.dgvPrintHeaderP[6, 3].Value = "Datum výstupu:";
-            this.dgvPrintHeaderP[7, 2].Value = taQCis.Text;
+            this.dgvPrintHeaderP[4, 4].Value = taQCis.Text;
             this.dgvPrintHeaderP[7, 3].Value = dtpKalk.Value.ToShortDateString();
 
             // Cells 1 to 6 of row 5 are replaced with cells spanning columns 1 to 7, so the note
             // text can run across the whole row.
             for (int i = 1; i < 7; i++)
             {
-                this.dgvPrintHeaderP.Rows[5].Cells[i] = new SpanTextCell();
+                // Removed and inserted, as Mono's cell indexer inserts instead of replacing.
+                this.dgvPrintHeaderP.Rows[5].Cells.RemoveAt(i);
+                this.dgvPrintHeaderP.Rows[5].Cells.Insert(i, new SpanTextCell());
                 
                 SpanTextCell spanCell = (SpanTextCell)this.dgvPrintHeaderP.Rows[5].Cells[i];
                 spanCell.SetFirstColumn(1);

@@ -7,7 +7,6 @@ using System.IO;
 using System.Windows.Forms;
 using TpvControls;
 using tpv;
-using ExcelApi;
 using System.IO.Ports;
 namespace Kalkulace
 {
@@ -73,7 +72,7 @@ namespace Kalkulace
                 for (int i = 2; i < tabControl1.TabCount; i++)
                 {
                    
-                    CalculationControl dgv = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("dgvPostup",true)) as CalculationControl;
+                    CalculationControl dgv = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("uc_Souradnice1",true)) as CalculationControl;
 
                     if (dgv.IsChanged())
                     {
@@ -183,7 +182,7 @@ namespace Kalkulace
                             MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            DataGridView dgv = ArrayHelpers.FirstElement(tabControl1.TabPages[selIndex].Controls.Find("dgvPostup", true)) as DataGridView;
+            DataGridView dgv = ArrayHelpers.FirstElement(tabControl1.TabPages[selIndex].Controls.Find("dgvPopis", true)) as DataGridView;
 
             // Renumbering needs at least one operation row to start from.
             if (dgv.Rows.Count == 0)
@@ -366,7 +365,7 @@ namespace Kalkulace
                     {
                         bool bExist = false;
                        
-                        foreach (DataGridViewRow row in oVyberList.dgvVyber.Rows)
+                        foreach (DataGridViewRow row in oVyberList.dataGridView1.Rows)
                         {
                             // An untouched checkbox cell holds null, which counts as not selected.
                             object value = row.Cells[0].Value;
@@ -380,9 +379,9 @@ namespace Kalkulace
                         }
                         if (bExist)
                         {
-                            // Tab 0 is exported from the calculation grid. Every other tab is
-                            // exported from its own dgvPostup grid and header fields.
-                            if (i == 0)     // calkulace
+                            // Tab 1 is exported from the totals grid. Every other tab is
+                            // exported from its own dgvPopis grid and header fields.
+                            if (i == 1)     // calkulace
                             {
                                 wb.Tables.Add(ExportujKalulaciDoODS());
                             }
@@ -448,7 +447,7 @@ namespace Kalkulace
         private DataTable ExportuPostupDoODS(int i)
         {
 
-            DataGridView dgv = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("dgvPostup", true)) as DataGridView;
+            DataGridView dgv = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("dgvPopis", true)) as DataGridView;
             DataTable dt = new DataTable();
 
            
@@ -465,16 +464,16 @@ namespace Kalkulace
             }
 
             //// hlavicka listu
-            TextBox tbzakazka = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("tbZajm_Zakazka", true)) as TextBox;
-            TextBox tbOznaceni = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("tbJmenoKalkul", true)) as TextBox;
-            TextBox tbkresba = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("tbCisloVykresu", true)) as TextBox;
-            TextBox tbciosloPoloz = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("tbCislPol", true)) as TextBox;
-            ComboBox cbTabMat = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("cbTabMaterial", true)) as ComboBox;
-            NumericUpDown nudPlocha = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("nUD_Plocha", true)) as NumericUpDown;
+            TextBox tbzakazka = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("txtNazevUziv", true)) as TextBox;
+            TextBox tbOznaceni = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("txtCas", true)) as TextBox;
+            TextBox tbkresba = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("txtPrirez", true)) as TextBox;
+            TextBox tbciosloPoloz = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("txtPozn", true)) as TextBox;
+            ComboBox cbTabMat = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("cboOperator", true)) as ComboBox;
+            NumericUpDown nudPlocha = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("nudVstupniCena", true)) as NumericUpDown;
 
-            TextBox tbMesto_h = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("tbZajm_Mesto", true)) as TextBox;
+            TextBox tbMesto_h = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("txtEfekt", true)) as TextBox;
 
-            DateTimePicker tbDatZad_h = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("dtpZP_DatumNab", true)) as DateTimePicker;
+            DateTimePicker tbDatZad_h = ArrayHelpers.FirstElement(tabControl1.TabPages[i].Controls.Find("dtpUkonceni", true)) as DateTimePicker;
 
 
             DataRow dr_row = dt.NewRow();

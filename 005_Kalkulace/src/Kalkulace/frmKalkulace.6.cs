@@ -66,7 +66,7 @@ namespace Kalkulace
             // are never reached from this query.
             ndt.SetQuery = @"SELECT valsano_Varianty.Id_Variant
                                 , valsano_Variant_id_Varkalkulace.Id_VarKalkul
-                                , valsano_VarKalkul.Ident, valsano_VarKalkul.Nazev 
+                                , valsano_VarKalkul.Ident, valsano_VarKalkul.Nazev, valsano_VarKalkul.Id_TypPrvku
                                 , valsano_VarKalk_prvky.Id_VarKalkPrv
                                 FROM valsano_Varianty INNER JOIN
                                              valsano_VarKalkul ON valsano_Varianty.Id_Variant = valsano_VarKalkul.Valsano_Varianty_I INNER JOIN
@@ -83,7 +83,7 @@ namespace Kalkulace
 						            Or (valsano_VarKalkul.Id_TypPrvku = 32) Or (valsano_VarKalkul.Id_TypPrvku = 33) Or (valsano_VarKalkul.Id_TypPrvku = 35) 
 						            Or (valsano_VarKalkul.Id_TypPrvku = 36) Or (valsano_VarKalkul.Id_TypPrvku = 37) Or (valsano_VarKalkul.Id_TypPrvku = 38) 
 						            Or (valsano_VarKalkul.Id_TypPrvku = 39) Or (valsano_VarKalkul.Id_TypPrvku = 40)) 
-                            ORDER By Id_Variant";
+                            ORDER By valsano_Varianty.Id_Variant";
             DataTable dt = ndt.ReturnDataTable();
             
             string IdVariant = string.Empty,
@@ -117,8 +117,8 @@ namespace Kalkulace
                         // why the tab is taken at index Count - 1 right after.
                         this.NovyPostup();
                         TabPage tp = this.tabControl1.TabPages[this.tabControl1.TabPages.Count - 1];
-                        TextBox tbx = (tp.Controls.Find("TextBox1", true).FirstOrDefault()) as TextBox;
-                        // FirstOrDefault returns null if the new tab has no "TextBox1"; the cast
+                        TextBox tbx = (tp.Controls.Find("txtNazevUziv", true).FirstOrDefault()) as TextBox;
+                        // FirstOrDefault returns null if the new tab has no "txtNazevUziv"; the cast
                         // result is used without a check, so that case throws.
                         tbx.Text = Cis_Pol;
                     }
@@ -128,9 +128,8 @@ namespace Kalkulace
                     {
                         //QH-10 všechny varianty pokud se na vstupu liší Id_Variant od předchozího řádku
                         IdVariant = dt.Rows[i]["Id_Variant"].ToString();
-                        // Id_TypPrvku is not among the SELECT columns, so this lookup depends on
-                        // the data table actually carrying that column; int.Parse throws on an
-                        // empty or non-numeric value and the whole load stops in the catch below.
+                        // int.Parse throws on an empty or non-numeric Id_TypPrvku and the whole
+                        // load stops in the catch below.
                         int id_Typ = int.Parse(dt.Rows[i]["Id_TypPrvku"].ToString());
                         TabPage tp = this.tabControl1.TabPages[this.tabControl1.TabPages.Count - 1];
                         // The sheet control is searched recursively because it may sit nested

@@ -167,6 +167,7 @@ namespace Kalkulace
                         if (VersionStatus != 2)
                         {
                             ConSave.SetQuery = "SELECT Count(Id) FROM Tab_Mod_Kalk WHERE id_module=@id_modul and id_typ=@id_typ;";
+                            ConSave.AddParameter("@id_modul", sModul);
                             ConSave.AddParameter("@id_typ", typeId);
                             int PocetZaznamu = ConSave.ReturnIntOneValue();
                             if (PocetZaznamu >= 5)
@@ -232,11 +233,11 @@ namespace Kalkulace
                     for (int cols = 0; cols < dgvCelkem2.Columns.Count; cols++)
                         for (int rows = 0; rows < dgvCelkem2.Rows.Count; rows++)
                         {
+                            ConSave.SetQuery = "INSERT INTO " + tabname + "(row,cols,value) VALUES(@row,@cols,@value);";
                             if (Ulozeni.Id != -1) { ConSave.AddParameter("@ItemId", Ulozeni.Id); }
                             ConSave.AddParameter("@row", rows);
                             ConSave.AddParameter("@cols", cols);
                             ConSave.AddParameter("@value", dgvCelkem2[cols, rows].FormattedValue.ToString());
-                            ConSave.SetQuery = "INSERT INTO " + tabname + "(row,cols,value) VALUES(@row,@cols,@value);";
                             ConSave.ExcecuteCommandTransaction();
                         }
 
@@ -250,6 +251,10 @@ namespace Kalkulace
                             ConSave.AddParameter("@ItemId", Ulozeni.Id);
                         }
                         ConSave.AddParameter("@ID", i - 1);
+                        ConSave.AddParameter("@id_module", sModul);
+                        ConSave.AddParameter("@id_Typ", typeId);
+                        ConSave.AddParameter("@stab", DBNull.Value);
+                        ConSave.AddParameter("@ValStab", DBNull.Value);
                         ConSave.AddParameter("@Nazev",tabControl1.TabPages[i].Text);
 
                         // Every operation tab must contain these named controls. If one is
@@ -292,6 +297,7 @@ namespace Kalkulace
                         {
                             string columns = string.Empty;
                             string values = string.Empty;
+                            string[] hodnoty = new string[dgv.Columns.Count - 3];
                             // The last three grid columns are not stored. Each remaining column k
                             // goes into column value(k+1).
                             for (int cols = 0; cols < dgv.Columns.Count - 3; cols++)
@@ -303,15 +309,11 @@ namespace Kalkulace
                                 // Each stored value has the form "ColumnName;value", for example
                                 // "Delka;25". This lets a value be matched to its grid column when
                                 // read back, whatever its position.
-                                if (tt != -1) { ConSave.AddParameter("@value" + (cols + 1).ToString(), dgv.Columns[cols].Name + ";" + tt.ToString()); }
-                                else { ConSave.AddParameter("@value" + (cols + 1).ToString(), dgv.Columns[cols].Name + ";" + dgv[cols, rows].FormattedValue.ToString()); }
+                                if (tt != -1) { hodnoty[cols] = dgv.Columns[cols].Name + ";" + tt.ToString(); }
+                                else { hodnoty[cols] = dgv.Columns[cols].Name + ";" + dgv[cols, rows].FormattedValue.ToString(); }
                                 columns = columns + "value" + (cols + 1).ToString() + ",";
                                 values = values + "@value" + (cols + 1).ToString() + ",";
                             }
-                            if (Ulozeni.Id != -1) { ConSave.AddParameter("@ItemId", Ulozeni.Id); }
-
-                            ConSave.AddParameter("@Rows", i - 1);
-
                             // Drops the trailing comma. If the grid has three columns or fewer,
                             // both strings are empty, Substring throws, and the transaction is
                             // rejected.
@@ -321,15 +323,21 @@ namespace Kalkulace
                             // The raw row is linked to the newest id in the totals table, so it
                             // must be inserted after the totals rows above.
                             ConSave.SetQuery = "Insert into Tab_Mod_Kalk_Raw (id,Tab," + columns + ") values ((select max(id) from " + tabname + "),@Rows," + values + ");";
+                            if (Ulozeni.Id != -1) { ConSave.AddParameter("@ItemId", Ulozeni.Id); }
+                            ConSave.AddParameter("@Rows", i - 1);
+                            for (int cols = 0; cols < hodnoty.Length; cols++) ConSave.AddParameter("@value" + (cols + 1).ToString(), hodnoty[cols]);
                             ConSave.ExcecuteCommandTransaction();
                         }
 
                     }
 
-                    if (Ulozeni.Id != -1) { ConSave.AddParameter("@ItemId", Ulozeni.Id); }
-                    // The rows returned here are read below as existing attachments. Column 0 is
-                    // compared with the document id and column 1 with the note.
                     ConSave.SetQuery = "Update Tab_Mod_Kalk SET polcount=(Select count(id) from " + tabname + " where id=@ItemId) WHERE id=@ItemId;";
+                    ConSave.AddParameter("@ItemId", Ulozeni.Id);
+                    ConSave.ExcecuteCommandTransaction();
+                    // The attachments stored with the record are read below. Column 0 is compared
+                    // with the document id and column 1 with the note.
+                    ConSave.SetQuery = "SELECT Id_Dok, Poznamka FROM Dokumenty WHERE Id_F = @ItemId";
+                    ConSave.AddParameter("@ItemId", Ulozeni.Id);
                     DataTable oData = ConSave.ReturnDataTableTransaction();
                     int cnt_nove = 0;
 
@@ -342,6 +350,7 @@ namespace Kalkulace
                         {
                             string tyd_oubory_IO_;
                             tyd_oubory_IO_ = uc_SouboryGrid1.dgvSoubory[uc_SouboryGrid1.col_Cesta_Dok.Index, i].FormattedValue.ToString();
+                            ConSave.SetQuery = "INSERT INTO " + tabname + "_Files(File,name,path,ext,velikost,upraven1,upraven2,Poznamka,PC_Jmeno,PC_Login,Login,datum) VALUES(@Soubor,@Nazev,@Cesta,@Pripona,@Velikost,@Upraven1,@Upraven2,@Poznamka,@PC_Jmeno,@PC_Login,@Login,@datum);";
                             ConSave.AddParameter("@Soubor", File.ReadAllBytes(tyd_oubory_IO_));
                             ConSave.AddParameter("@Nazev", uc_SouboryGrid1.dgvSoubory[uc_SouboryGrid1.col_Nazev_Dok.Index, i].FormattedValue.ToString());
                             ConSave.AddParameter("@Cesta", uc_SouboryGrid1.dgvSoubory[uc_SouboryGrid1.col_Cesta_Dok.Index, i].FormattedValue.ToString());
@@ -361,7 +370,6 @@ namespace Kalkulace
 
                                 ConSave.AddParameter("@ItemId", Ulozeni.Id);
                             }
-                            ConSave.SetQuery = "INSERT INTO " + tabname + "_Files(File,name,path,ext,velikost,upraven1,upraven2,Poznamka,PC_Jmeno,PC_Login,Login,datum) VALUES(@Soubor,@Nazev,@Cesta,@Pripona,@Velikost,@Upraven1,@Upraven2,@Poznamka,@PC_Jmeno,@PC_Login,@Login,@datum);";
                             ConSave.ExcecuteCommandTransaction();
                             cnt_nove = cnt_nove + 1;
                         }

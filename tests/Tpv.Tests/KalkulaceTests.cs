@@ -1,0 +1,205 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Kalkulace;
+using OfficeOpenXml;
+using tpv;
+using Xunit;
+
+namespace Tpv.Tests
+{
+    public class KalkulaceTests
+    {
+        public KalkulaceTests()
+        {
+            TestEnv.Init();
+            Sql("DELETE FROM Tab_Mod_Kalk");
+        }
+
+        private static DataTable Sql(string sql)
+        {
+            AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
+            ado.SetQuery = sql;
+            return ado.ReturnDataTable();
+        }
+
+        private static T Najdi<T>(Control c, string name) where T : class
+        {
+            return c.Controls.Find(name, true).FirstOrDefault() as T;
+        }
+
+        private static ToolStripMenuItem Polozka(ToolStripItemCollection items, string name)
+        {
+            return items.OfType<ToolStripMenuItem>().Select(i => i.Name == name ? i : Polozka(i.DropDownItems, name)).FirstOrDefault(i => i != null);
+        }
+
+        private static void Klik(Form f, string polozka)
+        {
+            Polozka(Najdi<MenuStrip>(f, "menuStrip1").Items, polozka).PerformClick();
+        }
+
+        /// <summary>Answers the modal windows that open, one step each (the step tells whether it handled the window).</summary>
+        private static Timer Odpovidej(params Func<Form, bool>[] kroky)
+        {
+            int k = 0;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (k < kroky.Length && f != null && kroky[k](f)) k++;
+            };
+            t.Start();
+            return t;
+        }
+
+        private static bool Zavri(Form f, DialogResult r)
+        {
+            f.DialogResult = r;
+            return true;
+        }
+
+        private static bool Uloz(Form f, string nazev)
+        {
+            if (!(f is frmSave s)) return false;
+            s.txtNazev.Text = nazev;
+            return Zavri(s, DialogResult.OK);
+        }
+
+        /// <summary>A new sheet with the given pieces and a row taken from a calculator's result.</summary>
+        private static CalculationControl List(frmKalkulace f, int kusy, int pocet, double tac, double tbc, double sazba)
+        {
+            Klik(f, "NovyPostuptoolStripMenuItem");
+            TabControl tabs = Najdi<TabControl>(f, "tabControl1");
+            CalculationControl uc = Najdi<CalculationControl>(tabs.TabPages[tabs.TabCount - 1], "uc_Souradnice1");
+            Najdi<NumericUpDown>(uc, "nudVstupniCena").Value = kusy;
+            frmBaseTABD calc = new frmBaseTABD { Text = "Obrábění", Sazba = sazba };
+            calc.dgvOperace.Tag = "Obrob2";
+            calc.dgvOperace.Rows.Add();
+            calc.numPocKusuVDavce.Value = pocet;
+            calc.lblVysledekTAC.SetValue(tac, "n3");
+            calc.lblVysledekTBC.SetValue(tbc, "n3");
+            uc.AddOperationRows(calc.dgvOperace.Rows[0], -1, false);
+            return uc;
+        }
+
+        private static frmKalkulace Sestava()
+        {
+            frmKalkulace f = new frmKalkulace();
+            f.Show();
+            List(f, 4, 10, 3, 12, 600);
+            List(f, 2, 5, 6, 0, 120);
+            return f;
+        }
+
+        private static string Celkem(frmKalkulace f, string radek, int sloupec)
+        {
+            DataGridView dgv = Najdi<DataGridView>(f, "dgvCelkem");
+            return dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Col_Jmeno"].Value == radek).Cells[sloupec].FormattedValue.ToString();
+        }
+
+        [Fact]
+        public void Workbook_of_two_sheets_gives_the_totals_and_survives_save_and_reopen()
+        {
+            frmKalkulace f = Sestava();
+            Klik(f, "VypocettoolStripMenuItem");
+            // (10 × 3 + 12) min at 600/h = 420 for 4 pieces; (5 × 6) min at 120/h = 60 for 2 pieces.
+            Assert.Equal(new[] { "420,000", "105,000", "60,000", "30,000", "480,000", "80,000" },
+                new[] { Celkem(f, "Součet", 5), Celkem(f, "Součet/ks", 5), Celkem(f, "Součet", 6), Celkem(f, "Součet/ks", 6), Celkem(f, "Součet", 3), Celkem(f, "Součet/ks", 3) });
+
+            string priloha = Path.Combine(TestEnv.Folder, "vykres.txt");
+            File.WriteAllText(priloha, "výkres");
+            Najdi<uc_SouboryGrid>(f, "uc_SouboryGrid1").dgvSoubory.Rows.Add(string.Empty, "vykres", ".txt", 6, "0,0 kB", priloha, "revize A");
+            using (Odpovidej(x => Uloz(x, "Sestava"), x => Zavri(x, DialogResult.OK)))
+                Klik(f, "toolStripMenuItemUlozit");
+            f.Dispose();
+
+            frmLoadFiltered lf = new frmLoadFiltered((int)Moduly.Id_Typ.Kalkulace);
+            lf.Show();
+            lf.dataGridView1.CurrentCell = lf.dataGridView1.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            frmKalkulace g = new frmKalkulace(lf);
+            g.Show();
+            Application.DoEvents();
+            TabControl tabs = Najdi<TabControl>(g, "tabControl1");
+            Assert.Equal(new[] { "Postup 1", "Postup 2" }, new[] { tabs.TabPages[2].Text, tabs.TabPages[3].Text });
+            DataGridView radky = Najdi<DataGridView>(tabs.TabPages[2], "dgvPopis");
+            Assert.Equal(new object[] { 1, 10.0, 420.0, 4m }, new object[] { radky.Rows.Count, radky["col_Pocet", 0].Value, radky["col_Cena", 0].Value, Najdi<NumericUpDown>(tabs.TabPages[2], "nudVstupniCena").Value });
+            Assert.Equal("80,000", Celkem(g, "Součet/ks", 3));
+            DataGridView soubory = Najdi<uc_SouboryGrid>(g, "uc_SouboryGrid1").dgvSoubory;
+            Assert.Equal(new object[] { 1, "vykres", "revize A" }, new object[] { soubory.Rows.Count, soubory["col_Nazev_Dok", 0].Value, soubory["col_Poznamka_Dok", 0].Value });
+            Klik(g, "VypocettoolStripMenuItem");
+            Assert.Equal("30,000", Celkem(g, "Součet/ks", 6));
+            // Saved again under its number: the record keeps one header, one row per sheet.
+            using (Odpovidej(x => Zavri(x, DialogResult.OK)))
+                Klik(g, "toolStripMenuItemUlozit");
+            Assert.Equal(new object[] { 1L, 2L, 42L }, new[] { "Kalkulace", "Kalkulace_Postup", "Kalkulace_Celkem" }.Select(v => Sql("SELECT COUNT(*) FROM " + v).Rows[0][0]));
+            g.Dispose();
+        }
+
+        [Fact]
+        public void Trial_saves_at_most_five_workbooks()
+        {
+            for (int i = 0; i < 4; i++)
+                Sql("INSERT INTO Tab_Mod_Kalk (id_module, id_typ, Nazev) VALUES ('Kalkulace', 10, 'k" + i + "')");
+            frmKalkulace f = Sestava();
+            Klik(f, "VypocettoolStripMenuItem");
+            using (Odpovidej(x => Uloz(x, "Pátá"), x => Zavri(x, DialogResult.OK), x => Uloz(x, "Šestá"), x => Zavri(x, DialogResult.OK)))
+            {
+                Klik(f, "toolStripMenuItemUlozit");
+                Klik(f, "toolStripMenuItemUlozitJako");
+            }
+            Assert.Equal(new[] { "k0", "k1", "k2", "k3", "Pátá" }, Sql("SELECT Nazev FROM Tab_Mod_Kalk ORDER BY id").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Rows_left_out_and_sheets_without_pieces_count_nothing()
+        {
+            frmKalkulace f = Sestava();
+            TabControl tabs = Najdi<TabControl>(f, "tabControl1");
+            DataGridView radky = Najdi<DataGridView>(tabs.TabPages[3], "dgvPopis");
+            radky["col_Vyber", 0].Value = false;
+            Najdi<NumericUpDown>(tabs.TabPages[2], "nudVstupniCena").Value = 0;
+            Klik(f, "VypocettoolStripMenuItem");
+            Assert.Equal(new[] { "0,000", "420,000", "0,000", "420,000", "210,000" },
+                new[] { Celkem(f, "Součet/ks", 5), Celkem(f, "Součet", 5), Celkem(f, "Součet", 6), Celkem(f, "Součet", 3), Celkem(f, "Součet/ks", 3) });
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Sheets_are_copied_and_renumbered()
+        {
+            frmKalkulace f = Sestava();
+            TabControl tabs = Najdi<TabControl>(f, "tabControl1");
+            tabs.SelectedIndex = 2;
+            Klik(f, "kopírovatPostupToolStripMenuItem1");
+            DataGridView kopie = Najdi<DataGridView>(tabs.TabPages[4], "dgvPopis");
+            Assert.Equal(new object[] { "Postup 1", 420.0 }, new object[] { tabs.TabPages[4].Text, kopie["col_Cena", 0].Value });
+            kopie.Rows.Add();
+            using (Odpovidej(x => x is StepDialog d && (d.fr.Value = 5) == 5 && Zavri(d, DialogResult.OK), x => Zavri(x, DialogResult.OK)))
+                Klik(f, "přečíslovatOperaceToolStripMenuItem");
+            Assert.Equal(new object[] { 5.0, 10.0 }, new[] { kopie["cislo_bodu_data", 0].Value, kopie["cislo_bodu_data", 1].Value });
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Xlsx_export_writes_the_totals_and_the_ticked_sheets()
+        {
+            frmKalkulace f = Sestava();
+            Klik(f, "VypocettoolStripMenuItem");
+            TabControl tabs = Najdi<TabControl>(f, "tabControl1");
+            ExportOptionsForm volby = new ExportOptionsForm(tabs);
+            volby.dataGridView1[0, 3].Value = false;
+            string soubor = Path.Combine(TestEnv.Folder, "kalkulace.xlsx");
+            new ExporToOXML { Nazev = "Kalkulace", Soubor = soubor }.ExportDoExceluKalkulaci(volby.dataGridView1, tabs, Najdi<DataGridView>(f, "dgvCelkem"), "CZK");
+            using (ExcelPackage p = new ExcelPackage(new FileInfo(soubor)))
+            {
+                Assert.Equal(new[] { tabs.TabPages[1].Text, "Postup 1" }, p.Workbook.Worksheets.Select(w => w.Name));
+                ExcelWorksheet list = p.Workbook.Worksheets["Postup 1"];
+                Assert.Equal(new object[] { "Cena", 420.0 }, new[] { list.Cells[3, 9].Value, list.Cells[4, 9].Value });
+            }
+            f.Dispose();
+        }
+    }
+}
