@@ -44,16 +44,6 @@ namespace DprVrtaku
     }
 }
 
-namespace Paleni
-{
-    public class frmVysekavac : Form
-    {
-        public frmVysekavac() { Tag = nameof(frmVysekavac); }
-
-        public frmVysekavac(tpv.frmLoadFiltered squery) : this() { }
-    }
-}
-
 namespace alderel
 {
     public class frmObrabeni : Form

@@ -24,6 +24,14 @@ namespace Paleni
         public frmPaleniE4(string xml) : this() { }
         public frmPaleniE4(frmLoadFiltered squery) : this() { }
     }
+
+    /// <summary>The punching machine (the costing calls it PunchingForm).</summary>
+    public class frmVysekavac : frmBaseTABD
+    {
+        public frmVysekavac() { Tag = nameof(frmVysekavac); }
+        public frmVysekavac(string xml) : this() { }
+        public frmVysekavac(frmLoadFiltered squery) : this() { }
+    }
 }
 
 namespace OhybTr
