@@ -1,3 +1,4 @@
+namespace Soustruzeni {
 /// <summary>
 ///   A strongly-typed resource class, for looking up localized strings, etc.
 /// </summary>
@@ -65,4 +66,5 @@ internal sealed class Resources2
         return GetResourceManager().GetString("Modul_Nazev_Exe", resourceCulture);
     }
     
+}
 }

@@ -6,6 +6,9 @@ using VypocetSvarovani;
 
 internal static class StartupLauncher
 {
+    [STAThread]
+    static void Main(string[] args) { RunApplication(args); }
+
     /// <summary>Hlavní vstupní bod aplikace.</summary>
     [STAThread]
     internal static void RunApplication(string[] args)

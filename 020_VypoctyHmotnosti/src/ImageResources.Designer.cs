@@ -1,3 +1,4 @@
+namespace VypoctyHmotnosti {
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 internal sealed class ImageResources
@@ -89,4 +90,5 @@ internal sealed class ImageResources
         object obj = GetResourceManager().GetObject("folder_open", resourceCulture);
         return ((global::System.Drawing.Bitmap)(obj));
     }
+}
 }

@@ -21,6 +21,9 @@ namespace Tolerance {
             fLoad = f;
         }
 
+        public frmMerProtokol() : this(null) {
+        }
+
         /// <summary>
         /// Inicializační funkce, vhodná pro přetížení (override).
         /// Standardně volaná z frmBase_Load().
@@ -274,13 +277,13 @@ namespace Tolerance {
                     txtPamet.InputTypeTolerance = MyTextBoxTol.TypTolerance.iso286;
                     txtPamet.Text = Regex.Replace(dgvOperace[col_Rozmer.Name, r].FormattedValue.ToString(), k.TolSeparatorAlt, k.TolSeparator);
 
+                    ado.SetQuery = "SELECT Horni_µm, Dolní_µm FROM ISO_Zaokrouhlovani_hodnot_tolerance_na_1µm " +
+                            "WHERE Nastaveni = 'iso286' " +
+                            "AND Funkce = @par_Funkce AND TolerancniStupen = @par_TolStupen AND RozmerMin<=@par_Cislo AND RozmerMax>@par_Cislo;";
                     ado.AddParameter("@par_TypTol", "ISO286");
                     ado.AddParameter("@par_Funkce", tpv.fce.ExtractString(txtPamet.TolerancniPole));
                     ado.AddParameter("@par_TolStupen", tpv.fce.ExtractDigic(txtPamet.TolerancniPole));
                     ado.AddParameterAsDouble("@par_Cislo", txtPamet.Cislo);
-                    ado.SetQuery = "SELECT Hodnota_µm FROM ISO_Zaokrouhlovani_hodnot_tolerance_na_1µm " +
-                            "WHERE Nastaveni = 'iso286' " +
-                            "AND Funkce = @par_Funkce AND TolerancniStupen = @par_TolStupen AND RozmerMin<=@par_Cislo AND RozmerMax>@par_Cislo;";
                     DataTable dt = ado.ReturnDataTable();
 
                     double HMR;
@@ -326,13 +329,13 @@ namespace Tolerance {
                     txtPamet.InputTypeTolerance = MyTextBoxTol.TypTolerance.iso286;
                     txtPamet.Text = Regex.Replace(dgvOperace[col_Rozmer.Name, r].FormattedValue.ToString(), k.TolSeparatorAlt, k.TolSeparator);
 
+                    ado.SetQuery = "SELECT Horni_µm, Dolní_µm FROM ISO_Zaokrouhlovani_hodnot_tolerance_na_1µm " +
+                            "WHERE Nastaveni = @par_TypTol " +
+                            "AND Funkce = @par_Funkce AND TolerancniStupen = @par_TolStupen AND RozmerMin<=@par_Cislo AND RozmerMax>@par_Cislo;";
                     ado.AddParameter("@par_TypTol", "DINEN2697");
                     ado.AddParameter("@par_Funkce", tpv.fce.ExtractString(txtPamet.TolerancniPole));
                     ado.AddParameter("@par_TolStupen", tpv.fce.ExtractDigic(txtPamet.TolerancniPole));
                     ado.AddParameterAsDouble("@par_Cislo", txtPamet.Cislo);
-                    ado.SetQuery = "SELECT Horni_µm, Dolní_µm FROM ISO_Zaokrouhlovani_hodnot_tolerance_na_1µm " +
-                            "WHERE Nastaveni = @par_TypTol " +
-                            "AND Funkce = @par_Funkce AND TolerancniStupen = @par_TolStupen AND RozmerMin<=@par_Cislo AND RozmerMax>@par_Cislo;";
                     DataTable dt = ado.ReturnDataTable();
 
                     double HMR;
@@ -838,6 +841,7 @@ namespace Tolerance {
                                         dgvOperace[col_RozmerBT.Name, rowIndex5].Value = r;
                                         dgvOperace[col_Poznamka.Name, rowIndex5].Value = string.Format("Text '{0}' pravděpodobně neobsahuje požadovaný rozměr.", r);
                                         dgvOperace.Rows[rowIndex5].ErrorText = string.Format("Text '{0}' pravděpodobně neobsahuje požadovaný rozměr.", r);
+                                        countFail++;
                                     }
                                 }
                             }

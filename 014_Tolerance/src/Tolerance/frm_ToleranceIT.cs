@@ -11,8 +11,8 @@ namespace Tolerance
 {
     public partial class frm_ToleranceIT : Form
     {
-        string[] IT;
-        double[] Konstanty;
+        string[] IT = { "IT5", "IT6", "IT7", "IT8", "IT9", "IT10", "IT11", "IT12", "IT13", "IT14", "IT15", "IT16", "IT17", "IT18" };
+        double[] Konstanty = { 7, 10, 16, 25, 40, 64, 100, 160, 250, 400, 640, 1000, 1600, 2500 };
         
         private string sModul = "Tolerance";
         double cislo = 0;
@@ -20,6 +20,11 @@ namespace Tolerance
         public frm_ToleranceIT()
         {
            InitializeComponent();
+        }
+
+        public frm_ToleranceIT(double cislo) : this()
+        {
+            this.cislo = cislo;
         }
               
         #region NONSERIL

@@ -880,7 +880,7 @@ namespace VypocetSvarovani
                 DataSet ds = a.ReturnDataSet();
 
                 DataTable dtMs = ds.Tables[0];
-                DataTable dtObvod = ds.Tables[1];
+                DataTable dtObvod = ds.Tables[0];
 
                 double sverovani = double.Parse(dtObvod.Rows[0][0].ToString()) * double.Parse(dgvOperace[col_Pocet.Index, r].FormattedValue.ToString()) * double.Parse(dgvOperace[col_PrPocBodu.Index, r].FormattedValue.ToString());
                 double ujistovani = double.Parse(dtMs.Rows[0]["UpSvKoef"].ToString()) * double.Parse(dgvOperace[col_PocUpinek.Index, r].FormattedValue.ToString());
@@ -960,6 +960,10 @@ namespace VypocetSvarovani
                     kkk = kratky;
                 }
                 double sv = 1;
+                if (bool.Parse(dgvOperace[col_Svisly.Index, r].FormattedValue.ToString()))
+                {
+                    sv = svisly;
+                }
                 double poh = 1;
                 if (bool.Parse(dgvOperace[col_Polohovadlo.Name, r].FormattedValue.ToString()))
                 {

@@ -303,10 +303,11 @@ namespace VypocetSvarovani
             {
                 chkkr = (double)kratky;
             }
-            // chks always stays 1 and no cell is read for it, so the svisly coefficient never
-            // enters TA.
             double chks = 1;
-            
+            if (bool.Parse(dgvOperace[col_Svisly.Name, r].FormattedValue.ToString()))
+            {
+                chks = (double)svisly;
+            }
             double chkpol = 1;
             if (bool.Parse(dgvOperace[col_Polohovadlo.Name, r].FormattedValue.ToString()))
             {
@@ -341,7 +342,7 @@ namespace VypocetSvarovani
             // TA is the length times the time per unit from the position query, times every factor
             // that was switched on, divided by cas. For example, 100 mm × 0.02 × 1.2 for preheat,
             // with all other factors at 1, gives 2.4.
-            double val = d * double.Parse(dt.Rows[0]["SvarovaciDobaNaCM"].ToString()) * dplochy * chkkr * chks * chkpol * kplochy * kr / cas;
+            double val = d * double.Parse(dt.Rows[0]["SvarovaciDobaNaCM"].ToString()) * dplochy * chkkr * chks * chkpol * kr / cas;
 
 
             dgvOperace[col_TAC.Index, r].Value = val;

@@ -22,7 +22,7 @@ namespace VypoctyHmotnosti
                 double t = double.Parse(txtPlechyTloustka.Text);
                 double sirka = double.Parse(txtPlechySirka.Text);
                 decimal pocetKus = numPocKs.Value;
-                double cenaZakladniMat = Convert.ToDouble(pocetKus.ToString("c0"));
+                double cenaZakladniMat = Convert.ToDouble(pocetKus.ToString("0"));
                 double rychlostBrousenia = 0;
 
                 //cas brouseni               
@@ -99,8 +99,8 @@ namespace VypoctyHmotnosti
                 ado = new AdoSQLite();
                 ado.SetQuery = "select Hodnota_hodSazbaEUR from VymeryFormaty where IDVymeryFormaty=@f";
                 ado.AddParameter("@f", cboFormat.SelectedValue);
-                // The "hourly rate" column is used as the number of decimals in the "c" format of
-                // every result. A value of "2" gives "{0:c2}".
+                // The "hourly rate" column is used as the number of decimals in the "F" format of
+                // every result. A value of "2" gives "{0:F2}".
                 string zaokrouhleni = ado.ReturnOneValue();
 
                 ado = new AdoSQLite();
@@ -142,8 +142,8 @@ namespace VypoctyHmotnosti
                     // Each hole adds one torch preparation plus its circumference (diameter / 1000
                     // × π) times the rate. The circumference part is also multiplied by the number
                     // of torches.
-                    rychlostOtvory = cenaHodPripravaHoraku * Convert.ToDouble(numPocetOtvoru.Value.ToString("c0"));
-                    rychlostOtvory = rychlostOtvory + (double.Parse(txtPrumer.Text) / 1000 * Math.PI * cenaMinuta) * Convert.ToDouble(numPocetOtvoru.Value.ToString("c0")) * pocetHoraku;
+                    rychlostOtvory = cenaHodPripravaHoraku * Convert.ToDouble(numPocetOtvoru.Value.ToString("0"));
+                    rychlostOtvory = rychlostOtvory + (double.Parse(txtPrumer.Text) / 1000 * Math.PI * cenaMinuta) * Convert.ToDouble(numPocetOtvoru.Value.ToString("0")) * pocetHoraku;
                 }
 
                 t /= 100;
@@ -177,13 +177,13 @@ namespace VypoctyHmotnosti
                     // inner area.
                     if (l == 0)
                     {
-                        txtPlechyHmotnost.Text = string.Format("{0:c" + zaokrouhleni + "}", Math.PI * Math.Pow((sirka + odmerovaniSF) / 2, 2) * t * hustota * cenaZakladniMat);
+                        txtPlechyHmotnost.Text = string.Format("{0:F" + zaokrouhleni + "}", Math.PI * Math.Pow((sirka + odmerovaniSF) / 2, 2) * t * hustota * cenaZakladniMat);
                         double plocha = (vnejsiPlocha1 * 2 + vnejsiPlocha2) * cenaZakladniMat;
-                        txtPlechyNatPlocha.Text = string.Format("{0:c" + zaokrouhleni + "}", plocha);
-                        txtPlechyCasPaleni.Text = string.Format("{0:c" + zaokrouhleni + "}", (delkaOrys * rychlostPal / 10 * pocetHoraku + cenaHodPripravaHoraku + rychlostOtvory)*cenaZakladniMat);
-                        txtPlechyCasTryskani.Text = string.Format("{0:c" + zaokrouhleni + "}", plocha * rychlostTryskani);
-                        txtPlechyCasBrouseni.Text = string.Format("{0:c" + zaokrouhleni + "}", delkaOrys * rychlostBrousenia / 10*cenaZakladniMat);
-                        s = "Mezikruží, počet kusů: " + numPocKs.Value.ToString("c0") + ", tloušťka: " + t * 100 + ", vnější průměr: " + sirka * 100 + ", vnitřní průměr: " + l * 100 + ", ";
+                        txtPlechyNatPlocha.Text = string.Format("{0:F" + zaokrouhleni + "}", plocha);
+                        txtPlechyCasPaleni.Text = string.Format("{0:F" + zaokrouhleni + "}", (delkaOrys * rychlostPal / 10 * pocetHoraku + cenaHodPripravaHoraku + rychlostOtvory)*cenaZakladniMat);
+                        txtPlechyCasTryskani.Text = string.Format("{0:F" + zaokrouhleni + "}", plocha * rychlostTryskani);
+                        txtPlechyCasBrouseni.Text = string.Format("{0:F" + zaokrouhleni + "}", delkaOrys * rychlostBrousenia / 10*cenaZakladniMat);
+                        s = "Mezikruží, počet kusů: " + numPocKs.Value.ToString("0") + ", tloušťka: " + t * 100 + ", vnější průměr: " + sirka * 100 + ", vnitřní průměr: " + l * 100 + ", ";
                     }
                     else
                     {
@@ -202,17 +202,17 @@ namespace VypoctyHmotnosti
 
                         // The burn-through allowance enlarges the outer diameter and shrinks the
                         // inner one, so both cuts get extra material.
-                        txtPlechyHmotnost.Text = string.Format("{0:c" + zaokrouhleni + "}", (Math.PI * Math.Pow((sirka + odmerovaniSF) / 2, 2) * t * hustota - Math.PI * Math.Pow((l - odmerovaniSF) / 2, 2) * t * hustota) * cenaZakladniMat);
+                        txtPlechyHmotnost.Text = string.Format("{0:F" + zaokrouhleni + "}", (Math.PI * Math.Pow((sirka + odmerovaniSF) / 2, 2) * t * hustota - Math.PI * Math.Pow((l - odmerovaniSF) / 2, 2) * t * hustota) * cenaZakladniMat);
                         double plocha = ((vnejsiPlocha1 - vnitrniPlocha1) * 2 + vnejsiPlocha2 + vnitrniPlocha2) * cenaZakladniMat;
-                        txtPlechyNatPlocha.Text = string.Format("{0:c" + zaokrouhleni + "}", plocha);
-                        txtPlechyCasPaleni.Text = string.Format("{0:c" + zaokrouhleni + "}", ((delkaOrys + delkaVnitrek) * rychlostPal / 10 * pocetHoraku + cenaHodPripravaHoraku + rychlostOtvory) * cenaZakladniMat);
+                        txtPlechyNatPlocha.Text = string.Format("{0:F" + zaokrouhleni + "}", plocha);
+                        txtPlechyCasPaleni.Text = string.Format("{0:F" + zaokrouhleni + "}", ((delkaOrys + delkaVnitrek) * rychlostPal / 10 * pocetHoraku + cenaHodPripravaHoraku + rychlostOtvory) * cenaZakladniMat);
                         // This overwrites the burning time set on the previous line. Only the
                         // version using casPalPropal, with its separate inner rate, reaches the
                         // display and the database.
-                        txtPlechyCasPaleni.Text = string.Format("{0:c" + zaokrouhleni + "}", (casPalPropal * pocetHoraku + cenaHodPripravaHoraku + rychlostOtvory) * cenaZakladniMat);
-                        txtPlechyCasTryskani.Text = string.Format("{0:c" + zaokrouhleni + "}", plocha * rychlostTryskani);
-                        txtPlechyCasBrouseni.Text = string.Format("{0:c" + zaokrouhleni + "}", (delkaOrys + delkaVnitrek) * rychlostBrousenia / 10*cenaZakladniMat);
-                        s = "Mezikruží prop., počet kusů: " + numPocKs.Value.ToString("c0") + ", tloušťka: " + t * 100 + ", vnější průměr: " + sirka * 100 + ", vnitřní průměr: " + l * 100 + ", ";
+                        txtPlechyCasPaleni.Text = string.Format("{0:F" + zaokrouhleni + "}", (casPalPropal * pocetHoraku + cenaHodPripravaHoraku + rychlostOtvory) * cenaZakladniMat);
+                        txtPlechyCasTryskani.Text = string.Format("{0:F" + zaokrouhleni + "}", plocha * rychlostTryskani);
+                        txtPlechyCasBrouseni.Text = string.Format("{0:F" + zaokrouhleni + "}", (delkaOrys + delkaVnitrek) * rychlostBrousenia / 10*cenaZakladniMat);
+                        s = "Mezikruží prop., počet kusů: " + numPocKs.Value.ToString("0") + ", tloušťka: " + t * 100 + ", vnější průměr: " + sirka * 100 + ", vnitřní průměr: " + l * 100 + ", ";
                     }
                 }
                 else
@@ -221,20 +221,20 @@ namespace VypoctyHmotnosti
                     // torch-preparation time.
                     if (!dovoleno)
                         cenaHodPripravaHoraku = 0;
-                    txtPlechyHmotnost.Text = string.Format("{0:c" + zaokrouhleni + "}", t * (sirka + odmerovaniSF) * (l + odmerovaniSF) * hustota * cenaZakladniMat);
-                    txtPlechyNatPlocha.Text = string.Format("{0:c" + zaokrouhleni + "}", (2 * (t * sirka + sirka * l + t * l)) / 100 * cenaZakladniMat);
-                    txtPlechyCasPaleni.Text = string.Format("{0:c" + zaokrouhleni + "}", ((sirka + l) * 2 / 10 * rychlostPal * pocetHoraku + rychlostOtvory + cenaHodPripravaHoraku) * cenaZakladniMat);
+                    txtPlechyHmotnost.Text = string.Format("{0:F" + zaokrouhleni + "}", t * (sirka + odmerovaniSF) * (l + odmerovaniSF) * hustota * cenaZakladniMat);
+                    txtPlechyNatPlocha.Text = string.Format("{0:F" + zaokrouhleni + "}", (2 * (t * sirka + sirka * l + t * l)) / 100 * cenaZakladniMat);
+                    txtPlechyCasPaleni.Text = string.Format("{0:F" + zaokrouhleni + "}", ((sirka + l) * 2 / 10 * rychlostPal * pocetHoraku + rychlostOtvory + cenaHodPripravaHoraku) * cenaZakladniMat);
                     // Blasting time is based on the already formatted and rounded surface area
                     // parsed back from the text box, so the result depends on the rounding digits.
-                    txtPlechyCasTryskani.Text = string.Format("{0:c" + zaokrouhleni + "}", double.Parse(txtPlechyNatPlocha.Text) * rychlostTryskani);
-                    txtPlechyCasBrouseni.Text = string.Format("{0:c" + zaokrouhleni + "}", rychlostBrousenia * (sirka + l) * 2 / 10*cenaZakladniMat);
-                    s = "Plech, počet kusů: " + numPocKs.Value.ToString("c0") + ", tloušťka: " + t * 100 + ", šířka: " + sirka * 100 + ", délka: " + l * 100 + ", ";
+                    txtPlechyCasTryskani.Text = string.Format("{0:F" + zaokrouhleni + "}", double.Parse(txtPlechyNatPlocha.Text) * rychlostTryskani);
+                    txtPlechyCasBrouseni.Text = string.Format("{0:F" + zaokrouhleni + "}", rychlostBrousenia * (sirka + l) * 2 / 10*cenaZakladniMat);
+                    s = "Plech, počet kusů: " + numPocKs.Value.ToString("0") + ", tloušťka: " + t * 100 + ", šířka: " + sirka * 100 + ", délka: " + l * 100 + ", ";
 
                 }
                 s = s + "Počet horáků: " + cboPocHoraku.Text + ", ";
                 if (chkPalitOtvory.Checked)
                 {
-                    s = s + "Počet otvorů: " + numPocetOtvoru.Value.ToString("c0") + ", průměr: " + txtPrumer.Text + ", ";
+                    s = s + "Počet otvorů: " + numPocetOtvoru.Value.ToString("0") + ", průměr: " + txtPrumer.Text + ", ";
                 }
                 s += "hustota " + hustota + ", ";
                 s = s + "obraba: " + cboTryskani.Text + " a ";
@@ -263,6 +263,7 @@ namespace VypoctyHmotnosti
             int tabIndex = tabControl1.SelectedIndex;
             AdoSQLite ado = new AdoSQLite();
             ado.SetConnStringToSaveDb();
+            ado.SetQuery = "Insert into SaveCalc(TabVypCis,Vysledek,Hmotnost,NatPlocha,CPalKt,CTryskKt,CBrouKt,DatPoc,PCName,UserName,UserIn)   Values (@VT,@Vysl,@Hmot,@NatPl,@CPal,@CTry,@CBr,@DatP,@PC,@UName,@UInt)";
             ado.AddParameter("@VT", tabIndex);
             try
             {
@@ -321,7 +322,6 @@ namespace VypoctyHmotnosti
                 ado.AddParameter("@PC", System.Environment.MachineName);
                 ado.AddParameter("@UName", System.Environment.UserName);
                 ado.AddParameter("@UInt", App.LogonName);
-                ado.SetQuery = "Insert into SaveCalc(TabVypCis,Vysledek,Hmotnost,NatPlocha,CPalKt,CTryskKt,CBrouKt,DatPoc,PCName,UserName,UserIn)   Values (@VT,@Vysl,@Hmot,@NatPl,@CPal,@CTry,@CBr,@DatP,@PC,@UName,@UInt)";
                 ado.ExecuteCommand();
             }
             catch (Exception ex)
@@ -375,7 +375,7 @@ namespace VypoctyHmotnosti
                     Directory.CreateDirectory(xmlFile);
                 xml.Path = xmlFile;
             }
-            xml.WriteValue(key + numPocKs.Name, numPocKs.Value.ToString("c0"));
+            xml.WriteValue(key + numPocKs.Name, numPocKs.Value.ToString("0"));
             xml.WriteValue(key + cboHustota.Name, cboHustota.SelectedValue.ToString());
             xml.WriteValue(key + cboTryskani.Name, cboTryskani.SelectedValue.ToString());
             // The format is stored by index rather than by value, so it only restores correctly if

@@ -210,9 +210,9 @@ namespace VypoctyHmotnosti
                         iRozmer2 = double.Parse(txtProfOstR2.Text) / 100;
                         iRozmer3 = double.Parse(txtProfOstR3.Text) / 100;
 
-                        // Wall R2 not smaller than diameter R1 stops here, before anything is
+                        // A wall of half the diameter R1 or more stops here, before anything is
                         // shown or saved.
-                        if (iRozmer2 >= rozmer1)
+                        if (iRozmer2 * 2 >= rozmer1)
                         {
                             MessageBox.Show("Tloušťka profilu nemůže být stejná nebo větší jako délka strany profilu.",
                                 "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);

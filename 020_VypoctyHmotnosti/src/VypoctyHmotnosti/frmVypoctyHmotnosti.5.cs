@@ -4,7 +4,6 @@ namespace VypoctyHmotnosti {
     using System.Drawing;
     using System.Windows.Forms;
     using Microsoft.Win32;
-    using TpvObjekty;
     using System.Drawing.Printing;
     using TpvControls;
 
