@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
+namespace alderel;
 
 /// <summary>
 /// Answers resource requests the runtime cannot satisfy by loading an assembly listed against that

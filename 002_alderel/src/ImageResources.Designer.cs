@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+namespace alderel;
 
 /// <summary>
 ///   A strongly-typed resource class, for looking up localized strings, etc.

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+namespace alderel;
 
 
 
@@ -409,15 +410,16 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 
             tpv.AdoSQLite db = new tpv.AdoSQLite();
 
-            string s = "INSERT INTO templates (templates_Name, templates_XML, templates_OnlyComboBoxes, templates_SetDefault, templates_ModelType, templates_Created, templates_Host, templates_User, templates_LogonUser) VALUES (@templates_Name, @templates_XML, @templates_OnlyComboBoxes, @templates_SetDefault, @templates_ModelType, @templates_Created, @templates_Host, @templates_User, @templates_LogonUser);";
+            string s = "INSERT INTO Sablony (name, Data, id_Typ, ModifiedBy, ModifiedDesktop, ModifiedLogonName, Modified_EntryPoint_ApLogonName) VALUES (@templates_Name, @templates_XML, @templates_ModelType, @templates_Created, @templates_Host, @templates_User, @templates_LogonUser);";
 
             if (f.chkSetDefault.Checked)
             {
-                s += "UPDATE templates SET templates_SetDefault=0 WHERE templates_ModelType=@templates_ModelType AND id<>last_insert_rowid();";
+                s += "UPDATE Sablony SET poradi = poradi + 1 WHERE id_Typ=@templates_ModelType AND id<>last_insert_rowid();";
             }
 
             s += "SELECT last_insert_rowid()";
 
+            db.SetQuery = s;
             db.AddParameter("@templates_Name", f.txtNazev.Text);
             db.AddParameterAsBoolean("@templates_OnlyComboBoxes", f.chkOnlyCombo.Checked.ToString());
             db.AddParameterAsBoolean("@templates_SetDefault", f.chkSetDefault.Checked.ToString());
@@ -428,11 +430,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form
             db.AddParameter("@templates_User", Environment.UserName);
             db.AddParameter("@templates_LogonUser", tpv.App.LogonName);
 
-            db.SetQuery = s;
             db.ExecuteCommand();
 
             db = new tpv.AdoSQLite();
-            db.SetQuery = "SELECT Count(id) FROM templates";
+            db.SetQuery = "SELECT Count(id) FROM Sablony";
             int pocet = db.ReturnIntOneValue();
 
             Flag01 = true;

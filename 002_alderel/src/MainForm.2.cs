@@ -11,6 +11,7 @@ using DgvFilterPopup;
 using Tolerance;
 
 using NCalc;
+namespace alderel;
 
 
 public sealed partial class MainForm : System.Windows.Forms.Form

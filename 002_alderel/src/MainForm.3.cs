@@ -7,6 +7,7 @@ using Obrobitelnost;
 using Tolerance;
 using DgvFilterPopup;
 using tpv;
+namespace alderel;
 
 public sealed partial class MainForm : Form
 {

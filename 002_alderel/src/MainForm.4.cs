@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using tpv;
 using TpvControls;
+namespace alderel;
 
 public sealed partial class MainForm : Form
 {

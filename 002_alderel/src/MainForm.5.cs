@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using TpvControls;
 using tpv;
 using System.Windows;
+namespace alderel;
 
 public sealed partial class MainForm : Form
 {

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+namespace alderel;
 
 public sealed partial class MainForm : Form {
     public void SetCaption(string a) {

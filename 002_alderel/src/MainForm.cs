@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TpvControls;
+namespace alderel;
 
 public sealed partial class MainForm:Form {
         #region designer

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DgvFilterPopup;
 using tpv;
+namespace alderel;
 
 public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 {
@@ -19,6 +20,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 	DataGridViewTextBoxColumn crPoznamkaColumn;
 	System.ComponentModel.IContainer components;
 	int rada;
+	DataGridViewCellStyle tt;
 	public ModuleRowsForm(int rada)
 	{
 		InitializeComponent();

@@ -1,3 +1,4 @@
+namespace alderel;
 public sealed class NumericRangePanel : System.Windows.Forms.UserControl
 {
     private System.ComponentModel.IContainer components;

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TpvControls;
 using tpv;
+namespace alderel;
 
 /// <summary>
 /// Modal dialog for choosing one drilling operation of a product. A double-click closes it with OK
@@ -478,7 +479,7 @@ public sealed class RecordPickerForm : System.Windows.Forms.Form
 	private void LoadGrid()
 	{
 		AdoSQLite adoSQLite = new AdoSQLite();
-		adoSQLite.SetQuery = "SELECT OH_OpVrtaniTab.IDOH_OperaceVrtaniTab, OH_OperaceVrtaniTab.IDOH_OperaceVrtani, OH_OperaceVrtaniTab.Poradi, OH_NVrtaniTab.Nazev SZNazev, OH_OperaceVrtaniTab.D1_Nast SNOpVrt_D1_Nast, OH_OperaceVrtaniTab.D1_Vc SNOpVrt_D1_Vc, OH_OperaceVrtaniTab.D2_Nast SNOpVrt_D2_Nast, OH_OperaceVrtaniTab.D2_Vc SNOpVrt_D2_Vc FROM OH_OperaceVrtaniTab INNER JOIN OH_NVrtaniTab ON OH_OperaceVrtaniTab.IDOH_NVrtaniTab=OH_NVrtaniTab.IDOH_NVrtaniTab WHERE OH_OperaceVrtaniTab.IDOH_OperaceVrtani=@ID_OperaceVrtani ORDER BY OH_OperaceVrtaniTab.Poradi";
+		adoSQLite.SetQuery = "SELECT OH_OperaceVrtaniTab.IDOH_OperaceVrtaniTab, OH_OperaceVrtaniTab.IDOH_OperaceVrtani, OH_OperaceVrtaniTab.Poradi, OH_NVrtaniTab.Nazev SZNazev, OH_OperaceVrtaniTab.D1_Nast SNOpVrt_D1_Nast, OH_OperaceVrtaniTab.D1_Vc SNOpVrt_D1_Vc, OH_OperaceVrtaniTab.D2_Nast SNOpVrt_D2_Nast, OH_OperaceVrtaniTab.D2_Vc SNOpVrt_D2_Vc FROM OH_OperaceVrtaniTab INNER JOIN OH_NVrtaniTab ON OH_OperaceVrtaniTab.IDOH_NVrtaniTab=OH_NVrtaniTab.IDOH_NVrtaniTab WHERE OH_OperaceVrtaniTab.IDOH_OperaceVrtani=@ID_OperaceVrtani ORDER BY OH_OperaceVrtaniTab.Poradi";
 		adoSQLite.AddParameter("ID_OperaceVrtani", this.ItemComboBox.SelectedValue);
 		this.ItemsGrid.DataSource = adoSQLite.ReturnDataTable();
 	}

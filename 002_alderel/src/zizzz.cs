@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using tpv;
 using TpvControls;
 using DgvFilterPopup;
+namespace alderel;
 
 /// <summary>
 /// Panel s daty (zakázky, díly, položky...)

@@ -23,6 +23,12 @@ namespace tpv
 
         public AdoSQLite() { }
 
+        /// <summary>Named queries: drsnostPor1 is the roughness comparison table of frmDrsnostPorov.</summary>
+        public static class AdoData
+        {
+            public const string drsnostPor1 = "SELECT raum, Rz, N, Ry, Din, Rauin, RMS, Surface, Rt FROM drsnostPor ORDER BY Id";
+        }
+
         public void SetConnStringToSaveDb()
         {
             sPath = fce.dbPath(fce.dbSaveName());

@@ -10,6 +10,8 @@ namespace tpv
     {
         public ErrToLog(Exception ex) : this(ex, string.Empty, false, string.Empty) { }
 
+        public ErrToLog(Exception ex, bool show) : this(ex, string.Empty, show, string.Empty) { }
+
         public ErrToLog(Exception ex, bool show, string caption) : this(ex, string.Empty, show, caption) { }
 
         public ErrToLog(Exception ex, bool show, string form, string caption) : this(ex, form, show, caption) { }

@@ -151,7 +151,8 @@ namespace tpv
             VypHmotnosti = 1L << 42,
             VypKalk = 1L << 43,
             VypocetSvarovani = 1L << 44,
-            ovk_g = 1L << 45
+            ovk_g = 1L << 45,
+            Frézování = 1L << 46
         }
     }
 }

@@ -31,17 +31,18 @@ namespace alderel
             if (ModuleType == 13 || ModuleType == 40 || ModuleType == 39)
             {
                 // The union lists this module's own machinability rows (rnd 1) ahead of the shared
-                // module 11 rows (rnd 2), each group sorted by kod. The three statements fill
+                // module 11 rows (rnd 2), each group sorted by its text (kod first). The three statements fill
                 // Tables[0], [1] and [2] in that order.
                 ado.SetQuery = @"select 1 as rnd, ido,kod || ' ' || popis as Obrobitelnost from obrobitelnost where id_modul=@id_modul 
                           union 
                           select 2 as rnd, ido,kod || ' ' || popis as Obrobitelnost from obrobitelnost where id_modul=11
-                          order by rnd,kod;
+                          order by rnd,Obrobitelnost;
                           select ido,mrp,axbdkod || ' ' || nazev as Hmotnost from hmotnost_dle_axbd hm
                           left join axbdmaterialbezpo_ ab on hm.axbdgrode=ab.axbdkod
                           order by kod;
                           select id_stroje,nazev as Stroj,Kc from stroje where id_typ_stroje = @id_typ and platnost=1  order by poradi;";
                 ado.AddParameter("@id_modul", k.id_Typ);
+                ado.AddParameter("@id_typ", k.id_Typ);
                 DataSet ds = ado.ReturnDataSet();
                 DataTable dt = ds.Tables[0];
 
@@ -78,10 +79,11 @@ namespace alderel
             }
             else
             {
-                ado.SetQuery = "SELECT ido,kod || \' \' || popis as Obrobitelnost FROM obrobitelnost WHERE id_MODUL=@id_MODUL order by kod;"
+                ado.SetQuery = "SELECT ido,kod || \' \' || popis as Obrobitelnost FROM obrobitelnost WHERE id_MODUL=@id_modul order by kod;"
                                 + "SELECT ido,mrp,axbdkod || ' ' || nazev as Hmotnost FROM hmotnost_dle_axbd hm LEFT JOIN axbdmaterialbezpo_ ab on hm.axbdgrode=ab.axbdkod  order by kod; "
                                 + "SELECT id_stroje,nazev as Stroj,Kc FROM stroje WHERE id_typ_stroje = @id_typ and platnost=1 order by poradi;";
                 ado.AddParameter("@id_modul", k.id_Typ);
+                ado.AddParameter("@id_typ", k.id_Typ);
                 DataSet ds = ado.ReturnDataSet();
 
                 DataTable dt = ds.Tables[0];
@@ -350,9 +352,9 @@ namespace alderel
             double soucetTbStrNasAT = 0;
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
             {
-                // Rows whose col_id_prevodovka equals glb.AT are left out of the set-up sum, and
-                // non-numeric TBC cells are skipped.
-                if (dgvOperace.Rows[i].Cells["col_id_prevodovka"].FormattedValue.ToString() != glb.AT)
+                // Rows left out of the calculation are left out of the set-up sum, and non-numeric
+                // TBC cells are skipped.
+                if (Zahrnout(dgvOperace.Rows[i]))
                 {
                     var value = dgvOperace.Rows[i].Cells[col_TBC.Index].FormattedValue.ToString();
                     if (fce.IsDouble(value))
@@ -384,9 +386,9 @@ namespace alderel
             // Example: tb 2, Kc 500 and a row sum of 300 give TBC 1300 Kč. With TAC 40 and a batch
             // of 10, TD is 40·10 + 1300 = 1700 Kč and the per-piece value is 40 + 1300/10 = 170
             // Kč.
-            lblVysledekTBC.Text = String.Format("{0" + sFormat + "} Kč", ((tb * k.Kc) + soucetTbStrNasAT));
-            lblVysledekTD.Text = String.Format("{0" + sFormat + "} Kč", (TAC * double.Parse(numPocKusuVDavce.Value.ToString()) + ((tb * k.Kc) + soucetTbStrNasAT)));
-            lblVysledekTD_kus.Text = String.Format("{0" + sFormat + "} Kč", (TAC + (((tb * k.Kc)) + soucetTbStrNasAT) / double.Parse(numPocKusuVDavce.Value.ToString())));
+            lblVysledekTBC.Text = String.Format("{0:" + sFormat + "} Kč", ((tb * k.Kc) + soucetTbStrNasAT));
+            lblVysledekTD.Text = String.Format("{0:" + sFormat + "} Kč", (TAC * double.Parse(numPocKusuVDavce.Value.ToString()) + ((tb * k.Kc) + soucetTbStrNasAT)));
+            lblVysledekTD_kus.Text = String.Format("{0:" + sFormat + "} Kč", (TAC + (((tb * k.Kc)) + soucetTbStrNasAT) / double.Parse(numPocKusuVDavce.Value.ToString())));
 
             VypoctiCenu();
             bZmena = true;

@@ -156,7 +156,7 @@ namespace alderel
           dgvOperace[col_R1.Index, iakt].Value = frm.TextBox158.Text;
           dgvOperace[col_R2.Index, iakt].Value = frm.TextBox157.Text;
           dgvOperace[col_R3.Index, iakt].Value = frm.TextBox159.Text;
-          dgvOperace[col_Poznamka.Index, iakt].Value = frm.all.Text;
+          dgvOperace[col_Poznamka.Index, iakt].Value = frm.ThirdNoteTextBox.Text;
           // TextBox158 always appears in the summary. Whether TextBox157 and TextBox159 are empty
           // selects one of four formats.
           if( frm.TextBox157.Text.Length != 0 )
@@ -207,7 +207,7 @@ namespace alderel
           dgvOperace[col_Drsnost.Index, iakt].Value = frm.ComboBox44.Text;
           dgvOperace[col_DveHladici.Index, iakt].Value = frm.CheckBox11.Checked.ToString();
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163180), frm.TextBox108.Text, frm.TextBox107.Text, frm.TextBox106.Text, frm.ComboBox44.Text);
-          dgvOperace[col_Poznamka.Index,iakt].Value = frm.abs.Text;
+          dgvOperace[col_Poznamka.Index,iakt].Value = frm.SecondNoteTextBox.Text;
           if(frm.ComboBox43.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
           {
             dgvOperace[col_Vc.Index, iakt].Value = frm.Group3SelectedValue.Text == string.Empty ? frm.Group3FirstValue.Text : frm.Group3FirstValue.Text + StringTable.GetText(538161499) + frm.Group3SelectedValue.Text;

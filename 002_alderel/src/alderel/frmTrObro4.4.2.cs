@@ -50,9 +50,10 @@ namespace alderel
                 if (sR1 == String.Empty) sR1 = "0";
                 if (sR2 == String.Empty) sR2 = "0";
                 if (sR3 == String.Empty) sR3 = "0";
-                // The count cell has no empty-string fallback, so a blank or non-numeric count
+                // An operation without a count (the preparation) counts once; a non-numeric count
                 // throws FormatException here. Only NullReferenceException is caught at the end of
                 // the method.
+                if (sPocet == String.Empty) sPocet = "1";
                 int iPocet = int.Parse(sPocet);
                 bool bRysovat = chkRysovat.Checked;
                 double dOdR1 = double.Parse(sR1);
@@ -80,14 +81,12 @@ namespace alderel
                     // The query uses only @Prov. The other parameters are added to the same
                     // command object and do not appear in this SQL text.
                     oAdoSQL.SetQuery = "select v2, v3 from TrObro where Operace='Vrub' and Provedeni=@Prov";
-                    oAdoSQL.AddParameter("@Pr", double.Parse(cboHmotnost.Text));
+                    oAdoSQL.AddParameter("@Pr", fce.IsDouble2(cboHmotnost.Text, 0));
                     oAdoSQL.AddParameter("@Prov", dgvOperace[col_ZpusobUpnuti.Index, r].Value.ToString());
                     oAdoSQL.AddParameter("@T", k.id_Typ);
                     DataSet ds = oAdoSQL.ReturnDataSet();
+                    // One result table: v2 gives the unit time, v3 the set-up time.
                     DataTable dtTr = ds.Tables[0];
-                    // The code reads two result tables from one call, so the first table is
-                    // checked for rows but the second is indexed at row 0 with no check.
-                    DataTable dtV2 = ds.Tables[1];
 
                     if (dtTr.Rows.Count == 0)
                     {
@@ -111,7 +110,7 @@ namespace alderel
                         // 4.8.
                         dVal = dVal + (iPocet - 1) * dVal * k.Kprepnuti;
                         dgvOperace[col_TAC.Index, r].Value = (dVal);
-                        dgvOperace[col_TBC.Index, r].Value = double.Parse(dtV2.Rows[0][0].ToString()) * k.Kc * k.KoefUpTB;
+                        dgvOperace[col_TBC.Index, r].Value = double.Parse(dtTr.Rows[0][1].ToString()) * k.Kc * k.KoefUpTB;
                     }
                     return;
                 }

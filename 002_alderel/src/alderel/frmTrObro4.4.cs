@@ -26,8 +26,8 @@ namespace alderel
             double tb = (double)k.TB;
 
             // The else branches bind to the inner index test, so TB2 to TB5 are chosen by index 1
-            // to 4 only when k.typ is "I". Any other type or index keeps k.TB.
-            if (k.typ == "I")//optimalizovaný výrobní výkres
+            // to 4 only when k.typ is "CNC". Any other type or index keeps k.TB.
+            if (k.typ == "CNC")//optimalizovaný výrobní výkres
                 if (cboProgramovani.SelectedIndex == 1)
                     tb = (double)k.TB2;
              else if (cboProgramovani.SelectedIndex == 2)
@@ -42,7 +42,7 @@ namespace alderel
             HashSet<string> hashNastrojTB = new HashSet<string>();
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
             {
-                // Rows with an empty tool cell add nothing to either total.
+                // Rows without an operation add nothing to either total.
                 if (this.dgvOperace.Rows[i].Cells[col_Naradi.Index].FormattedValue.ToString() != "")
                 {
                     TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells[col_TAC.Name].Value, 0);
@@ -149,7 +149,7 @@ namespace alderel
                         TB_dotp += double.Parse(tb_disk);
                 }
 
-            if (k.typ == "I")//optimalizovaný výrobní výkres
+            if (k.typ == "CNC")//optimalizovaný výrobní výkres
                 if (cboProgramovani.SelectedIndex == 1)
                     tb = (double)k.TB2;
                 else if (cboProgramovani.SelectedIndex == 2)

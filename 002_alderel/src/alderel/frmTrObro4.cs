@@ -15,12 +15,14 @@ namespace alderel {
     public partial class frmTrObro4 : frmBaseTABD {
 
         /// <summary>
-        /// Selects the module set up in InitializeVar. The default of 1 gives turning.
+        /// The module set up in InitializeVar, taken there from id_Typ.
         /// </summary>
         public int  ModuleType = 1;
 
 	    #region Design
 	    private DataGridViewTextBoxColumn col_IdOperace;
+	    // The column the totals test for an operation (every entered operation has its id).
+	    private DataGridViewTextBoxColumn col_Naradi { get { return col_IdOperace; } }
 	    private DataGridViewTextBoxColumn col_Pocet;
 	    private DataGridViewTextBoxColumn col_IdObro;
 	    private DataGridViewTextBoxColumn col_Obrobitelnost;
@@ -395,11 +397,11 @@ namespace alderel {
 
         /// <summary>
         /// Must run after NastavSloupce, because it sets visibility on columns created there.
-        /// ModuleType has to be set before Load calls this. A value outside 1, 2, 3, 4, 13, 15, 17,
+        /// ModuleType is taken from id_Typ, which the caller sets. A value outside 1, 2, 3, 4, 13, 15, 17,
         /// 39 and 40 skips every branch, which leaves the name, tag, icon and modul unset here.
         /// </summary>
         protected virtual void InitializeVar() {
-            k.id_Typ = ModuleType;
+            ModuleType = k.id_Typ;
             if (ModuleType == 1) {
                 k.NazevModulu = TpvConstants.RetrieveRC("SoustruzeniN");
                 dgvOperace.Tag = TpvConstants.RetrieveRC("SoustruzeniTag");

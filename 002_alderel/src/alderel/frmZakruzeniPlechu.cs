@@ -8,6 +8,11 @@ namespace alderel
 {
   public partial class frmZakruzeniPlechu : System.Windows.Forms.Form
   {
+    public frmZakruzeniPlechu()
+    {
+      this.InitializeComponent();
+    }
+
     private void frmZakruzeniPlechu_Load(object sender, EventArgs e)
     {
       try

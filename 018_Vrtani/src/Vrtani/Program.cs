@@ -8,7 +8,7 @@ namespace Vrtani
     /// Operations form for the drilling module. It reuses the shared base form and only sets
     /// module-specific values.
     /// </summary>
-    public class frmVrtani4 : frmTrObro_old_vymaz
+    public class frmVrtani4 : frmTrObro4
     {
         private System.ComponentModel.IContainer components;
 

@@ -1,0 +1,27 @@
+-- Tables of 002 alderel (main database): machinability, chip weights and machines of the machining-time
+-- calculator frmTrObro4 and its entry dialog, the time tables of VypoctiCas, the roughness comparison
+-- table, materials, and the drilling operations of RecordPickerForm. The ids of obrobitelnost and stroje are
+-- INT: the forms compare them as Int32 (SelectedValue = 3, NactiId()), and SQLite gives INTEGER as Int64.
+CREATE TABLE obrobitelnost (ido INT PRIMARY KEY, kod TEXT, popis TEXT, id_modul INTEGER);
+CREATE TABLE hmotnost_dle_axbd (ido INTEGER PRIMARY KEY, mrp REAL, axbdgrode TEXT, kod TEXT);
+CREATE TABLE axbdmaterialbezpo_ (axbdkod TEXT PRIMARY KEY, nazev TEXT);
+-- stroje also holds the columns that 007 SyroTro reads (Id_Dv, TypStroje, id_Par, Prez, Id_Typ).
+CREATE TABLE stroje (id_stroje INT PRIMARY KEY, nazev TEXT, id_typ_stroje INTEGER, platnost BOOLEAN DEFAULT 1, poradi INTEGER DEFAULT 0,
+  Id_Dv INTEGER, typ TEXT, TB REAL DEFAULT 0, TB2 REAL DEFAULT 0, TB3 REAL DEFAULT 0, TB4 REAL DEFAULT 0, TB5 REAL DEFAULT 0,
+  Kc REAL DEFAULT 1, Kv REAL DEFAULT 1, Tj REAL DEFAULT 0, tMo REAL DEFAULT 0, tNa REAL DEFAULT 0, tPre REAL DEFAULT 0, tA101 REAL DEFAULT 0,
+  Ofuk REAL DEFAULT 0, Rysovani REAL DEFAULT 0, ZavityRR REAL DEFAULT 0, ZavityVnitrniRR REAL DEFAULT 0, VyhrRR REAL DEFAULT 0, VyhrPosuv REAL DEFAULT 0,
+  VystrRR REAL DEFAULT 0, VystrPosuv REAL DEFAULT 0, UpichRR REAL DEFAULT 0, UpichPosuv REAL DEFAULT 0, Ks REAL DEFAULT 1, NeprZavit REAL DEFAULT 0,
+  VroubkRR REAL DEFAULT 0, VroubkPosuv REAL DEFAULT 0, tA101VrtaniDleTab BOOLEAN DEFAULT 0, tA101RezZavDleTab BOOLEAN DEFAULT 0, tA101TrObroDleTab BOOLEAN DEFAULT 0,
+  kCetn REAL DEFAULT 0, tA101Vrtani REAL DEFAULT 0, tA101Vyhrub REAL DEFAULT 0, tA101Vystruz REAL DEFAULT 0, tA101ZavityVnejsi REAL DEFAULT 0,
+  tA101ZavityVnitrni REAL DEFAULT 0, Kprepnuti REAL DEFAULT 0, VykonM REAL DEFAULT 0, ZatizeniMotoru REAL DEFAULT 1, vzorecVrttA11 TEXT, vzorecVyhrubtA11 TEXT,
+  vzorecVystruztA11 TEXT, vzorecRezZavtA11 TEXT, VzorecVrtPosuv TEXT, MaxOtacky REAL DEFAULT 0, NastrojTB REAL DEFAULT 0, KoefUpTB REAL DEFAULT 0,
+  Poznamka TEXT, PoznamkaA11 TEXT, Zdroj TEXT, FMax REAL DEFAULT 0, TypStroje TEXT, id_Par INTEGER, Prez BOOLEAN, Id_Typ INTEGER);
+CREATE TABLE TrObro (Id INTEGER PRIMARY KEY, Operace TEXT, Provedeni TEXT, v1 REAL, v2 REAL, v3 REAL, vc REAL, tr REAL, Tr1 REAL, Tr2 REAL, delka REAL, N INTEGER, id_Typ INTEGER);
+CREATE TABLE drsnostPor (Id INTEGER PRIMARY KEY, raum TEXT, Rz TEXT, N TEXT, Ry TEXT, Din TEXT, Rauin TEXT, RMS TEXT, Surface TEXT, Rt TEXT);
+CREATE TABLE material (CODE_Material TEXT PRIMARY KEY, Material TEXT, Material_EN TEXT, Spec_file TEXT);
+CREATE TABLE mat_doc (CODE_Material TEXT PRIMARY KEY, Material TEXT, Material_EN TEXT);
+CREATE TABLE OB_Vyrobek (IDOB_Vyrobek INTEGER PRIMARY KEY, DelkaVrtaveho INTEGER);
+CREATE TABLE OH_OperaceVrtani (ID INTEGER PRIMARY KEY, IDOH_OperaceVrtani INTEGER, IDOB_Vyrobek INTEGER, Typ_Vrtaku_id INTEGER, TypOperace INTEGER, Nazev TEXT);
+CREATE TABLE OH_NVrtaniTab (IDOH_NVrtaniTab INTEGER PRIMARY KEY, Nazev TEXT);
+CREATE TABLE OH_OperaceVrtaniTab (IDOH_OperaceVrtaniTab INTEGER PRIMARY KEY, IDOH_OperaceVrtani INTEGER, Poradi INTEGER, IDOH_NVrtaniTab INTEGER, D1_Nast REAL, D1_Vc REAL, D2_Nast REAL, D2_Vc REAL);
+CREATE TABLE OH_OperaceVrtaniV (ID INTEGER PRIMARY KEY, Tp_HOBob_Mat REAL, Tp_HOBob_Top REAL, Tp_HVrtani_Mat REAL, Cena_HV_bez_OH REAL, Operace_ID INTEGER);

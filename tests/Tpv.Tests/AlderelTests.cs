@@ -1,0 +1,249 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using alderel;
+using tpv;
+using Xunit;
+
+namespace Tpv.Tests
+{
+    /// <summary>Part 002: the machining-time calculator and its entry dialog, the bend, rolling and roughness forms.</summary>
+    public class AlderelTests
+    {
+        public AlderelTests()
+        {
+            TestEnv.Init();
+            // Module 3: a plain machine (301) and a programmable one (302); the notch times of TrObro.
+            Sql("INSERT OR IGNORE INTO obrobitelnost (ido, kod, popis, id_modul) VALUES (3001, '11', 'ocel', 3)",
+                "INSERT OR IGNORE INTO DV (Id_DV, Nazev, Sazba) VALUES (3001, 'VR2', 600)",
+                "INSERT OR IGNORE INTO stroje (id_stroje, nazev, id_typ_stroje, poradi, Id_Dv, typ, TB, TB2, TB3, TB4, TB5, Kc, Kv, Tj, Kprepnuti, NastrojTB, KoefUpTB) VALUES "
+                + "(301, 'VR2', 3, 1, 3001, 'R', 10, 0, 0, 0, 0, 1.2, 1.1, 0.5, 0.1, 2, 1), (302, 'MCV', 3, 2, 3001, 'CNC', 10, 20, 30, 40, 50, 1.5, 1, 0.5, 0.1, 2, 1)",
+                "INSERT OR IGNORE INTO TrObro (Id, Operace, Provedeni, v2, v3) VALUES (3001, 'Vrub', '1', 4, 6)");
+        }
+
+        private static void Sql(params string[] prikazy)
+        {
+            foreach (string s in prikazy)
+            {
+                AdoSQLite ado = new AdoSQLite();
+                ado.SetQuery = s;
+                ado.ExecuteCommand();
+            }
+        }
+
+        private static T Pole<T>(object o, string nazev)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nazev, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(nazev);
+        }
+
+        /// <summary>The calculator as 018's start opens it (module 3), shown so that its Load runs.</summary>
+        private static frmTrObro4 Kalkulator()
+        {
+            frmTrObro4 f = new frmTrObro4();
+            f.id_Typ = 3;
+            f.Show();
+            return f;
+        }
+
+        private static void VlozVrub(frmTrObro4 f, int pocet)
+        {
+            int i = f.dgvOperace.Rows.Add();
+            f.dgvOperace["IDOperace", i].Value = "6000";
+            f.dgvOperace["Pocet", i].Value = pocet;
+            f.dgvOperace["ZpusobUpnuti", i].Value = "1";
+        }
+
+        private static MainForm ZalozkaVlastniUkon(MainForm d)
+        {
+            TabControl tc = Pole<TabControl>(d, "TabControl01");
+            tc.SelectedTab = tc.TabPages.Cast<TabPage>().Single(p => p.Tag.ToString() == StringTable.GetText(538164334));
+            return d;
+        }
+
+        [Fact]
+        public void TrObro4_adds_an_operation_through_the_entry_dialog_and_sums_the_times()
+        {
+            frmTrObro4 f = Kalkulator();
+            // The entry dialog is modal: a timer fills in the custom operation and confirms it.
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                MainForm d = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+                if (d == null) return;
+                t.Stop();
+                ZalozkaVlastniUkon(d);
+                Pole<NumericUpDown>(d, "NumericUpDown16").Value = 4;
+                Pole<TextBox>(d, "TextBox34").Text = "broušení hran";
+                Pole<TextBox>(d, "TextBox33").Text = "1,5";
+                Pole<Button>(d, "Button01").PerformClick();
+            };
+            t.Start();
+            Pole<Button>(f, "btnNovyUkon").PerformClick();
+
+            Assert.Equal("broušení hran", f.dgvOperace["Parametry", 0].Value);
+            Assert.Equal(6.0, f.lblVysledekTAC.DblValue, 6);
+            // TBC: TB · Kc of machine 301 and its tool charge NastrojTB · Kc; TD of one piece.
+            Assert.Equal(10 * 1.2 + 2 * 1.2, f.lblVysledekTBC.DblValue, 6);
+            Assert.Equal(6 + 14.4, f.lblVysledekTD.DblValue, 6);
+            f.numPocKusuVDavce.Value = 10;
+            Assert.Equal((6 * 10 + 14.4).ToString("N3") + " Kč", f.lblVysledekTD.Text);
+            Assert.Equal((6 + 1.44).ToString("N3") + " Kč", f.lblVysledekTD_kus.Text);
+
+            // The costing (005) reopens the calculation from its XML.
+            frmTrObro4 g = new frmTrObro4(f.SaveToXML());
+            g.id_Typ = 3;
+            g.Show();
+            Assert.Equal("broušení hran", g.dgvOperace["Parametry", 0].Value);
+            Assert.Equal(6.0, g.lblVysledekTAC.DblValue, 6);
+            f.Dispose();
+            g.Dispose();
+        }
+
+        [Fact]
+        public void TrObro4_notch_time_takes_the_table_time_crane_coefficients_and_pieces()
+        {
+            frmTrObro4 f = Kalkulator();
+            VlozVrub(f, 3);
+            Pole<CheckBox>(f, "chkJerab").Checked = true;
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 302;
+            // (v2 · Ks + Tj) · Kc · Kv, and each further piece adds Kprepnuti of it.
+            double jeden = (4 * 1 + 0.5) * 1.5 * 1;
+            Assert.Equal(jeden + 2 * jeden * 0.1, (double)f.dgvOperace["TAC", 0].Value, 6);
+            Assert.Equal(jeden + 2 * jeden * 0.1, f.lblVysledekTAC.DblValue, 6);
+
+            Pole<CheckBox>(f, "chkJerab").Checked = false;
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 301;
+            jeden = 4 * 1.2 * 1.1;
+            Assert.Equal(jeden + 2 * jeden * 0.1, (double)f.dgvOperace["TAC", 0].Value, 6);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void TrObro4_programming_variant_chooses_TB2_to_TB5_only_on_a_CNC_machine()
+        {
+            frmTrObro4 f = Kalkulator();
+            VlozVrub(f, 1);
+            ComboBox programovani = Pole<ComboBox>(f, "cboProgramovani");
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 302;
+            Assert.True(programovani.Visible);
+            // The default variant (index 2) takes TB3; the tool charge NastrojTB · Kc is added.
+            Assert.Equal(30 * 1.5 + 2 * 1.5, f.lblVysledekTBC.DblValue, 6);
+            programovani.SelectedIndex = 4;
+            Assert.Equal((50 * 1.5 + 2 * 1.5).ToString("N3") + " Kč", f.lblVysledekTBC.Text);
+
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 301;
+            Assert.False(programovani.Visible);
+            Assert.Equal(10 * 1.2 + 2 * 1.2, f.lblVysledekTBC.DblValue, 6);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Entry_dialog_refuses_an_operation_without_its_time()
+        {
+            MainForm d = ZalozkaVlastniUkon(new MainForm("3001", 3));
+            d.Show();
+            TextBox cas = Pole<TextBox>(d, "TextBox33");
+            Pole<Button>(d, "Button01").PerformClick();
+            Assert.True(d.Visible);
+            Assert.NotEqual(string.Empty, Pole<ErrorProvider>(d, "ValidationErrors").GetError(cas));
+
+            cas.Text = "2";
+            Pole<Button>(d, "Button01").PerformClick();
+            Assert.Equal(DialogResult.OK, d.DialogResult);
+            d.Dispose();
+        }
+
+        [Fact]
+        public void OhybRozvDelka_gives_the_developed_length_and_keeps_it_in_the_history()
+        {
+            frmOhybRozvDelka f = new frmOhybRozvDelka();
+            f.Show();
+            string[] vstupy = { "txtS", "txtR", "txtUhel", "txta", "txtb", "txtPridavek" };
+            Func<string[], double> vypocti = hodnoty =>
+            {
+                for (int i = 0; i < vstupy.Length; i++) Pole<TextBox>(f, vstupy[i]).Text = hodnoty[i];
+                Pole<Button>(f, "btnVypocet").PerformClick();
+                return double.Parse(Pole<TextBox>(f, "txtVysledek").Text, CultureInfo.InvariantCulture);
+            };
+            // k = 0.65 + 0.5 · log10(R / S); up to 90° the arc over (180 - angle) less 2 (R + S).
+            double k = 0.65 + 0.5 * Math.Log10(4 / 2.0);
+            Assert.Equal(50 + 30 + Math.PI * 0.5 * (4 + 1 * k) - 12, vypocti(new[] { "2", "4", "90", "50", "30", "" }), 9);
+            // Over 90° the legs are shortened by |2 (R + S) tan((180 - angle) / 2) - 0.0175 (R + S/2)(180 - angle)|.
+            Assert.Equal(50 + 30 + 1 - Math.Abs(12 * Math.Tan(Math.PI / 6) - 0.0175 * 5 * 60), vypocti(new[] { "2", "4", "120", "50", "30", "1" }), 9);
+
+            AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
+            ado.SetQuery = "SELECT Vysledek FROM OhybRozvDl WHERE Uhel_SS = 120 AND Pridavek = 1";
+            Assert.Equal(79.3218, fce.IsDouble2(ado.ReturnOneValue(), 0), 3);
+            frmOhybRozvDelkaHistorie h = new frmOhybRozvDelkaHistorie();
+            h.Show();
+            Assert.Contains(h.dataGridView1.Rows.Cast<DataGridViewRow>(), r => Convert.ToDouble(r.Cells["Uhel_SS"].Value) == 120);
+            h.Dispose();
+            f.Dispose();
+        }
+
+        [Fact]
+        public void ZakruzeniPlechu_refuses_wrong_cone_and_cylinder_inputs_and_fills_the_results()
+        {
+            frmZakruzeniPlechu f = new frmZakruzeniPlechu();
+            f.Show();
+            ErrorProvider chyby = Pole<ErrorProvider>(f, "errorProvider1");
+            Pole<TextBox>(f, "txtDn1").Text = "200";
+            Pole<TextBox>(f, "txtDn2").Text = "100";
+            Pole<TextBox>(f, "txtH").Text = "100";
+            Pole<Button>(f, "btnVypocet").PerformClick();
+            Assert.NotEqual(string.Empty, chyby.GetError(Pole<TextBox>(f, "txtDn1")));
+            Assert.Equal(string.Empty, Pole<Label>(f, "lblR2").Text);
+            // The results are formatted with a format string that is hidden in the first commit.
+            Pole<TextBox>(f, "txtDn1").Text = "100";
+            Pole<TextBox>(f, "txtDn2").Text = "200";
+            Pole<Button>(f, "btnVypocet").PerformClick();
+            Assert.NotEqual(string.Empty, Pole<Label>(f, "lblR2").Text);
+
+            Pole<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            Pole<TextBox>(f, "txtDnV").Text = "x";
+            Pole<Button>(f, "btnVypocetV").PerformClick();
+            Assert.NotEqual(string.Empty, chyby.GetError(Pole<TextBox>(f, "txtDnV")));
+            Pole<TextBox>(f, "txtDnV").Text = "100";
+            Pole<Button>(f, "btnVypocetV").PerformClick();
+            Assert.NotEqual(string.Empty, Pole<Label>(f, "lblYV").Text);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void DrsnostPorov_lists_the_table_and_hands_back_the_picked_roughness()
+        {
+            Sql("INSERT OR IGNORE INTO drsnostPor (Id, raum, Rz) VALUES (3001, '0,8', '6,3'), (3002, '1,6', '10')");
+            frmDrsnostPorov f = new frmDrsnostPorov(true);
+            f.Show();
+            DataGridView dgv = Pole<DataGridView>(f, "myDataGridView1");
+            dgv.CurrentCell = dgv[dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, 1];
+            typeof(frmDrsnostPorov).GetMethod("myDataGridView1_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(f, new object[] { dgv, new DataGridViewCellEventArgs(1, 1) });
+            Assert.Equal("1,6", f.VybrDrsnost);
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+        }
+
+        [Fact]
+        public void RecordPicker_lists_the_drilling_operations_of_a_product_with_their_steps()
+        {
+            Sql("INSERT OR IGNORE INTO OB_Vyrobek (IDOB_Vyrobek, DelkaVrtaveho) VALUES (3001, 7)",
+                "INSERT OR IGNORE INTO OH_OperaceVrtani (ID, IDOH_OperaceVrtani, IDOB_Vyrobek, Typ_Vrtaku_id, TypOperace, Nazev) VALUES (3001, 3001, 3001, 7, 1, 'vrtání D10')",
+                "INSERT OR IGNORE INTO OH_NVrtaniTab (IDOH_NVrtaniTab, Nazev) VALUES (3001, 'navrtání')",
+                "INSERT OR IGNORE INTO OH_OperaceVrtaniTab (IDOH_OperaceVrtaniTab, IDOH_OperaceVrtani, Poradi, IDOH_NVrtaniTab, D1_Nast, D1_Vc) VALUES (3001, 3001, 1, 3001, 10, 25)",
+                "INSERT OR IGNORE INTO OH_OperaceVrtaniV (ID, Tp_HOBob_Mat, Tp_HOBob_Top, Tp_HVrtani_Mat, Cena_HV_bez_OH, Operace_ID) VALUES (3001, 1.5, 2, 3, 40, 1)");
+            RecordPickerForm f = new RecordPickerForm(3001, 0, 1);
+            f.Show();
+            Assert.Equal("vrtání D10", f.ItemComboBox.Text);
+            Assert.Equal(1, f.ItemsGrid.Rows.Count);
+            Assert.Equal("3", f.TaxTextBox.Text);
+            f.Dispose();
+        }
+    }
+}
