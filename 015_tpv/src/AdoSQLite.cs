@@ -46,6 +46,12 @@ namespace tpv
             public override int Compare(string a, string b) { return string.Compare(a, b, false, CultureInfo.GetCultureInfo("sk-SK")); }
         }
 
+        /// <summary>Named queries: drsnostPor1 is the roughness comparison table of frmDrsnostPorov.</summary>
+        public static class AdoData
+        {
+            public const string drsnostPor1 = "SELECT raum, Rz, N, Ry, Din, Rauin, RMS, Surface, Rt FROM drsnostPor ORDER BY Id";
+        }
+
         public void SetConnStringToSaveDb()
         {
             sPath = fce.dbPath(fce.dbSaveName());
@@ -95,13 +101,12 @@ namespace tpv
             public object this[string name] { set { ado.AddParameter(name, value); } }
         }
 
-        /// <summary>The parameter's name with the prefix (@, : or $) that the query uses for it.</summary>
+        /// <summary>The parameter's name as the query spells it (prefix @, : or $, letter case).</summary>
         private static string ParamName(string sql, string name)
         {
             string bare = name.TrimStart('@', ':', '$');
-            foreach (char c in "@:$")
-                if (Regex.IsMatch(sql, Regex.Escape(c + bare) + @"(?![\w])", RegexOptions.IgnoreCase)) return c + bare;
-            return "@" + bare;
+            Match m = Regex.Match(sql, "[@:$]" + Regex.Escape(bare) + @"(?![\w])", RegexOptions.IgnoreCase);
+            return m.Success ? m.Value : "@" + bare;
         }
 
         private void Open()

@@ -54,17 +54,6 @@ namespace SyroTro
     }
 }
 
-namespace Obrobitelnost
-{
-    /// <summary>The machinability tables, opened alone or as a picker of one machinability.</summary>
-    public class frmObrobitelnost : Form
-    {
-        public frmObrobitelnost() { Tag = nameof(frmObrobitelnost); }
-        public frmObrobitelnost(int id, bool vyber) : this() { }
-        public object NactiId() { return null; }
-    }
-}
-
 namespace DprVrtaku
 {
     /// <summary>The drill diameters, opened alone or as a picker of one diameter.</summary>
