@@ -936,6 +936,7 @@ namespace Paleni
             k.NazevModulu = tpv.Moduly.ToStringEnums(Moduly.Id_Typ.Paleni);
             ToolStripMenuItemNazevModulu.Text = k.NazevModulu;
             dgvOperace.Tag = "myDGVOPalici";
+            dgvOperace.Columns.Add(new DataGridViewTextBoxColumn { Name = "col_TypOperace", Visible = false });
 
             k.sModul = tpv.ModulyProg.ModulyProgramu.Paleni.ToString(); //"Paleni"
             this.Size = new System.Drawing.Size(1124, 598);
@@ -967,7 +968,11 @@ namespace Paleni
                 this.cboMena.Items.Add("EUR");
                 this.cboMena.Items.Add("Kč");
                 AdoSQLite adosqlite = new AdoSQLite();
-                adosqlite.SetQuery = "Select * From _PaleniDS";
+                // Result sets by position: 0 torch counts, 1 cutting methods (value id_Pal|id_Mat), 2 densities,
+                // 3 blasting, 4 default currency, 6 materials; 5 is not read here.
+                adosqlite.SetQuery = "SELECT id_PocHor, PocHor FROM PaleniHoraky; SELECT id_Pal || '|' || id_Mat, Nazev FROM _PaleniDS; " +
+                    "SELECT CAST(id_Mat AS TEXT) AS id_Mat, P_Material FROM PaleniHustoty; SELECT id_Tryskani, Nazev FROM PaleniTryskani; SELECT 'Kč'; " +
+                    "Select * From _PaleniDS; SELECT CAST(id_HutMat AS TEXT) AS id_HutMat, HutMat FROM HutMaterialy";
                 DataSet ds = adosqlite.ReturnDataSet();
                 DataTable dt = ds.Tables[0];
                 this.cboPocHor.DataSource = dt;
@@ -1426,14 +1431,13 @@ namespace Paleni
                 string dRozmAB = fce.ExtractDigicS(dgvr.Cells[col_RozmA.Name].FormattedValue.ToString());
                 string dRozmBC = fce.ExtractDigicS(dgvr.Cells[col_RozmB.Name].FormattedValue.ToString());
                 string dRozmCD = fce.ExtractDigicS(dgvr.Cells[col_RozmC.Name].FormattedValue.ToString());
-                // An empty dimension becomes "n/a". Double.Parse below rejects that, so such a row
-                // stops at the parse, and the exception is logged by the catch.
+                // An empty dimension counts as 0 (an Extrudovany row without B is a solid disc).
                 if (dRozmAB == string.Empty)
-                    dRozmAB = "n/a";
+                    dRozmAB = "0";
                 if (dRozmBC == string.Empty)
-                    dRozmBC = "n/a";
+                    dRozmBC = "0";
                 if (dRozmCD == string.Empty)
-                    dRozmCD = "n/a";
+                    dRozmCD = "0";
 
                 //výpočet pro plech
                 int iPocetHraku = int.Parse(iPocet);
@@ -1443,12 +1447,17 @@ namespace Paleni
                 double value5 = Double.Parse(dRozmCD);
 
                 tpv.AdoSQLite adoSQLite = new AdoSQLite();
-                adoSQLite.SetQuery = "Select Marg AS P_PalEl From PaleniDS1 Where id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material AND id_Tryskani = @id_Tryskani; " +
+                // The results are read by position: 0 rates, 2 grinding, 3 blasting, 4 density,
+                // 5 torch coefficient, 6 grinding allowance, 7 NC tube base time, 8 the method's values.
+                adoSQLite.SetQuery = "Select Marg AS P_PalEl, Marg_Propal, Marg_Otvor From PaleniDS1 Where id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material AND id_Tryskani = @id_Tryskani; " +
                     "SELECT P_Cost_GBP AS P_PalEl FROM PaleniDS1 WHERE id_Pal=@id_Pal AND P_ZpPa like @P_ZpPa AND ID_Material=@ID_Material AND id_Tryskani = @id_Tryskani;" +
                     "SELECT P_PrumPocHorak/ 100 * POM_K as PalEl FROM PaleniDS1 WHERE id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material AND id_Tryskani = @id_Tryskani;" +
-                    "SELECT dbo.PaleniDS.Margine FROM dbo.PaleniDS WHERE (id_Pal = @id_Pal);" +
-                    "SELECT (CASE WHEN ValcovaPlocha != 0 THEN 'True' ELSE 'False' END) ValcovaPlocha,(CASE WHEN VRTacek = 'True' THEN P_NatPlochaBB ELSE P_NatPlochaNND END) as P_NatPlochaNND, OhrBrouseni, P_Propal, PomerTLD, PomerDT3M FROM PaleniDS1 WHERE id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material;" +
-                    "SELECT CASE WHEN VRTacek = 'True' THEN P_HmotBB ELSE P_HmotNND END as P_HmotnostNND,BruseniBezSrazeni  FROM PaleniDS1 WHERE id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material;";
+                    "SELECT PaleniDS.Margine FROM PaleniDS WHERE (id_Pal = @id_Pal);" +
+                    "SELECT (SELECT P_Hustota FROM PaleniHustoty WHERE id_Mat = @ID_Material) AS P_Hustota, (CASE WHEN ValcovaPlocha != 0 THEN 'True' ELSE 'False' END) ValcovaPlocha,(CASE WHEN VRTacek = 'True' THEN P_NatPlochaBB ELSE P_NatPlochaNND END) as P_NatPlochaNND, OhrBrouseni, P_Propal, PomerTLD, PomerDT3M FROM PaleniDS1 WHERE id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material;" +
+                    "SELECT (SELECT Koef FROM PaleniHoraky WHERE PocHor LIKE @P_ZpPa) AS Koef, CASE WHEN VRTacek = 'True' THEN P_HmotBB ELSE P_HmotNND END as P_HmotnostNND,BruseniBezSrazeni  FROM PaleniDS1 WHERE id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material;" +
+                    "SELECT OhrBrouseni FROM PaleniDS1 WHERE id_Pal=@id_Pal AND P_ZpPa LIKE @P_ZpPa AND ID_Material=@ID_Material;" +
+                    "SELECT CasVybr FROM _PaleniDS WHERE id_Pal=@id_Pal;" +
+                    "SELECT Pl_Vahovy_Koef, Valc_Vahovy_Koef, Prumer, CAST(id_Mat AS TEXT), P_Propal, PomerTLD FROM _PaleniDS WHERE id_Pal=@id_Pal;";
                 adoSQLite.AddParameters["@Tloustka"] = value2.ToString().Replace(',', '.');
                 adoSQLite.AddParameter("@id_Pal", this.cboZpusobPal.SelectedValue.ToString().Split('|')[0]);
                 // An empty torch count becomes the LIKE wildcard, so any P_ZpPa row matches.
@@ -1684,8 +1693,8 @@ namespace Paleni
             double d6 = 0;
             for (int r = 0; r < this.dgvOperace.Rows.Count; r++)
             {
-                // Rows whose description reads "Odpal" are left out of all totals.
-                if (this.dgvOperace.Rows[r].Cells["col_Popis"].FormattedValue.ToString() != "Odpal")
+                // Odpal rows are left out of all totals.
+                if (this.dgvOperace.Rows[r].Cells["col_TypOperace"].FormattedValue.ToString() != "Odpal")
                 {
                     d1 += fce.IsDouble2(this.dgvOperace.Rows[r].Cells[this.col_TAC.Name].Value, 0);
                     d2 += fce.IsDouble2(this.dgvOperace[this.col_Brouseni.Name, r].Value, 0);

@@ -91,14 +91,19 @@ namespace Paleni
                     #region naplneni comboboxu hor
 
                     AdoSQLite dba = new AdoSQLite();
-                    dba.SetQuery = "SELECT Id_Stroje || '|'|| Tl || '|' || TL_do || '|' || TB, nazev, celnisesit, Id_Stroje, TL, TL_do, TB, useKc," +
+                    // Result sets by position: 0 torch counts, 1 machines, 2 densities, 4 default currency,
+                    // 6 materials; 3 and 5 are not read here.
+                    dba.SetQuery = "SELECT id_PocHor, PocHor FROM PaleniHoraky; " +
+                    "SELECT Id_Stroje || '|'|| Tl || '|' || TL_do || '|' || TB, nazev, celnisesit, Id_Stroje, TL, TL_do, TB, useKc," +
 
                     "COALESCE((SELECT Id_MatZakalHistory FROM Paleni_Vyteznost_Informace WHERE Id_Paleni_Vyteznost = p.Id_Stroje),0) AS Id_MatZakalHistory," +
                     "COALESCE((SELECT Id_PlynyHistory FROM Paleni_Vyteznost_Informace WHERE Id_Paleni_Vyteznost = p.Id_Stroje),0) AS Id_PlynyHistory," +
                     "COALESCE((SELECT Id_ZrizovaciHistoryLimit FROM Paleni_Vyteznost_Informace WHERE Id_Paleni_Vyteznost = p.Id_Stroje),0) AS Id_ZrizovaciHistoryLimit," +
                     "(SELECT HistoryLiquidSteel FROM Paleni_Vyteznost_Informace WHERE Id_Paleni_Vyteznost = p.Id_Stroje) AS HistoryLiquidSteel," +
                     "(SELECT HistoryCurFuel FROM Paleni_Vyteznost_Informace WHERE Id_Paleni_Vyteznost = p.Id_Stroje) AS HistoryCurFuel " +
-                    "FROM paleni_vyteznost as p WHERE platnost= 1 AND String_PK=1";
+                    "FROM paleni_vyteznost as p WHERE platnost= 1 AND String_PK=1; " +
+                    "SELECT CAST(id_Mat AS TEXT) AS Value, P_Material AS nazev FROM PaleniHustoty; SELECT NULL; SELECT 'Kč'; SELECT NULL; " +
+                    "SELECT CAST(id_HutMat AS TEXT), HutMat FROM HutMaterialy";
 
                     DataSet ds = dba.ReturnDataSet();
 
@@ -173,7 +178,7 @@ namespace Paleni
                          #endregion Sumace
 
                          #region Nacteni z XML
-                         string xmlPath = Path.Combine(fce.pathToFile(), "prm");
+                         string xmlPath = Path.Combine(fce.DataFolder(), "prm");
                          xmlPath = Path.Combine(xmlPath, this.Name + "_prm.xml");
 
                          if (File.Exists(xmlPath))
@@ -341,7 +346,7 @@ namespace Paleni
             // with the message text. The method then returns before the database is touched.
             string sirkaRezu = txtSirkaRezu.Text;
             if (sirkaRezu.Length == 0)
-                sirkaRezu = "Nevím";
+                sirkaRezu = "0";
 
             if (!fce.IsDouble(txtTlPlechu.Text) ||
                 !fce.IsDouble(txtSirkaVypalku.Text) || !fce.IsDouble(txtDelkaVypalku.Text) ||
@@ -367,7 +372,11 @@ namespace Paleni
             double Ds = double.Parse(dgvOperace[col_Delka.Name, r].FormattedValue.ToString());
 
             AdoSQLite dba = new AdoSQLite();
-            dba.SetQuery = "SELECT Statut_TabuleVypalku_TL_do (:TL)";
+            // 0 prices per metre and per pierce of the machine up to the thickness, 4 density, 5 torch
+            // factor; 1-3 are not read here.
+            dba.SetQuery = "SELECT Cena, CenaZapich FROM TabuleVypalku WHERE Id_Stroje = :Id_Stroj AND TL_do >= :TL ORDER BY TL_do LIMIT 1; " +
+                "SELECT NULL; SELECT NULL; SELECT NULL; SELECT P_Hustota FROM PaleniHustoty WHERE id_Mat = :Hustota; " +
+                "SELECT Koef FROM PaleniHoraky WHERE id_PocHor = :Pocet";
 
             dba.AddParameters["TL"] = Tl.ToString().Replace(',', '.');
 
@@ -487,8 +496,8 @@ namespace Paleni
         }
 
         /// <summary>
-        /// Reads Kc and Kv for the selected machine from the first row. tl_Do is read from the
-        /// first cell of the second result table, and it only feeds the thickness tooltip.
+        /// Reads Kc and Kv for the selected machine from the first row. tl_Do only feeds the
+        /// thickness tooltip.
         /// </summary>
         protected override void NactiKoeficienty()
         {
@@ -508,7 +517,7 @@ namespace Paleni
             k.Kc = double.Parse(dt.Rows[0][1].ToString());
             k.Kv = double.Parse(dt.Rows[0][2].ToString());
 
-            tl_Do = double.Parse(ds.Tables[1].Rows[0][0].ToString());
+            tl_Do = double.Parse(dt.Rows[0]["tl_do"].ToString());
             string a = "plechu do tloušťky, kterou stroj ještě zvládne vypálit - " + tl_Do.ToString() + "mm";
             toolTipPaleniVyteznost.SetToolTip(txtTlPlechu, a);
         }
@@ -735,7 +744,7 @@ namespace Paleni
         {
              string text = Hlaska.hl[40].h + SaveToXML();
 
-             string Path_AppData = Path.Combine(fce.pathToFile(), "prm");
+             string Path_AppData = Path.Combine(fce.DataFolder(), "prm");
 
              // The folder is created on first use.
              if (!Directory.Exists(Path_AppData))
