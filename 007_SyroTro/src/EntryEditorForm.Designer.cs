@@ -5,6 +5,8 @@ using System.Drawing;
 using TpvControls;
 using tpv;
 
+namespace SyroTro;
+
 public sealed partial class EntryEditorForm : Form
 {
     private System.ComponentModel.IContainer components;
@@ -160,7 +162,7 @@ public sealed partial class EntryEditorForm : Form
       tab1.Padding = new System.Windows.Forms.Padding(3);
       tab1.Size = new System.Drawing.Size(444, 347);
       tab1.TabIndex = 0;
-      tab1.Tag = "FIFO";
+      tab1.Tag = "TC";
       tab1.Text = "FIFO";
       // 
       // pictureEditBarCode
@@ -329,7 +331,7 @@ public sealed partial class EntryEditorForm : Form
       tab2.Padding = new System.Windows.Forms.Padding(3);
       tab2.Size = new System.Drawing.Size(444, 347);
       tab2.TabIndex = 2;
-      tab2.Tag = "WARE";
+      tab2.Tag = "TD";
       tab2.Text = "Informace o zboží";
       // 
       // textBoxRemarks
@@ -602,7 +604,8 @@ public sealed partial class EntryEditorForm : Form
         lblGradient1.Text = tabControlMain.TabPages[tabControlMain.SelectedIndex].Text;
 
         tpv.AdoSQLite btpv = new tpv.AdoSQLite();
-        btpv.SetQuery = "select KtgOdeslaniId,Nazev,Popis,KategorieZbozi.KategorieID,KategorieZbozi.Nazev from KtgOdeslani left join KategorieZbozi on KtgOdeslani.KategorieID=KategorieZbozi.KategorieID";
+        btpv.SetQuery = "select KtgOdeslaniId,KtgOdeslani.Nazev,Popis,KategorieZbozi.KategorieID,KategorieZbozi.Nazev from KtgOdeslani left join KategorieZbozi on KtgOdeslani.KategorieID=KategorieZbozi.KategorieID;" +
+          "select Tl from v_DV_Operace_TC order by Tl desc limit 1; select Delka from v_DV_Operace_TC order by Delka desc limit 1";
         DataSet ds = btpv.ReturnDataSet();
         DataTable dt = ds.Tables[0];
 
@@ -665,7 +668,7 @@ public sealed partial class EntryEditorForm : Form
 
     private void LoadRowDetail()
     {
-      string id = gridrow.Cells["DruhZboziId"].Value.ToString();
+      string id = gridrow.Cells["col_Id_Operace"].Value.ToString();
 
       for (int i = 0; i < tabControlMain.TabPages.Count; i++)
       {
@@ -676,22 +679,22 @@ public sealed partial class EntryEditorForm : Form
         }
       }
 
-      if (id == "FIFO")
+      if (id == "TC")
       {
-        comboBoxCategory.SelectedValue = gridrow.Cells["KategorieOdeslaniId"].FormattedValue.ToString();
-        numericQuantity.Value = decimal.Parse(gridrow.Cells["CenaPoj"].FormattedValue.ToString());
-        textBoxAmount.Text = gridrow.Cells["Cena_Kc"].FormattedValue.ToString();
-        textBoxMaxValue.Text = gridrow.Cells["DPHZbozi"].FormattedValue.ToString();
-        textBoxNote.Text = gridrow.Cells["Poznamka"].FormattedValue.ToString();
+        comboBoxCategory.SelectedValue = long.Parse(gridrow.Cells["col_Id_Kat"].FormattedValue.ToString());
+        numericQuantity.Value = decimal.Parse(gridrow.Cells["kmit_min"].FormattedValue.ToString());
+        textBoxAmount.Text = gridrow.Cells["Tl"].FormattedValue.ToString();
+        textBoxMaxValue.Text = gridrow.Cells["col_Delka"].FormattedValue.ToString();
+        textBoxNote.Text = gridrow.Cells["col_Poznamka"].FormattedValue.ToString();
       }
-      else if (id == "WARE")
+      else if (id == "TD")
       {
-        numericDivisor.Value = decimal.Parse(gridrow.Cells["CenaPoj"].Value.ToString());
+        numericDivisor.Value = decimal.Parse(gridrow.Cells["kmit_min"].Value.ToString());
         double tmpVal = double.Parse(gridrow.Cells[StringTable.cu(-1687133014)].Value.ToString()) / (double)numericDivisor.Value;
         textBoxRatio.Text = tmpVal.ToString();
         textBoxCount.Text = gridrow.Cells[StringTable.cu(-1687132984)].Value.ToString();
         textBoxWeight.Text = gridrow.Cells[StringTable.cu(-1687133093)].Value.ToString();
-        textBoxRemarks.Text = gridrow.Cells["Poznamka"].Value.ToString();
+        textBoxRemarks.Text = gridrow.Cells["col_Poznamka"].Value.ToString();
       }
     }
 

@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using tpv;
 
+namespace SyroTro;
+
 public sealed partial class EntryEditorForm : Form
 {
     #region Events

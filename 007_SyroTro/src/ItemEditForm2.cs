@@ -107,7 +107,7 @@ public sealed partial class ItemEditForm2 : Form
     //Načítanie údajov z Row do textboxov ak je dgvr <> nothing
     private void ZobrazUhraduDoTextBoxov()
     {
-        string typ = dgvr.Cells["Typ"].Value.ToString();
+        string typ = dgvr.Cells["col_Id_Operace"].Value.ToString();
 
         //Nastavím index tabu podľa typu úhrady
         for ( int i = 0; i < MainTabs.TabPages.Count; i++ ) {
@@ -127,13 +127,13 @@ public sealed partial class ItemEditForm2 : Form
 
             // The number is parsed from the cell's displayed text using the current culture. A
             // value outside the spin's range throws when assigned.
-            FirstCountSpin.Value = decimal.Parse(dgvr.Cells["KM"].FormattedValue.ToString());
-            ThirdValueBox.Text = dgvr.Cells["Litrov"].FormattedValue.ToString();
-            SecondValueBox.Text = dgvr.Cells["Cena"].FormattedValue.ToString();
-            FirstValueBox.Text = dgvr.Cells["MenaNaL"].FormattedValue.ToString();
-            SecondCountSpin.Value = decimal.Parse(dgvr.Cells["LitraNaKM"].FormattedValue.ToString());
-            ThirdCountSpin.Value = decimal.Parse(dgvr.Cells["Jazdy"].FormattedValue.ToString());
-            NoteBox.Text = dgvr.Cells["Poznamka"].FormattedValue.ToString();
+            FirstCountSpin.Value = decimal.Parse(dgvr.Cells["col_pocet"].FormattedValue.ToString());
+            ThirdValueBox.Text = dgvr.Cells["col_Delka"].FormattedValue.ToString();
+            SecondValueBox.Text = dgvr.Cells["col_Sirka"].FormattedValue.ToString();
+            FirstValueBox.Text = dgvr.Cells["col_Tloustka"].FormattedValue.ToString();
+            SecondCountSpin.Value = decimal.Parse(dgvr.Cells["col_PocOhyb"].FormattedValue.ToString());
+            ThirdCountSpin.Value = decimal.Parse(dgvr.Cells["col_PocLem"].FormattedValue.ToString());
+            NoteBox.Text = dgvr.Cells["col_Poznamka"].FormattedValue.ToString();
 
             // The two types are handled separately, so the NAPOJOVY_LISTOK block never runs for
             // KMZALOHA.
@@ -143,15 +143,15 @@ public sealed partial class ItemEditForm2 : Form
         //Napojovačka
         if ( typ == "NAPOJOVY_LISTOK" ) {
 
-            CalcQuantitySpin.Value = decimal.Parse(dgvr.Cells["KM"].Value.ToString());
+            CalcQuantitySpin.Value = decimal.Parse(dgvr.Cells["col_pocet"].Value.ToString());
 
             // This gives the amount per unit, Suma divided by KM. For example, Suma 50 and KM 20
             // give 2.5. The spin's minimum of 1 keeps the divisor from being zero. A KM outside
             // 1–1000 throws when it is assigned to the spin.
-            double sp = double.Parse(dgvr.Cells["Suma"].Value.ToString()) / (double)CalcQuantitySpin.Value;
+            double sp = double.Parse(dgvr.Cells["col_TAC"].Value.ToString()) / (double)CalcQuantitySpin.Value;
             ResultBox.Text = sp.ToString();
-            ReferenceBox.Text = dgvr.Cells["JazdneKM"].Value.ToString();
-            ItemNameBox.Text = dgvr.Cells["Poznamka"].Value.ToString();
+            ReferenceBox.Text = dgvr.Cells["col_popis"].Value.ToString();
+            ItemNameBox.Text = dgvr.Cells["col_Poznamka"].Value.ToString();
 
         }
 

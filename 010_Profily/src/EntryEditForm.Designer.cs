@@ -208,7 +208,7 @@ partial class EntryEditForm
         this.ProfileTabPage.Padding = new System.Windows.Forms.Padding(3);
         this.ProfileTabPage.Size = new System.Drawing.Size(318, 348);
         this.ProfileTabPage.TabIndex = 1;
-        this.ProfileTabPage.Tag = "Profil";
+        this.ProfileTabPage.Tag = "Prostý řez";
         this.ProfileTabPage.Text = "Profil";
         // 
         // NoteTextBox
@@ -436,7 +436,7 @@ partial class EntryEditForm
         this.GlassTabPage.Padding = new System.Windows.Forms.Padding(3);
         this.GlassTabPage.Size = new System.Drawing.Size(318, 348);
         this.GlassTabPage.TabIndex = 2;
-        this.GlassTabPage.Tag = "Sklo";
+        this.GlassTabPage.Tag = "Zádání detailu";
         this.GlassTabPage.Text = "Sklo a izolace";
         // 
         // SecondNoteTextBox
@@ -713,7 +713,7 @@ partial class EntryEditForm
         this.AtypTabPage.Padding = new System.Windows.Forms.Padding(3);
         this.AtypTabPage.Size = new System.Drawing.Size(318, 348);
         this.AtypTabPage.TabIndex = 3;
-        this.AtypTabPage.Tag = "Atypy";
+        this.AtypTabPage.Tag = "Pomocný řez";
         this.AtypTabPage.Text = "Atypické tvary";
         // 
         // ReadingTextA

@@ -52,7 +52,7 @@ public partial class EntryEditForm
             // loaded here.
             ProfileCombo_SelectedIndexChanged(null, null);
 
-            // The tag is matched against TabPage.Tag ("Profil", "Sklo", "Atypy"). An unknown tag
+            // The tag is matched against TabPage.Tag ("Prostý řez", "Zádání detailu", "Pomocný řez"). An unknown tag
             // leaves the first tab selected.
             if (initialTabTag != string.Empty)
                 for (int i = 0; i < MainTabs.TabPages.Count; i++)
@@ -95,9 +95,9 @@ public partial class EntryEditForm
     {
         try
         {
-            // Cell 7 holds the Tag of the tab the entry belongs to. That tag decides which cells
-            // are read below.
-            string zmT = dr.Cells[7].Value.ToString();
+            // The Zadání cell holds the Tag of the tab the entry belongs to. That tag decides which
+            // cells are read below.
+            string zmT = dr.Cells["Zadání"].Value.ToString();
             int n = 0;
 
             while (n < MainTabs.TabPages.Count)
@@ -110,40 +110,40 @@ public partial class EntryEditForm
                 n++;
             }
 
-            if (zmT == "Profil")
+            if (zmT == "Prostý řez")
             {
                 // ModeCombo has only two items, so this cell must hold 0 or 1.
-                ModeCombo.SelectedIndex = int.Parse(dr.Cells[1].FormattedValue.ToString());
-                ProfileCountUpDown.Value = decimal.Parse(dr.Cells[2].FormattedValue.ToString());
-                ProfileCombo.SelectedValue = int.Parse(dr.Cells[3].FormattedValue.ToString());
+                ModeCombo.SelectedIndex = int.Parse(dr.Cells["col_VypHmDelky"].FormattedValue.ToString());
+                ProfileCountUpDown.Value = decimal.Parse(dr.Cells["col_Pocet"].FormattedValue.ToString());
+                ProfileCombo.SelectedValue = long.Parse(dr.Cells["col_Profil"].FormattedValue.ToString());
                 // Called explicitly so SubProfileCombo is refilled before its value is set, even
                 // when the profile index did not change and the event did not fire.
                 ProfileCombo_SelectedIndexChanged(null, null);
-                SubProfileCombo.SelectedValue = int.Parse(dr.Cells[7].FormattedValue.ToString());
-                ValueTextBox.Text = dr.Cells[8].FormattedValue.ToString();
-                NoteTextBox.Text = dr.Cells[15].FormattedValue.ToString();
+                SubProfileCombo.SelectedValue = long.Parse(dr.Cells["col_RozmA"].FormattedValue.ToString());
+                ValueTextBox.Text = dr.Cells["col_RozmC"].FormattedValue.ToString();
+                NoteTextBox.Text = dr.Cells["col_Poznamka"].FormattedValue.ToString();
             }
-            else if (zmT == "Sklo")
+            else if (zmT == "Zádání detailu")
             {
-                ThirdModeCombo.SelectedIndex = int.Parse(dr.Cells[1].FormattedValue.ToString());
-                SecondModeCombo.SelectedValue = int.Parse(dr.Cells[3].FormattedValue.ToString());
-                SecondCountUpDown.Value = decimal.Parse(dr.Cells[2].FormattedValue.ToString());
-                ThirdModeCombo.SelectedIndex = int.Parse(dr.Cells[1].FormattedValue.ToString());
-                SecondTextBox.Text = dr.Cells[7].FormattedValue.ToString();
-                SecondValueTextBox.Text = dr.Cells[9].FormattedValue.ToString();
-                ThirdValueTextBox.Text = dr.Cells[8].FormattedValue.ToString();
-                SecondNoteTextBox.Text = dr.Cells[15].FormattedValue.ToString();
+                ThirdModeCombo.SelectedIndex = int.Parse(dr.Cells["col_VypHmDelky"].FormattedValue.ToString());
+                SecondModeCombo.SelectedValue = long.Parse(dr.Cells["col_Profil"].FormattedValue.ToString());
+                SecondCountUpDown.Value = decimal.Parse(dr.Cells["col_Pocet"].FormattedValue.ToString());
+                ThirdModeCombo.SelectedIndex = int.Parse(dr.Cells["col_VypHmDelky"].FormattedValue.ToString());
+                SecondTextBox.Text = dr.Cells["col_RozmA"].FormattedValue.ToString();
+                SecondValueTextBox.Text = dr.Cells["col_RozmB"].FormattedValue.ToString();
+                ThirdValueTextBox.Text = dr.Cells["col_RozmC"].FormattedValue.ToString();
+                SecondNoteTextBox.Text = dr.Cells["col_Poznamka"].FormattedValue.ToString();
             }
-            else if (zmT == "Atypy")
+            else if (zmT == "Pomocný řez")
             {
-                ReadingCountUpDown.Value = decimal.Parse(dr.Cells[2].Value.ToString());
-                // Cell 12 holds a total for all pieces; dividing by the count gives the per-piece
-                // value, e.g. 30 over 3 pieces shows 10. The count's minimum is 1, so it never
-                // divides by zero.
-                double f = (fce.IsDouble2(dr.Cells[12].Value, 0) / (double)ReadingCountUpDown.Value);
+                ReadingCountUpDown.Value = decimal.Parse(dr.Cells["col_Pocet"].Value.ToString());
+                // The TAC cell holds a total for all pieces; dividing by the count gives the
+                // per-piece value, e.g. 30 over 3 pieces shows 10. The count's minimum is 1, so it
+                // never divides by zero.
+                double f = (fce.IsDouble2(dr.Cells["col_TAC"].Value, 0) / (double)ReadingCountUpDown.Value);
                 ReadingTextB.Text = f.ToString();
-                ReadingTextC.Text = dr.Cells[6].FormattedValue.ToString();
-                ReadingTextA.Text = dr.Cells[15].FormattedValue.ToString();
+                ReadingTextC.Text = dr.Cells["col_Popis"].FormattedValue.ToString();
+                ReadingTextA.Text = dr.Cells["col_Poznamka"].FormattedValue.ToString();
             }
 
         }

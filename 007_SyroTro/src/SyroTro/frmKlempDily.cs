@@ -25,6 +25,10 @@ namespace SyroTro
         private System.Windows.Forms.DataGridViewTextBoxColumn col_TAC;
         private MyDataGridViewTextBoxColumn col_TBC;
 
+        public frmKlempDily()
+        {
+            this.InitializeComponent();
+        }
         public frmKlempDily(frmLoadFiltered f)
         {
             this.InitializeComponent();
@@ -240,7 +244,9 @@ namespace SyroTro
                     double cenaPracTMIN = 1;
                     double koefTMIN = 1;
                     AdoSQLite adoSQLite = new AdoSQLite();
-                    adoSQLite.SetQuery = "SELECT * FROM v_DV_Operace_TC WHERE Id_Kat = @Id_Material AND Tl = @Tl AND Delka = @Delka";
+                    adoSQLite.SetQuery = "SELECT * FROM v_DV_Operace_TC WHERE Id_Kat = @Id_Material AND Tl = @Tl AND Delka = @Delka;" +
+                        "SELECT CenaPrace AS Sirka FROM v_DV_Operace_TC WHERE Id_Kat = @Id_Material AND Tl = @Tl AND Delka = @Delka AND CenaPrace IS NOT NULL;" +
+                        "SELECT Koef AS Sirka FROM v_DV_Operace_TC WHERE Id_Kat = @Id_Material AND Tl = @Tl AND Delka = @Delka AND Koef IS NOT NULL;";
                     adoSQLite.AddParameter("@Id_Material", this.dgvOperace[this.col_Id_Kat.Name, r].FormattedValue.ToString());
                     adoSQLite.AddParameter("@Tl", tl);
                     adoSQLite.AddParameter("@Delka", delka);
@@ -302,8 +308,8 @@ namespace SyroTro
             double numBC = 0;
             for (int i = 0; i < this.dgvOperace.Rows.Count; i++)
             {
-                // Rows marked in the IgnorovatR cell are excluded from every total.
-                if (this.dgvOperace.Rows[i].Cells["IgnorovatR"].FormattedValue.ToString() != "True")
+                // Rows ticked in the Vyvoj cell are excluded from every total.
+                if (this.dgvOperace.Rows[i].Cells[this.col_Hidden.Name].FormattedValue.ToString() != "True")
                 {
                     string type = this.dgvOperace[this.col_Id_Operace.Name, i].FormattedValue.ToString();
                     // Cells that don't parse count as 0, so a row left empty by a failed lookup
@@ -338,7 +344,7 @@ namespace SyroTro
             // SelectedValue must hold an integer id. The combo is bound to the Id_DV column.
             int selectedStroj = int.Parse(this.cboStroj.SelectedValue.ToString());
 
-            adoSQLite.SetQuery = "SELECT Typ,TB,Kc,Kv,tMo,Max_otacky,Nastroj_TB,Poznamka FROM OL_StrojeNastroje WHERE Id_DV = @Id_Material";
+            adoSQLite.SetQuery = "SELECT Id_DV,Typ,TB,Kc,Kv,tMo,Max_otacky,Nastroj_TB,Poznamka,Id_Mat_OL FROM OL_StrojeNastroje WHERE Id_DV = @Id_Material";
             adoSQLite.AddParameter("@Id_Material", selectedStroj);
             DataTable dataTable = adoSQLite.ReturnDataTable();
 

@@ -28,6 +28,11 @@ namespace SyroTro
         private Label label3;
         private MyTextBox txtTlPlechu;
 
+        public frmOhybacky2()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Konstruktor pro nové načtení ji, nebo otevření z kalkulace (vyhledejte volání frmOhybacky2)
         /// </summary>

@@ -7,12 +7,18 @@ using System.Windows.Forms;
 using System.Xml;
 using System.IO;
 using tpv;
+using TpvControls;
 
 namespace SyroTro
 {
     public class frmSyroTro : frmBaseTABD
     {
         #region PROMENNE
+        public frmSyroTro()
+        {
+            InitializeComponent();
+        }
+
         public frmSyroTro(frmLoadFiltered f)
         {
             InitializeComponent();
@@ -76,7 +82,7 @@ namespace SyroTro
 
         AdoSQLite ado = new AdoSQLite();
         ado.SetQuery =
-            "SELECT Stroje.Id_Dv, Nazev, tb, TypStroje, Kc, Kv, PocetZdviluStroje.id_Par FROM Stroje LEFT OUTER JOIN Parametry ON Stroje.id_Par = Parametry.id_Par AND Parametry.id_Par LIKE '1%' WHERE Prez = 1 AND Stroje.Id_Typ = @id_Typ ORDER BY Stroje.Id_Dv;\r\n" +
+            "SELECT Stroje.Id_Dv, Nazev, tb, TypStroje, Kc, Kv, Parametry.id_Par FROM Stroje LEFT OUTER JOIN Parametry ON Stroje.id_Par = Parametry.id_Par AND Parametry.id_Par LIKE '1%' WHERE Prez = 1 AND Stroje.Id_Typ = @id_Typ ORDER BY Stroje.Id_Dv;\r\n" +
             "SELECT id_Par, PocetZdvihu FROM PocetZdviluStroje WHERE id_Typ = @id_Typ ORDER BY id_Par;";
         ado.AddParameter("@id_Typ", k.id_Typ);
         DataSet ds = ado.ReturnDataSet();
@@ -263,10 +269,11 @@ namespace SyroTro
                    "SELECT CasLemovani FROM CasyZkolaOhybu_Lemovacky WHERE h = @h AND d <= @d; \r\n" +
                    "SELECT CasPretaceni FROM CasyZkolaOhybu_Pretaceni WHERE h = @h AND l <= @l; \r\n" +
                    "SELECT Kj FROM [KoeficientyObtiznosti] WHERE Id_Ko = @idKo;";
+                    ado.AddParameter("@idParOhyb", cboPocZdvihu.SelectedValue);
                     ado.AddParameter("@idParZdvih", cboPocZdvihu.SelectedValue);
-                    ado.AddParameterAsDouble("@h", d);
-                    ado.AddParameterAsDouble("@d", s);
-                    ado.AddParameterAsDouble("@l", h);
+                    ado.AddParameterAsDouble("@h", h);
+                    ado.AddParameterAsDouble("@d", d);
+                    ado.AddParameterAsDouble("@l", s);
                     ado.AddParameterAsDouble("@m", g);
                     ado.AddParameter("@idKo", dgvOperace[col_KoefObt.Name, r].FormattedValue.ToString());
                     DataSet ds = ado.ReturnDataSet();
@@ -320,9 +327,9 @@ namespace SyroTro
 
                     // The first bend is already counted above, so only bends beyond the first add
                     // the per-bend time plus one stroke each. With 1 or 0 bends nothing is added.
-                    if (dtCasLem.Rows.Count > 0 && pocOhybu > 1)
+                    if (dtCasOhybu.Rows.Count > 0 && pocOhybu > 1)
                     {
-                        t += (double.Parse(dtCasLem.Rows[0][1].ToString()) * (pocOhybu - 1) + CasZdvihu * (pocOhybu - 1)) * p * k.Kv * k.Kc;
+                        t += (double.Parse(dtCasOhybu.Rows[0][1].ToString()) * (pocOhybu - 1) + CasZdvihu * (pocOhybu - 1)) * p * k.Kv * k.Kc;
                     }
 
                     if (pocLem > 0 && dtCasLem.Rows.Count > 0)

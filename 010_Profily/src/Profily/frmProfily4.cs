@@ -28,6 +28,11 @@ namespace Profily
         /// The load filter is kept until Load runs. Load opens the filtered record once and then
         /// sets the reference to null, so a later Load does not open it again.
         /// </summary>
+        public frmProfily4()
+        {
+            InitializeComponent();
+        }
+
         public frmProfily4(tpv.frmLoadFiltered f )
         {
             InitializeComponent();
@@ -88,7 +93,13 @@ namespace Profily
                                     union
                                     select -1 as id_Pila,'Nerozhodnuto' as nazev 
                                     order by 1
-                                    ;";
+                                    ;
+                                    select id_Obrobitelnost, Obrobitelnost from tab_Obrobitelnost order by id_Obrobitelnost;
+                                    select id_Hustota, Hustota from tab_Hustota order by id_Hustota;
+                                    select id_Tryskani, Nazev from tab_Tryskani order by id_Tryskani;
+                                    select ifnull((select Mena from tab_KoefHut limit 1), 'CZK');
+                                    select id_Hut, Mena, Hodnota from tab_KoefHut;
+                                    select id_Hut, Nazev from tab_Hut order by Nazev;";
                 // Every later step reads the result sets by position: 0 machines, 1 machinability,
                 // 2 density, 3 blasting, 4 currency, 6 material. Reordering the statements behind
                 // this query breaks each combo binding below.
@@ -471,19 +482,22 @@ namespace Profily
 
 
                 tpv.AdoSQLite ado = new tpv.AdoSQLite();                    
+                // Result sets 1 to 3: the coefficient of the chosen machinability, the chosen
+                // density and the blasting time per area of the chosen blasting.
+                const string sSadyVolby = "select Koef from tab_Obrobitelnost where id_Obrobitelnost=@id_Obrobitelnost;select Hustota from tab_Hustota where id_Hustota=@id_Hustota;select Cas from tab_Tryskani where id_Tryskani=@id_Tryskani;";
                 // 'Rez' rows match the table on Rozmer. Every other type matches on nahrada. Both
                 // branches pass the first dimension as text.
                 if (sTyp == "Rez")
                 {
 
-                ado.SetQuery = @"select iRychlosti_Echa,iPrumeru_Echa,iUhlu_Echa,iDelkaRezu
+                ado.SetQuery = @"select iRychlosti_Echa,iPrumeru_Echa,iUhlu_Echa,iDelkaRezu,vzorecTP
                                  from afb_Calc_Profily
                                  where  Rozmer = @Rozmer
                                  and id_Pila=@id_Pila 
                                  and id_Obrobitelnost=@id_Obrobitelnost
                                  and id_Hustota=@id_Hustota
                                  and id_Tryskani=@id_Tryskani
-                                 ;";
+                                 ;" + sSadyVolby + @"select * from afb_Calc_Profily where Rozmer = @Rozmer and id_Pila=@id_Pila and id_Obrobitelnost=@id_Obrobitelnost and id_Hustota=@id_Hustota and id_Tryskani=@id_Tryskani;";
                     ado.AddParameter("@Rozmer", cippA2);
                     ado.AddParameter("@id_Pila", cboPila.SelectedValue);
                     ado.AddParameter("@id_Obrobitelnost", cboObrobitelnost.SelectedValue);
@@ -492,14 +506,14 @@ namespace Profily
                 }
                 else
                 {
-                    ado.SetQuery = @"select iRychlosti_Echa,iPrumeru_Echa,iUhlu_Echa,iDelkaRezu
+                    ado.SetQuery = @"select iRychlosti_Echa,iPrumeru_Echa,iUhlu_Echa,iDelkaRezu,vzorecTP
                                     from afb_Calc_Profily
                                     where nahrada=@Rozmer 
                                     and id_Pila=@id_Pila 
                                     and id_Obrobitelnost=@id_Obrobitelnost
                                     and id_Hustota=@id_Hustota
                                     and id_Tryskani=@id_Tryskani
-                                    ;";
+                                    ;" + sSadyVolby + @"select * from afb_Calc_Profily where nahrada=@Rozmer and id_Pila=@id_Pila and id_Obrobitelnost=@id_Obrobitelnost and id_Hustota=@id_Hustota and id_Tryskani=@id_Tryskani;";
                     ado.AddParameter("@Rozmer", cippA2);
                     ado.AddParameter("@id_Pila", cboPila.SelectedValue);
                     ado.AddParameter("@id_Obrobitelnost", cboObrobitelnost.SelectedValue);
@@ -1097,20 +1111,19 @@ namespace Profily
             // The header grid is laid out as label/value pairs in columns 0/1, 3/4 and 6/7. It
             // needs at least 10 rows and 8 columns for the indices used below.
             dgvPrintHeader.Rows.Add(10);
-            dgvPrintHeader[3, 2].Value = "Číslo zakázky";
-            dgvPrintHeader[3, 3].Value = "Číslo výkresu";
-            dgvPrintHeader[3, 4].Value = "Číslo opracování";
-            dgvPrintHeader[3, 5].Value = "Poznámka";
+            dgvPrintHeader[3, 2].Value = "Název";
+            dgvPrintHeader[3, 3].Value = "Číslo zakázky";
+            dgvPrintHeader[3, 4].Value = "Číslo výkresu";
+            dgvPrintHeader[3, 5].Value = "Číslo opracování";
 
-            // Each caption in column 3 sits one row above the value it labels.
             dgvPrintHeader[4, 2].Value = txtNazev.Text;
             dgvPrintHeader[4, 3].Value = txtCisZak.Text;
             dgvPrintHeader[4, 4].Value = txtCisVykr.Text;
             dgvPrintHeader[4, 5].Value = txtCisOp.Text;
 
-            dgvPrintHeader[6, 2].Value = "Rozměr A";
-            dgvPrintHeader[6, 3].Value = "Rozměr B";
-            dgvPrintHeader[6, 4].Value = "Rozměr C";
+            dgvPrintHeader[6, 2].Value = "Rozměry";
+            dgvPrintHeader[6, 3].Value = "Zákazník";
+            dgvPrintHeader[6, 4].Value = "Materiál";
             dgvPrintHeader[6, 5].Value = "Poznámka";
 
             dgvPrintHeader[7, 2].Value = (txtRozmerA.Text.Length > 0 ? txtRozmerA.Text + "\n" : string.Empty) +
@@ -1304,10 +1317,10 @@ namespace Profily
                     for(int j = 0; j < dtProfH.Rows.Count; j++)
                     {
                         allowedPropil.Add(dtProfH.Rows[j][0].ToString());
-                        allowedOznac.Add(dtProfH.Rows[j][0].ToString());
+                        allowedOznac.Add(dtProfH.Rows[j][1].ToString());
                     }
                     allowedOznac.Add("Neurceno");
-                    ado.SetQuery = @"select noDescription from [dbo].Pils where noDescription<>'pila' ORDER BY noDescription";
+                    ado.SetQuery = @"select noDescription from Pils where noDescription<>'pila' ORDER BY noDescription";
                     dtProfH = ado.ReturnDataTable();
                     allowedPropil.Add("Neurceno");
                     for (int j = 0; j < dtProfH.Rows.Count; j++)
@@ -2088,13 +2101,13 @@ namespace Profily
             // col_id_Operace
             // 
             this.col_id_Operace.HeaderText = "id_Operace";
-            this.col_id_Operace.Name = "col_id_Operace";
+            this.col_id_Operace.Name = "col_Typ";
             this.col_id_Operace.Visible = false;
             // 
             // col_id_PocHor
             // 
             this.col_id_PocHor.HeaderText = "col_id_PocHor";
-            this.col_id_PocHor.Name = "col_id_PocHor";
+            this.col_id_PocHor.Name = "col_sTyp";
             this.col_id_PocHor.Visible = false;
             // 
             // col_Obrobitelnost

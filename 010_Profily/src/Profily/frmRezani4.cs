@@ -36,6 +36,11 @@ namespace Profily
 
         private bool bHlaskaIndexPocHor;
 
+        public frmRezani4()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// načte parametry z frmLoadFiltered
         /// </summary>
@@ -244,7 +249,7 @@ namespace Profily
             // col_id_Operace
             // 
             this.col_id_Operace.HeaderText = "id_Operace";
-            this.col_id_Operace.Name = "col_id_Operace";
+            this.col_id_Operace.Name = "Zadání";
             this.col_id_Operace.ReadOnly = true;
             this.col_id_Operace.Visible = false;
             // 
@@ -409,7 +414,7 @@ namespace Profily
 
                 AdoSQLite conn = new AdoSQLite();
                 conn = new AdoSQLite();
-                conn.SetQuery = "select * from Stroj";
+                conn.SetQuery = "select * from Stroj; select id_Obrobitelnost as id, Obrobitelnost from tab_Obrobitelnost order by id_Obrobitelnost";
                 DataSet ds = conn.ReturnDataSet();
 
                 // The columns are bound by position: the first is the value, the second the
@@ -684,7 +689,7 @@ namespace Profily
                 dgvOperace["col_Delka", InsertAt].Value = fce.GetValueVithTol(a.ValueTextBox, sFormat);
                 dgvOperace["col_RozmC", InsertAt].Value = a.ValueTextBox.Text;
                 dgvOperace["col_VypHmDelky", InsertAt].Value = a.ModeCombo.SelectedIndex.ToString();
-                dgvOperace["col_Poznamka", InsertAt].Value = string.Format("{0} {1}", a.ProfileCombo.Text, a.SubProfileCombo.Text);
+                dgvOperace["col_Popis", InsertAt].Value = string.Format("{0} {1}", a.ProfileCombo.Text, a.SubProfileCombo.Text);
                 dgvOperace[col_Poznamka.Name, InsertAt].Value = a.NoteTextBox.Text;
             }
             if (s == "Zádání detailu")
@@ -701,9 +706,9 @@ namespace Profily
                 dgvOperace["col_RozmC", InsertAt].Value = a.ThirdValueTextBox.Text;
                 dgvOperace["col_VypHmDelky", InsertAt].Value = a.ThirdModeCombo.SelectedIndex.ToString();
                 if (int.Parse(a.SecondModeCombo.SelectedValue.ToString())<=2)
-                    dgvOperace["col_Poznamka", InsertAt].Value = string.Format("{0} {1}×{2}", a.SecondModeCombo.Text, a.SecondTextBox.Text, a.SecondValueTextBox.Text);
+                    dgvOperace["col_Popis", InsertAt].Value = string.Format("{0} {1}×{2}", a.SecondModeCombo.Text, a.SecondTextBox.Text, a.SecondValueTextBox.Text);
                 else
-                     dgvOperace["col_Poznamka", InsertAt].Value = string.Format("{0} {1}", a.SecondModeCombo.Text, a.SecondTextBox.Text);
+                     dgvOperace["col_Popis", InsertAt].Value = string.Format("{0} {1}", a.SecondModeCombo.Text, a.SecondTextBox.Text);
                 dgvOperace[col_Poznamka.Name, InsertAt].Value =  a.SecondNoteTextBox.Text;
             }
             else if (s == "Pomocný řez")
@@ -793,16 +798,16 @@ namespace Profily
                 dDelka = dDelka / 100;
                 dDelka1 = dDelka1 / 100;
                 double dOriginValues;
-                // The first cell of the second result table multiplies every branch below. If that
-                // table has no row, the exception is logged and the row keeps its old TAC.
-                double dHodnota = double.Parse(ds.Tables[1].Rows[0][0].ToString());
+                // The second column (hm) multiplies every branch below. If the query finds no
+                // row, the exception is logged and the row keeps its old TAC.
+                double dHodnota = double.Parse(ds.Tables[0].Rows[0][1].ToString());
                 if (typOp == "Prostý řez")
                 {
-                    // A row in the third table decides whether a time exists at all. A stored time
-                    // of 0 is still computed, but the row is marked.
-                    if (ds.Tables[2].Rows.Count > 0)
+                    // The third column (Magg) is the time. A stored time of 0 is still computed, but
+                    // the row is marked.
+                    if (ds.Tables[0].Rows.Count > 0)
                     {
-                        dOriginValues = double.Parse(ds.Tables[2].Rows[0]["t"].ToString());
+                        dOriginValues = double.Parse(ds.Tables[0].Rows[0]["Magg"].ToString());
                         if (dOriginValues == 0)
                         {
                             dgvOperace.Rows[r].ErrorText = "Operace pro zadané profily nenalezena!";
@@ -892,7 +897,7 @@ namespace Profily
                         {
                             double dHStred = dHmSirka;
                             double dDelkaKs = dDelka;
-                            if (dDelka >= dHStred)
+                            if (dDelka < dHStred)
                             {
                                 MessageBox.Show(
                               "Délka nesmí být menší než výška!", "Chyba",
@@ -902,6 +907,7 @@ namespace Profily
 
                             AdoSQLite conn2 = new AdoSQLite();
                             conn2.SetQuery = "select KoefPolstar,KoefPolstarPRUM from stroj where [Id]=@param1";
+                            conn2.AddParameter("@param1", cboStroj.SelectedValue);
                             DataTable dtKoef = conn2.ReturnDataTable();
 
                             double dDelkaTmp;

@@ -1,0 +1,24 @@
+-- Tables of 007_SyroTro. frmSyroTro: machines, stroke counts, the times of a bend cycle and the
+-- difficulty coefficients.
+CREATE TABLE Stroje (Id_Dv INTEGER PRIMARY KEY, Nazev TEXT, tb REAL, TypStroje TEXT, Kc REAL, Kv REAL, tNa REAL, tPre REAL, id_Par INTEGER, Prez BOOLEAN, Id_Typ INTEGER);
+CREATE TABLE Parametry (id_Par INTEGER PRIMARY KEY);
+CREATE TABLE PocetZdviluStroje (id_Par INTEGER PRIMARY KEY, PocetZdvihu INTEGER, id_Typ INTEGER);
+CREATE TABLE CasyZkolaOhybu_Ohybacky (id_Par INTEGER, tac REAL, CasOhybu REAL, CasOhybPopr REAL);
+CREATE TABLE CasyZkolaOhybu_Lemovacky (h REAL, d REAL, CasLemovani REAL);
+CREATE TABLE CasyZkolaOhybu_Pretaceni (h REAL, l REAL, CasPretaceni REAL);
+CREATE TABLE KoeficientyObtiznosti (Id_Ko INTEGER PRIMARY KEY, Kj REAL);
+-- frmOhybacky2 and frmKlempDily: the press brakes of the work centres (DV), their materials, the
+-- times by sheet length, the corrections by thickness and the coefficients by weight; ItemEditForm2
+-- reads a machine's limits as Zostatky.
+CREATE TABLE TypyDV (Id_TypDV INTEGER PRIMARY KEY, Typ TEXT);
+CREATE TABLE Materialy (Id_Material INTEGER PRIMARY KEY, hustota REAL);
+CREATE TABLE OL_StrojeNastroje (Id_DV INTEGER PRIMARY KEY, Typ TEXT, TB REAL, Kc REAL, Kv REAL, tMo REAL, Max_otacky REAL, Nastroj_TB REAL, Poznamka TEXT, Id_Mat_OL INTEGER, MaxPS REAL, MaxSirka REAL, MaxDelka REAL);
+CREATE VIEW Zostatky AS SELECT Id_DV AS ID, MaxPS AS ZostatokP, MaxDelka AS ZostatokZ, MaxSirka AS ZostatokL FROM OL_StrojeNastroje;
+CREATE TABLE ohybacky_casydelky (ID INTEGER PRIMARY KEY, DelkaOd REAL, TA REAL, TAJeden REAL, Lemovani REAL, TB REAL, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT, Kdo TEXT);
+CREATE TABLE ohybacky_korekce (TloustkaOd REAL, Koef REAL, Korekce BOOLEAN);
+CREATE TABLE ohybacky_mnozstvi (HmotnostOd REAL, Koef REAL);
+-- frmKlempDily: the catalogue of times by category, thickness and length; EntryEditorForm lists the
+-- categories.
+CREATE TABLE v_DV_Operace_TC (Id_Kat INTEGER, Tl REAL, Delka REAL, Sirka REAL, TMIN REAL, CenaPrace REAL, Koef REAL);
+CREATE TABLE KtgOdeslani (KtgOdeslaniId INTEGER PRIMARY KEY, Nazev TEXT, Popis TEXT, KategorieID INTEGER);
+CREATE TABLE KategorieZbozi (KategorieID INTEGER PRIMARY KEY, Nazev TEXT);
