@@ -21,7 +21,7 @@ CREATE TABLE tryskani (idTryskani TEXT, koeficient REAL);
 CREATE TABLE profilRozmer (idProfilRozmer INTEGER PRIMARY KEY, KmCas REAL, material REAL, prorez REAL, casRezani REAL);
 CREATE TABLE Pily2 (id INTEGER PRIMARY KEY, cena REAL, kOsetreni REAL, ladeni REAL, korekce REAL, format TEXT, hustota REAL, soucinitelPohonu REAL, soucinitelPoctuZMat REAL);
 CREATE TABLE Obrabeni (id INTEGER PRIMARY KEY, cenaHod REAL);
-CREATE TABLE Parametry (id INTEGER PRIMARY KEY, hustota REAL);
+CREATE TABLE Parametry (id INTEGER PRIMARY KEY, id_Par INTEGER, hustota REAL);
 CREATE TABLE PovrchTryskani (id TEXT, cenaM2 REAL);
 CREATE TABLE MezeraMzi (Id INTEGER PRIMARY KEY, R1 REAL, mezera REAL);
 CREATE TABLE FormatProAtributy (id INTEGER PRIMARY KEY, format TEXT);
