@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+namespace OptDel {
 
 /// <summary>
 ///   Třída prostředků se silnými typy pro vyhledávání řetězců atd.
@@ -210,3 +211,4 @@ internal sealed class ImageResources {
     }
 }
 #pragma warning restore 1591
+}

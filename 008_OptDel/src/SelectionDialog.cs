@@ -678,7 +678,7 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         // 
         // picHot
         // 
-        this.picHot.Image = ImageResources.GetBitmap01();
+        this.picHot.Image = OptDel.ImageResources.GetBitmap01();
         this.picHot.Location = new System.Drawing.Point(141, 182);
         this.picHot.Name = StringTable.ce(-348378271);
         this.picHot.Size = new System.Drawing.Size(168, 118);
@@ -688,7 +688,7 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         // 
         // picHotRolled2
         // 
-        this.picHotRolled2.Image = ImageResources.GetBitmap14();
+        this.picHotRolled2.Image = OptDel.ImageResources.GetBitmap14();
         this.picHotRolled2.Location = new System.Drawing.Point(141, 182);
         this.picHotRolled2.Name = StringTable.ce(-348378291);
         this.picHotRolled2.Size = new System.Drawing.Size(168, 95);
@@ -698,7 +698,7 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         // 
         // picHotRolled
         // 
-        this.picHotRolled.Image = ImageResources.GetBitmap19();
+        this.picHotRolled.Image = OptDel.ImageResources.GetBitmap19();
         this.picHotRolled.Location = new System.Drawing.Point(141, 182);
         this.picHotRolled.Name = StringTable.ce(-348378439);
         this.picHotRolled.Size = new System.Drawing.Size(168, 95);
@@ -789,7 +789,7 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         // 
         // picColdRolled
         // 
-        this.picColdRolled.Image = ImageResources.GetBitmap10();
+        this.picColdRolled.Image = OptDel.ImageResources.GetBitmap10();
         this.picColdRolled.Location = new System.Drawing.Point(141, 182);
         this.picColdRolled.Name = StringTable.ce(-348378562);
         this.picColdRolled.Size = new System.Drawing.Size(168, 95);

@@ -339,7 +339,7 @@ namespace OptDel
             {
                 DialogResult dlgResult = MessageBox.Show(Nastaveni.Constants.cZaznamZmenen + this.Text + Nastaveni.Constants.cZaznamZmenen2, Nastaveni.Constants.cAppName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 if (dlgResult == System.Windows.Forms.DialogResult.Yes)
-                    Ulozit(false);
+                    UlozitPuvodni(false);
                 else if (dlgResult == System.Windows.Forms.DialogResult.Cancel)
                     e.Cancel = true;
             }

@@ -1852,7 +1852,7 @@ namespace OptDel
             this.toolStripMenuItemNahled,
             this.toolStripSeparator6,
             this.toolStripMenuItemZavrit});
-            this.toolStripMenuItemSoubor.Image = global::ImageResources.GetBitmap08();
+            this.toolStripMenuItemSoubor.Image = global::OptDel.ImageResources.GetBitmap08();
             this.toolStripMenuItemSoubor.Name = "toolStripMenuItemSoubor";
             this.toolStripMenuItemSoubor.Size = new System.Drawing.Size(73, 20);
             this.toolStripMenuItemSoubor.Text = "&Soubor";
@@ -1926,7 +1926,7 @@ namespace OptDel
             // 
             // toolStripMenuItemZavrit
             // 
-            this.toolStripMenuItemZavrit.Image = global::ImageResources.GetBitmap04();
+            this.toolStripMenuItemZavrit.Image = global::OptDel.ImageResources.GetBitmap04();
             this.toolStripMenuItemZavrit.Name = "toolStripMenuItemZavrit";
             this.toolStripMenuItemZavrit.Size = new System.Drawing.Size(179, 22);
             this.toolStripMenuItemZavrit.Text = "Zavřít";
@@ -1950,14 +1950,14 @@ namespace OptDel
             this.toolStripMenuItemExportOpenOffice,
             this.toolStripMenuItemExportCvs,
             this.toolStripMenuItemExportReznyPlan});
-            this.toolStripMenuItemExport.Image = global::ImageResources.GetBitmap07();
+            this.toolStripMenuItemExport.Image = global::OptDel.ImageResources.GetBitmap07();
             this.toolStripMenuItemExport.Name = "toolStripMenuItemExport";
             this.toolStripMenuItemExport.Size = new System.Drawing.Size(68, 20);
             this.toolStripMenuItemExport.Text = "export";
             // 
             // toolStripMenuItemExcel
             // 
-            this.toolStripMenuItemExcel.Image = global::ImageResources.GetBitmap06();
+            this.toolStripMenuItemExcel.Image = global::OptDel.ImageResources.GetBitmap06();
             this.toolStripMenuItemExcel.Name = "toolStripMenuItemExcel";
             this.toolStripMenuItemExcel.Size = new System.Drawing.Size(249, 22);
             this.toolStripMenuItemExcel.Text = "Export protokolu do Excelu 97 -2003";
@@ -1966,7 +1966,7 @@ namespace OptDel
             // 
             // toolStripMenuItemExportXlsx
             // 
-            this.toolStripMenuItemExportXlsx.Image = global::ImageResources.GetBitmap20();
+            this.toolStripMenuItemExportXlsx.Image = global::OptDel.ImageResources.GetBitmap20();
             this.toolStripMenuItemExportXlsx.Name = "toolStripMenuItemExportXlsx";
             this.toolStripMenuItemExportXlsx.Size = new System.Drawing.Size(249, 22);
             this.toolStripMenuItemExportXlsx.Text = "Export protokolu do Excelu *.xlsx";
@@ -1974,7 +1974,7 @@ namespace OptDel
             // 
             // toolStripMenuItemExportOpenOffice
             // 
-            this.toolStripMenuItemExportOpenOffice.Image = global::ImageResources.GetBitmap13();
+            this.toolStripMenuItemExportOpenOffice.Image = global::OptDel.ImageResources.GetBitmap13();
             this.toolStripMenuItemExportOpenOffice.Name = "toolStripMenuItemExportOpenOffice";
             this.toolStripMenuItemExportOpenOffice.Size = new System.Drawing.Size(249, 22);
             this.toolStripMenuItemExportOpenOffice.Text = "Export protokolu do OpenOffice";
@@ -1983,7 +1983,7 @@ namespace OptDel
             // 
             // toolStripMenuItemExportCvs
             // 
-            this.toolStripMenuItemExportCvs.Image = global::ImageResources.GetBitmap05();
+            this.toolStripMenuItemExportCvs.Image = global::OptDel.ImageResources.GetBitmap05();
             this.toolStripMenuItemExportCvs.Name = "toolStripMenuItemExportCvs";
             this.toolStripMenuItemExportCvs.Size = new System.Drawing.Size(249, 22);
             this.toolStripMenuItemExportCvs.Text = "Export protokolu do csv formátu";
@@ -1999,7 +1999,7 @@ namespace OptDel
             // 
             // toolStripMenuItemKumulace
             // 
-            this.toolStripMenuItemKumulace.Image = global::ImageResources.GetBitmap21();
+            this.toolStripMenuItemKumulace.Image = global::OptDel.ImageResources.GetBitmap21();
             this.toolStripMenuItemKumulace.Name = "toolStripMenuItemKumulace";
             this.toolStripMenuItemKumulace.Size = new System.Drawing.Size(195, 20);
             this.toolStripMenuItemKumulace.Text = "Kumulace délek informativně";
@@ -2008,7 +2008,7 @@ namespace OptDel
             // 
             // toolStripMenuItemNapoveda
             // 
-            this.toolStripMenuItemNapoveda.Image = global::ImageResources.GetBitmap09();
+            this.toolStripMenuItemNapoveda.Image = global::OptDel.ImageResources.GetBitmap09();
             this.toolStripMenuItemNapoveda.Name = "toolStripMenuItemNapoveda";
             this.toolStripMenuItemNapoveda.ShortcutKeys = System.Windows.Forms.Keys.F1;
             this.toolStripMenuItemNapoveda.Size = new System.Drawing.Size(89, 20);
@@ -2031,7 +2031,7 @@ namespace OptDel
             // 
             this.toolStripMenuItemRestoration.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripMenuItemRestoration.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripMenuItemRestoration.Image = global::ImageResources.GetBitmap17();
+            this.toolStripMenuItemRestoration.Image = global::OptDel.ImageResources.GetBitmap17();
             this.toolStripMenuItemRestoration.Name = "toolStripMenuItemRestoration";
             this.toolStripMenuItemRestoration.Size = new System.Drawing.Size(28, 20);
             this.toolStripMenuItemRestoration.Text = "rest";
@@ -2067,7 +2067,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Zpracovat
             // 
-            this.toolStripMenuItem_Zpracovat.Image = global::ImageResources.GetBitmap03();
+            this.toolStripMenuItem_Zpracovat.Image = global::OptDel.ImageResources.GetBitmap03();
             this.toolStripMenuItem_Zpracovat.Name = "toolStripMenuItem_Zpracovat";
             this.toolStripMenuItem_Zpracovat.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Zpracovat.Text = "Zpracovat => Opt. řezu,kumulace a výpočet";
@@ -2080,7 +2080,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Vycistit
             // 
-            this.toolStripMenuItem_Vycistit.Image = global::ImageResources.GetBitmap02();
+            this.toolStripMenuItem_Vycistit.Image = global::OptDel.ImageResources.GetBitmap02();
             this.toolStripMenuItem_Vycistit.Name = "toolStripMenuItem_Vycistit";
             this.toolStripMenuItem_Vycistit.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Vycistit.Text = "Nové od začátku";
@@ -2093,7 +2093,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Otevrit
             // 
-            this.toolStripMenuItem_Otevrit.Image = global::ImageResources.GetBitmap12();
+            this.toolStripMenuItem_Otevrit.Image = global::OptDel.ImageResources.GetBitmap12();
             this.toolStripMenuItem_Otevrit.Name = "toolStripMenuItem_Otevrit";
             this.toolStripMenuItem_Otevrit.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Otevrit.Text = "Otevřít soubor ...";
@@ -2101,7 +2101,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Ulozit
             // 
-            this.toolStripMenuItem_Ulozit.Image = global::ImageResources.GetBitmap18();
+            this.toolStripMenuItem_Ulozit.Image = global::OptDel.ImageResources.GetBitmap18();
             this.toolStripMenuItem_Ulozit.Name = "toolStripMenuItem_Ulozit";
             this.toolStripMenuItem_Ulozit.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Ulozit.Text = "Uložit soubor ...";
@@ -2121,7 +2121,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Tisk
             // 
-            this.toolStripMenuItem_Tisk.Image = global::ImageResources.GetBitmap15();
+            this.toolStripMenuItem_Tisk.Image = global::OptDel.ImageResources.GetBitmap15();
             this.toolStripMenuItem_Tisk.Name = "toolStripMenuItem_Tisk";
             this.toolStripMenuItem_Tisk.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Tisk.Text = "Tisk aktuálních dat";
@@ -2129,7 +2129,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Nahled
             // 
-            this.toolStripMenuItem_Nahled.Image = global::ImageResources.GetBitmap16();
+            this.toolStripMenuItem_Nahled.Image = global::OptDel.ImageResources.GetBitmap16();
             this.toolStripMenuItem_Nahled.Name = "toolStripMenuItem_Nahled";
             this.toolStripMenuItem_Nahled.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Nahled.Text = "Náhled :";
@@ -2137,7 +2137,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Export
             // 
-            this.toolStripMenuItem_Export.Image = global::ImageResources.GetBitmap06();
+            this.toolStripMenuItem_Export.Image = global::OptDel.ImageResources.GetBitmap06();
             this.toolStripMenuItem_Export.Name = "toolStripMenuItem_Export";
             this.toolStripMenuItem_Export.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Export.Text = "Export protokolu do Excelu 97 -2003";
@@ -2150,7 +2150,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Obnovit
             // 
-            this.toolStripMenuItem_Obnovit.Image = global::ImageResources.GetBitmap11();
+            this.toolStripMenuItem_Obnovit.Image = global::OptDel.ImageResources.GetBitmap11();
             this.toolStripMenuItem_Obnovit.Name = "toolStripMenuItem_Obnovit";
             this.toolStripMenuItem_Obnovit.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Obnovit.Text = "Zobrazit po kolika kusech lze rozřezat";
@@ -2158,7 +2158,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Napoveda
             // 
-            this.toolStripMenuItem_Napoveda.Image = global::ImageResources.GetBitmap09();
+            this.toolStripMenuItem_Napoveda.Image = global::OptDel.ImageResources.GetBitmap09();
             this.toolStripMenuItem_Napoveda.Name = "toolStripMenuItem_Napoveda";
             this.toolStripMenuItem_Napoveda.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Napoveda.Text = "N&ápověda";
@@ -2178,7 +2178,7 @@ namespace OptDel
             // 
             // toolStripMenuItem_Zavrit
             // 
-            this.toolStripMenuItem_Zavrit.Image = global::ImageResources.GetBitmap04();
+            this.toolStripMenuItem_Zavrit.Image = global::OptDel.ImageResources.GetBitmap04();
             this.toolStripMenuItem_Zavrit.Name = "toolStripMenuItem_Zavrit";
             this.toolStripMenuItem_Zavrit.Size = new System.Drawing.Size(241, 22);
             this.toolStripMenuItem_Zavrit.Text = "Zavřít";

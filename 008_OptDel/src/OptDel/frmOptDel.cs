@@ -172,22 +172,22 @@ namespace OptDel
 
                         if (test != string.Empty)
                         {
-                            for (int j = 0; j < dgvCo.Columns.Count; j++)
+                            SQLite.SetQuery = "INSERT INTO OptDel_Data (Id, Tabulka, Prom1, Prom2, Prom3, Prom4, Prom5, Prom6, Prom7, Prom8, Prom9, Prom10, "
+                                            + "Prom11, Prom12, Prom13, Prom14, Prom15, Prom16, Prom17, Prom18, Prom19, Prom20, Prom21, Prom22, Prom23, Prom24, Prom25) "
+                                            + "VALUES (@Id, @Tabulka, @Prom1, @Prom2, @Prom3, @Prom4, @Prom5, @Prom6, @Prom7, @Prom8, @Prom9, @Prom10, @Prom11, @Prom12, "
+                                            + "@Prom13, @Prom14, @Prom15, @Prom16, @Prom17, @Prom18, @Prom19, @Prom20, @Prom21, @Prom22, @Prom23, @Prom24, @Prom25)";
+                            for (int j = 0; j < 25; j++)
                             {
                                 // Each cell is stored as "ColumnName : value" in Prom1, Prom2 and
                                 // so on. The insert names only Prom1 to Prom25, so a grid with
                                 // more columns has no place for the extra cells.
-                                SQLite.AddParameter("@Prom" + (j + 1).ToString(), (dgvCo.Columns[j].Name + " : " + dgvCo[j, i].FormattedValue.ToString()));
+                                SQLite.AddParameter("@Prom" + (j + 1).ToString(), j < dgvCo.Columns.Count ? (dgvCo.Columns[j].Name + " : " + dgvCo[j, i].FormattedValue.ToString()) : null);
                             }
 
                             SQLite.AddParameter("@Id", Id);
                             // Tabulka records which grid a row came from: 1 for dgvCo, 2 for dgvZ,
                             // 3 for dgvV.
                             SQLite.AddParameter("@Tabulka", 1);
-                            SQLite.SetQuery = "INSERT INTO OptDel_Data (Id, Tabulka, Prom1, Prom2, Prom3, Prom4, Prom5, Prom6, Prom7, Prom8, Prom9, Prom10, "
-                                            + "Prom11, Prom12, Prom13, Prom14, Prom15, Prom16, Prom17, Prom18, Prom19, Prom20, Prom21, Prom22, Prom23, Prom24, Prom25) "
-                                            + "VALUES (@Id, @Tabulka, @Prom1, @Prom2, @Prom3, @Prom4, @Prom5, @Prom6, @Prom7, @Prom8, @Prom9, @Prom10, @Prom11, @Prom12, "
-                                            + "@Prom13, @Prom14, @Prom15, @Prom16, @Prom17, @Prom18, @Prom19, @Prom20, @Prom21, @Prom22, @Prom23, @Prom24, @Prom25)";
                             // The detail rows are run through the transaction call and committed
                             // together at ConfirmTransaction. If an exception is thrown before
                             // that, the catch block logs it.
@@ -205,17 +205,17 @@ namespace OptDel
 
                         if (test != string.Empty)
                         {
-                            for (int j = 0; j < dgvZ.Columns.Count; j++)
-                            {
-                                SQLite.AddParameter("@Prom" + (j + 1).ToString(), (dgvZ.Columns[j].Name + " : " + dgvZ[j, i].FormattedValue.ToString()));
-                            }
-
-                            SQLite.AddParameter("@Id", Id);
-                            SQLite.AddParameter("@Tabulka", 2);
                             SQLite.SetQuery = "INSERT INTO OptDel_Data (Id, Tabulka, Prom1, Prom2, Prom3, Prom4, Prom5, Prom6, Prom7, Prom8, Prom9, Prom10, "
                                             + "Prom11, Prom12, Prom13, Prom14, Prom15, Prom16, Prom17, Prom18, Prom19, Prom20, Prom21, Prom22, Prom23, Prom24, Prom25) "
                                             + "VALUES (@Id, @Tabulka, @Prom1, @Prom2, @Prom3, @Prom4, @Prom5, @Prom6, @Prom7, @Prom8, @Prom9, @Prom10, @Prom11, @Prom12, "
                                             + "@Prom13, @Prom14, @Prom15, @Prom16, @Prom17, @Prom18, @Prom19, @Prom20, @Prom21, @Prom22, @Prom23, @Prom24, @Prom25)";
+                            for (int j = 0; j < 25; j++)
+                            {
+                                SQLite.AddParameter("@Prom" + (j + 1).ToString(), j < dgvZ.Columns.Count ? (dgvZ.Columns[j].Name + " : " + dgvZ[j, i].FormattedValue.ToString()) : null);
+                            }
+
+                            SQLite.AddParameter("@Id", Id);
+                            SQLite.AddParameter("@Tabulka", 2);
                             SQLite.ExcecuteCommandTransaction();
                         }
                     }
@@ -223,17 +223,17 @@ namespace OptDel
                     // Unlike the other two grids, every dgvV row is stored, including blank ones.
                     for (int i = 0; i < dgvV.Rows.Count; i++)
                     {
-                        for (int j = 0; j < dgvV.Columns.Count; j++)
-                        {
-                            SQLite.AddParameter("@Prom" + (j + 1).ToString(), (dgvV.Columns[j].Name + " : " + dgvV[j, i].FormattedValue.ToString()));
-                        }
-
-                        SQLite.AddParameter("@Id", Id);
-                        SQLite.AddParameter("@Tabulka", 3);
                         SQLite.SetQuery = "INSERT INTO OptDel_Data (Id, Tabulka, Prom1, Prom2, Prom3, Prom4, Prom5, Prom6, Prom7, Prom8, Prom9, Prom10, "
                                         + "Prom11, Prom12, Prom13, Prom14, Prom15, Prom16, Prom17, Prom18, Prom19, Prom20, Prom21, Prom22, Prom23, Prom24, Prom25) "
                                         + "VALUES (@Id, @Tabulka, @Prom1, @Prom2, @Prom3, @Prom4, @Prom5, @Prom6, @Prom7, @Prom8, @Prom9, @Prom10, @Prom11, @Prom12, "
                                         + "@Prom13, @Prom14, @Prom15, @Prom16, @Prom17, @Prom18, @Prom19, @Prom20, @Prom21, @Prom22, @Prom23, @Prom24, @Prom25)";
+                        for (int j = 0; j < 25; j++)
+                        {
+                            SQLite.AddParameter("@Prom" + (j + 1).ToString(), j < dgvV.Columns.Count ? (dgvV.Columns[j].Name + " : " + dgvV[j, i].FormattedValue.ToString()) : null);
+                        }
+
+                        SQLite.AddParameter("@Id", Id);
+                        SQLite.AddParameter("@Tabulka", 3);
                         SQLite.ExcecuteCommandTransaction();
                     }
                     SQLite.ConfirmTransaction();

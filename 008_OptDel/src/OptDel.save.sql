@@ -1,0 +1,4 @@
+-- Saved length optimisations (frmOptDel): the header, and the rows of its three grids (Tabulka 1
+-- pieces, 2 stock bars, 3 protocol), each cell as "Column : value".
+CREATE TABLE OptDel_Hlavicka (Id INTEGER PRIMARY KEY, Typ INTEGER, Modul TEXT, Cis_Zak TEXT, Cis_Vykr TEXT, Cis_Op TEXT, Nazev TEXT, Poznamka TEXT, UserPC TEXT, UserName TEXT, UserLogon TEXT, UserDatum DATETIME, CasRez TEXT, OptDelka TEXT, Prorez REAL, RezMinZbytek REAL);
+CREATE TABLE OptDel_Data (Id INTEGER, Tabulka INTEGER, Prom1 TEXT, Prom2 TEXT, Prom3 TEXT, Prom4 TEXT, Prom5 TEXT, Prom6 TEXT, Prom7 TEXT, Prom8 TEXT, Prom9 TEXT, Prom10 TEXT, Prom11 TEXT, Prom12 TEXT, Prom13 TEXT, Prom14 TEXT, Prom15 TEXT, Prom16 TEXT, Prom17 TEXT, Prom18 TEXT, Prom19 TEXT, Prom20 TEXT, Prom21 TEXT, Prom22 TEXT, Prom23 TEXT, Prom24 TEXT, Prom25 TEXT);
