@@ -27,9 +27,9 @@ namespace tpv
         }
 
         /// <summary>
-        /// The costings and the costing variants are listed from the save database. The table
-        /// and the columns of the other records are hidden in the first commit, so their list
-        /// stays empty.
+        /// The costings, the costing variants and the length optimisations are listed from the save
+        /// database. The table and the columns of the other records are hidden in the first commit,
+        /// so their list stays empty.
         /// </summary>
         private void frmLoadFiltered_Load(object sender, EventArgs e)
         {
@@ -38,7 +38,9 @@ namespace tpv
                 ado.SetQuery = "SELECT 0 AS colSel, Id_VarKalkul AS colValsano_VarKalkul_I, Ident, Nazev FROM valsano_VarKalkul ORDER BY Id_VarKalkul";
             else if (idTyp == (int)Moduly.Id_Typ.Kalkulace)
                 ado.SetQuery = "SELECT Id_Kalk, Nazev, Zakaznik, Cis_Zak, Cis_Vykr, Cis_Op, Poznamka FROM Kalkulace ORDER BY Id_Kalk DESC";
-            if (ProKalkulaci || idTyp == (int)Moduly.Id_Typ.Kalkulace) dt = ado.ReturnDataTable();
+            else if (idTyp == (int)Moduly.Id_Typ.Opt)
+                ado.SetQuery = "SELECT Id, Nazev, Cis_Zak, Cis_Vykr, Cis_Op, Poznamka FROM OptDel_Hlavicka ORDER BY Id DESC";
+            if (!string.IsNullOrEmpty(ado.SetQuery)) dt = ado.ReturnDataTable();
             dataGridView1.DataSource = dt;
             dataGridView1.ReadOnly = !ProKalkulaci;
             fm = new DgvFilterManager(dataGridView1);

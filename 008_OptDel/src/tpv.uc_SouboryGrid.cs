@@ -1,13 +1,12 @@
-// TEMPORARY for the build of part 005 alone: the attachment list that 005 and 008 use, with the
-// members 005 calls. 008 holds it (008_OptDel/src/tpv.uc_SouboryGrid.cs); part.props drops this
-// file as soon as that file exists.
 using System.IO;
 using System.Windows.Forms;
 
 namespace tpv
 {
+    /// <summary>The list of files attached to a record: name, extension, size, path and note of each file.</summary>
     public class uc_SouboryGrid : UserControl
     {
+        /// <summary>True once the list has been changed.</summary>
         public bool bZmena { get; set; }
         public DataGridView dgvSoubory = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, RowHeadersVisible = false };
         public DataGridViewTextBoxColumn col_Id_Dok = new DataGridViewTextBoxColumn { Name = "col_Id_Dok", Visible = false };
@@ -25,6 +24,7 @@ namespace tpv
             Controls.Add(dgvSoubory);
         }
 
+        /// <summary>Lets the user pick files and lists each one.</summary>
         public void PridatSoubor()
         {
             using (OpenFileDialog dlg = new OpenFileDialog { Multiselect = true })
