@@ -293,11 +293,12 @@ namespace tpv
 
         #region Licence gates
 
-        /// <summary>Caption of a module's window, with its edition.</summary>
+        /// <summary>Caption of a module's window: its name (the form's Tag, else its caption) with the edition.</summary>
         public static void TitleForm(Form f, string sModul)
         {
             string edice = " - " + AppSettings.App_TypeOfLicence;
-            if (!f.Text.EndsWith(edice)) f.Text += edice;
+            string zaklad = f.Tag is string t && t != string.Empty ? t : f.Text;
+            f.Text = zaklad.EndsWith(edice) ? zaklad : zaklad + edice;
         }
 
         /// <summary>The registration name, empty when the program is not registered.</summary>
