@@ -651,8 +651,9 @@ public sealed class RecordEditForm : Form
                     // reached.
                     var Soubor = System.IO.File.ReadAllBytes(Cesta);
 
+                    Ado.SetQuery = "INSERT INTO ADO_Dokumenty ( Subor, Nazov, SuborCesta, SuborTyp, SuborVelkost, SuborSize, SuborLastWriteTime, Poznamka, DenVystavenia, DenVyhotovenia, Query_Wizard, Query_WizardLastWriteTime, Folder, TypDownUploadPlugin) SELECT @Subor AS Subor, @Nazov AS Nazov, @SuborCesta AS SuborCesta, @SuborTyp AS SuborTyp, @SuborVelkost AS SuborVelkost, @SuborSize AS SuborSize, @SuborLastWriteTime AS SuborLastWriteTime, @Poznamka AS Poznamka, @DenVystavenia AS DenVystavenia, @DenVyhotovenia AS DenVyhotovenia, @Query_Wizard AS Query_Wizard, @Query_WizardLastWriteTime AS Query_WizardLastWriteTime, @Folder AS Folder, @TypDownUploadPlugin AS TypDownUploadPlugin;";
                     Ado.AddParameter("@Subor", Soubor);
-                    Ado.AddParameter("@Nazov", System.IO.Path.GetFileName(Text));
+                    Ado.AddParameter("@Nazov", lvFiles.Items.Count == 1 ? txtNazov2.Text : System.IO.Path.GetFileName(Text));
                     Ado.AddParameter("@SuborCesta", Cesta);
                     Ado.AddParameter("@SuborTyp", System.IO.Path.GetExtension(Cesta));
                     Ado.AddParameter("@SuborVelkost", tpv.fce.fileSize(Cesta));
@@ -666,7 +667,6 @@ public sealed class RecordEditForm : Form
                     Ado.AddParameter("@Folder", cbFolder2.SelectedValue);
                     Ado.AddParameter("@TypDownUploadPlugin", 2);
 
-                    Ado.SetQuery = "INSERT INTO ADO_Dokumenty ( Subor, Nazov, SuborCesta, SuborTyp, SuborVelkost, SuborSize, SuborLastWriteTime, Poznamka, DenVystavenia, DenVyhotovenia, Query_Wizard, Query_WizardLastWriteTime, Folder, TypDownUploadPlugin) SELECT @Subor AS Subor, @Nazov AS Nazov, @SuborCesta AS SuborCesta, @SuborTyp AS SuborTyp, @SuborVelkost AS SuborVelkost, @SuborSize AS SuborSize, @SuborLastWriteTime AS SuborLastWriteTime, @Poznamka AS Poznamka, @DenVystavenia AS DenVystavenia, @DenVyhotovenia AS DenVyhotovenia, @Query_Wizard AS Query_Wizard, @Query_WizardLastWriteTime AS Query_WizardLastWriteTime, @Folder AS Folder, @TypDownUploadPlugin AS TypDownUploadPlugin;";
                     // Each command runs inside one transaction. It is committed only once, after
                     // the loop ends.
                     Ado.ExcecuteCommandTransaction();
@@ -683,7 +683,7 @@ public sealed class RecordEditForm : Form
             else
             {
                 //update
-                Ado.SetQuery = "UPDATE ADO_Dokumenty INNER JOIN ADO_Dokumenty_Rel ON ADO_Dokumenty.ID = ADO_Dokumenty_Rel.IDDokumentu SET ADO_Dokumenty.Nazov = @Nazov, ADO_Dokumenty.Poznamka = @Poznamka, ADO_Dokumenty.Folder = @Folder WHERE (((ADO_Dokumenty_Rel.ID) = @ID))";
+                Ado.SetQuery = "UPDATE ADO_Dokumenty SET Nazov = @Nazov, Poznamka = @Poznamka, Folder = @Folder WHERE ID IN (SELECT IDDokumentu FROM ADO_Dokumenty_Rel WHERE ID = @ID)";
                 Ado.AddParameter("@Nazov", txtNazov2.Text);
                 Ado.AddParameter("@Poznamka", txtPoznamka2.Text);
                 Ado.AddParameter("@Folder", cbFolder2.SelectedValue);
@@ -761,6 +761,7 @@ public sealed class RecordEditForm : Form
 
             con.SetQuery = "INSERT INTO ADO_KategoriaDokumentu ( KategoriaNazov, Kategoria ) SELECT @KategoriaNazov AS KategoriaNazov, @Kategoria AS Kategoria;";
             con.AddParameter("@KategoriaNazov", vysl.Text);
+            con.AddParameter("@Kategoria", vysl.Text);
             con.ExecuteCommand();
             // Reloading the list resets the selection to "Všeobecné". The next line then selects
             // the new entry by its displayed text.

@@ -30,6 +30,7 @@ namespace tpv
 
         public string SetQuery
         {
+            get { return cmd.CommandText; }
             set { cmd = new SQLiteCommand(value); }
         }
 
@@ -71,12 +72,15 @@ namespace tpv
             public object this[string name] { set { ado.AddParameter(name, value); } }
         }
 
-        /// <summary>The parameter's name with the prefix (@, : or $) that the query uses for it.</summary>
+        /// <summary>The parameter's name as the query writes it (prefix @, : or $; any letter case).</summary>
         private static string ParamName(string sql, string name)
         {
             string bare = name.TrimStart('@', ':', '$');
             foreach (char c in "@:$")
-                if (Regex.IsMatch(sql, Regex.Escape(c + bare) + @"(?![\w])", RegexOptions.IgnoreCase)) return c + bare;
+            {
+                Match m = Regex.Match(sql, Regex.Escape(c + bare) + @"(?![\w])", RegexOptions.IgnoreCase);
+                if (m.Success) return m.Value;
+            }
             return "@" + bare;
         }
 

@@ -113,7 +113,7 @@ namespace TpvEdit
             btnAdd.RoundCorners = ((TpvControls.Corners) (15));
             btnAdd.Size = new System.Drawing.Size(101, 23);
             btnAdd.TabIndex = 19;
-            btnAdd.Text = @"Přidat";
+            btnAdd.Text = @"Stornovat";
             btnAdd.Click += delegate
                             {
                                 if (!(tpv.fce.EnableEditForUltimateVersion()))
@@ -141,7 +141,7 @@ namespace TpvEdit
 
                                 try
                                 {
-                                    tpv.fce.StornoDbItem("SazbyDPH", id);
+                                    tpv.fce.StornoDbItem("Hrany", id);
 
                                     LoadData();
 
@@ -168,7 +168,7 @@ namespace TpvEdit
             btnDelete.RoundCorners = ((TpvControls.Corners) (15));
             btnDelete.Size = new System.Drawing.Size(101, 23);
             btnDelete.TabIndex = 20;
-            btnDelete.Text = @"Upravit";
+            btnDelete.Text = @"Přidat";
             btnDelete.Click += BtnDeleteClick;
 
             btnEdit.Anchor =
@@ -182,7 +182,7 @@ namespace TpvEdit
             btnEdit.RoundCorners = ((TpvControls.Corners) (15));
             btnEdit.Size = new System.Drawing.Size(101, 23);
             btnEdit.TabIndex = 18;
-            btnEdit.Text = @"Stornovat";
+            btnEdit.Text = @"Upravit";
             btnEdit.Click += BtnEditClick;
 
             lbl.Barva1 = System.Drawing.Color.DimGray;
@@ -384,7 +384,7 @@ namespace TpvEdit
         private void LoadData()
         {
             tpv.AdoSQLite p = new tpv.AdoSQLite();
-            p.SetQuery = @"SELECT * FROM BrKot WHERE TypDokladu = @TypDokladu ";
+            p.SetQuery = @"SELECT ID AS Id, HR_Naz AS Kod, HR_Hran AS ProcUcetDPovinny, HR_Tlouk AS SumaZakl15, AP_Hrub AS DanZakl15, AP_Hlaz AS SumaZakl21, RR_Hrub AS DanZakl21, RR_Hlaz AS SumaZastCela, f_Hrub AS DanZastCela, f_Hlaz AS SumaSDph FROM Hrany WHERE Pouzit_V = @TypDokladu AND Storno = 0";
             p.AddParameter("@TypDokladu", typDokladu);
             dgv.DataSource = p.ReturnDataTable();
         }
@@ -464,7 +464,7 @@ namespace TpvEdit
             if (r == DialogResult.OK)
             {
                 LoadData();
-                tpv.fce.SelectRowByLastId(dgv, "SazbyDPH");
+                tpv.fce.SelectRowByLastId(dgv, "Hrany");
             }
         }
 

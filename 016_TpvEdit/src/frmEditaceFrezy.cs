@@ -585,7 +585,6 @@ namespace TpvEdit
             // cmdUlozit
             // 
             cmdUlozit.BackColor = System.Drawing.Color.Gainsboro;
-            cmdUlozit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             cmdUlozit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             cmdUlozit.ImageIndex = 0;
             cmdUlozit.ImageList = imageList1;

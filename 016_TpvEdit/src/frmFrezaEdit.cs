@@ -181,7 +181,7 @@ namespace TpvEdit
             this.btnKopiePolozky.Size = new System.Drawing.Size(101, 23);
             this.btnKopiePolozky.TabIndex = 48;
             this.btnKopiePolozky.Text = "Kopie položky";
-            this.btnKopiePolozky.Click += new System.EventHandler(this.btnZrusit_Click);
+            this.btnKopiePolozky.Click += new System.EventHandler(this.btnPridatNovy_Click);
             // 
             // btnRemove
             // 
@@ -196,7 +196,7 @@ namespace TpvEdit
             this.btnRemove.Size = new System.Drawing.Size(101, 23);
             this.btnRemove.TabIndex = 47;
             this.btnRemove.Text = "Zrušit aktiv.";
-            this.btnRemove.Click += new System.EventHandler(this.btnPridatNovy_Click);
+            this.btnRemove.Click += new System.EventHandler(this.btnZrusit_Click);
             // 
             // myGroupBoxMOD1
             // 
@@ -683,7 +683,7 @@ namespace TpvEdit
         {
             tpv.AdoSQLite ado = new tpv.AdoSQLite()
             {
-                SetQuery = @"  SELECT id, NazFrezy FROM FrezaTyp "
+                SetQuery = @"  SELECT Id AS id, TypNaz AS NazFrezy FROM tvTypFrezy ORDER BY Prac "
             };
             cbo_TypFr.DataSource = ado.ReturnDataTable();
             cbo_TypFr.DisplayMember = "NazFrezy";
@@ -733,7 +733,7 @@ namespace TpvEdit
 
             tpv.AdoSQLite ado = new tpv.AdoSQLite()
             {
-                SetQuery = @"SELECT * FROM Freza WHERE id = @pid_Typ;"
+                SetQuery = @"SELECT NazFrezy AS NazevFrezy, Soubor AS VypocetDle, RR_Hrub AS rrHrub, RR_Hlaz AS rrHlaz, PrebehHrub AS prebehHrub, PrebehHlaz AS prebehHlaz, Id_UkonTyp AS id_TypFrezy, Id_UkonTyp AS TypFrezy, Obrazek FROM tvFrezy WHERE Id = @pid_Typ;"
             };
             ado.AddParameter("@pid_Typ", id_edited);
             DataTable dt = ado.ReturnDataTable();
@@ -831,7 +831,7 @@ namespace TpvEdit
             {
                 txt_Naz.Text = frm.txtNazFrezy.Text;
                 // The combos here are filled the same way as in the header editor, so copying
-                // SelectedIndex maps to the same item. The type combo relies on FrezaTyp rows
+                // SelectedIndex maps to the same item. The type combo relies on tvTypFrezy rows
                 // coming back in the same order in both forms.
                 cbo_VypDle.SelectedIndex = frm.cbo_VypDle.SelectedIndex;
                 cbo_TypFr.SelectedIndex = frm.cbo_TypFr.SelectedIndex;
@@ -839,7 +839,7 @@ namespace TpvEdit
                 txt_rrHlaz.Text = frm.txt_rrHlaz.Text;
                 txt_prebehHrub.Text = frm.txt_prebehHrub.Text;
                 txt_PrebehHlaz.Text = frm.txt_PrebehHlaz.Text;
-                pbPriklad.Image = frm.aab.Image;
+                pbPriklad.Image = frm.pic.Image;
             }
         }
 
@@ -863,7 +863,7 @@ namespace TpvEdit
                 Naplnit();
                 // The new row is found by the highest id after the reload, so the reload has to
                 // come first.
-                tpv.fce.SelectRowByLastId(dgv, "id");
+                tpv.fce.SelectRowByLastId(dgv, TpvResources.Res.frmEditacefrezy_name_table);
             }
         }
 
@@ -891,7 +891,7 @@ namespace TpvEdit
                 // The record is cancelled first and the grid reloaded before the log entry is
                 // written. Log code 7 goes with this cancel action. If the cancel throws, no log
                 // entry is made.
-                tpv.fce.StornoDbItem("id", storno_id);
+                tpv.fce.StornoDbItem(TpvResources.Res.frmEditacefrezy_name_table, storno_id);
                 Naplnit();
                 tpv.log log = new tpv.log(this.Text, _id_typ, 7, storno_id);
                 log.UlozitLog();

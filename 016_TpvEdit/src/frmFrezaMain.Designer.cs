@@ -322,7 +322,6 @@ namespace TpvEdit
             // btnClear
             // 
             this.btnClear.BackColor = System.Drawing.Color.Gainsboro;
-            this.btnClear.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnClear.ImageIndex = 1;
             this.btnClear.ImageList = this.imageList1;
@@ -336,7 +335,6 @@ namespace TpvEdit
             // btnOpen
             // 
             this.btnOpen.BackColor = System.Drawing.Color.Gainsboro;
-            this.btnOpen.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOpen.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnOpen.ImageIndex = 4;
             this.btnOpen.ImageList = this.imageList1;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using tpv;
-using DocumentFormat.OpenXml.Wordprocessing;
 using System.IO;
 using System.Drawing.Imaging;
 using TpvControls;
@@ -173,8 +172,8 @@ namespace TpvEdit
                         return;
                     }
 
-                    ado.SetQuery = "insert into tvFrezy (Id_UkonTyp, NazFrezy, RR_Hrub, RR_Hlaz, PrebehHrub, PrebehHlaz, Soubor, Datum_Akt, PC_Vytvoril, User_Vytvoril, Login_Vytvoril, id_typ,Kopie)";
-                    ado.SetQuery += "VALUES (@id_UkonTyp, @NazFrezy, @RR_Hrub, @RR_Hlaz, @PrebehHrub, @PrebehHlaz, @Soubor, @Datum_Akt, @PC_Vytvoril, @User_Vytvoril, @Login_Vytvoril, @id_typ,0);";
+                    ado.SetQuery = "insert into tvFrezy (Id_UkonTyp, NazFrezy, RR_Hrub, RR_Hlaz, PrebehHrub, PrebehHlaz, Soubor, Datum_Akt, PC_Vytvoril, User_Vytvoril, Login_Vytvoril, id_typ,Kopie,Obrazek)";
+                    ado.SetQuery += "VALUES (@id_UkonTyp, @NazFrezy, @RR_Hrub, @RR_Hlaz, @PrebehHrub, @PrebehHlaz, @Soubor, @Datum_Akt, @PC_Vytvoril, @User_Vytvoril, @Login_Vytvoril, @id_typ,0,@Obr);";
 
                     // This writes the list position plus one as the type id, which is the inverse
                     // of the lookup in NactiTypFrezy, so the row order and ids must stay aligned.
@@ -205,7 +204,7 @@ namespace TpvEdit
                         double m = Math.Max(pic.Image.Width, pic.Image.Height);
                         if (m > 150)
                         {
-                            fce.ScaleImage(pic.Image, 150, 150, true);
+                            pic.Image = fce.ScaleImage(pic.Image, 150, 150, true);
                         }
                         var imgToByteArray = ih.ImageToByte(pic.Image, ImageFormat.Png);
                         ado.AddParameter("@Obr", imgToByteArray);
@@ -234,7 +233,7 @@ namespace TpvEdit
 
                     ado.SetQuery = "update tvFrezy set Id_UkonTyp=@Id_UkonTyp, NazFrezy=@NazFrezy, RR_Hrub=@RR_Hrub, RR_Hlaz=@RR_Hlaz, PrebehHrub=@PrebehHrub, PrebehHlaz=@PrebehHlaz, Soubor=@Soubor, ";
                     // Kopie counts the edits: an insert stores 0 and every saved edit adds one.
-                    ado.SetQuery += "Datum_Akt=@Datum_Akt, PC_Vytvoril=@PC_Vytvoril, User_Vytvoril=@User_Vytvoril, Login_Vytvoril=@Login_Vytvoril, id_typ=@id_typ, Kopie=Kopie+1 ";
+                    ado.SetQuery += "Datum_Akt=@Datum_Akt, PC_Vytvoril=@PC_Vytvoril, User_Vytvoril=@User_Vytvoril, Login_Vytvoril=@Login_Vytvoril, id_typ=@id_typ, Kopie=Kopie+1, Obrazek=@Obr ";
                     ado.SetQuery += "where Id=@Id";
 
                     ado.AddParameter("@Id_UkonTyp", cbo_TypFr.SelectedIndex + 1);
@@ -264,7 +263,7 @@ namespace TpvEdit
                         // when the record was created.
                         if (m > 200)
                         {
-                            fce.ScaleImage(pic.Image, 100, 100, true);
+                            pic.Image = fce.ScaleImage(pic.Image, 100, 100, true);
                         }
                         var imgToByteArray = ih.ImageToByte(pic.Image, ImageFormat.Png);
                         ado.AddParameter("@Obr", imgToByteArray);
@@ -311,7 +310,7 @@ namespace TpvEdit
                 if (result == System.Windows.Forms.DialogResult.OK && File.Exists(dlg.FileName))
                 {
                     Image FullsizeImage = new System.Drawing.Bitmap(dlg.FileName);
-                    fce.ScaleImage(FullsizeImage, 250, 250, true);
+                    FullsizeImage = fce.ScaleImage(FullsizeImage, 250, 250, true);
                     // Set PictureBox.Image property
                     pic.Image = FullsizeImage;
                 }

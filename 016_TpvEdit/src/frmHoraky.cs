@@ -35,7 +35,7 @@ namespace TpvEdit
             AdoSQLite ado = new AdoSQLite();
             // Rows are sorted by quantity, largest first, so a new entry's position depends on its
             // value and not on insert order.
-            ado.SetQuery = "SELECT * FROM "+Y.SchemaAccess+"HORAKY ORDER BY MNOZSTVI DESC";
+            ado.SetQuery = "SELECT * FROM "+Y.SchemaAccess+"HORAKY WHERE Storno = 0 ORDER BY MNOZSTVI DESC";
             tableView.DataSource = ado.ReturnDataTable();
         }
         #region "ovládací prvky"
@@ -230,7 +230,7 @@ namespace TpvEdit
             this.cmdEdit.Size = new System.Drawing.Size(101, 23);
             this.cmdEdit.TabIndex = 8;
             this.cmdEdit.Text = "TpvEdit.cmdEdit.Text";
-            this.cmdEdit.Click += new System.EventHandler(this.cmdNew_Click);
+            this.cmdEdit.Click += new System.EventHandler(this.cmdEdit_Click);
             // 
             // cmdNew
             // 
@@ -244,7 +244,7 @@ namespace TpvEdit
             this.cmdNew.Size = new System.Drawing.Size(101, 23);
             this.cmdNew.TabIndex = 6;
             this.cmdNew.Text = "TpvEdit.cmdNew.Text";
-            this.cmdNew.Click += new System.EventHandler(this.cmdEdit_Click);
+            this.cmdNew.Click += new System.EventHandler(this.cmdNew_Click);
             // 
             // lblEdit1
             // 

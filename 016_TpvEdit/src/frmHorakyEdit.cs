@@ -250,7 +250,7 @@ namespace TpvEdit
                 try
                 {
                     ado.SetQuery = "INSERT INTO "+Y.SchemaAccess+"HORAKY(ID,MNOZSTVI,KOEFICIENT,SYSTIMESTAMP,NAME_COMPUTER,NAME_USER,NAME_PROGRAM_USER) VALUES(@ID,@MNOZSTVI,@KOEFICIENT,@SYSTIMESTAMP,@NAME_COMPUTER,@NAME_USER,@NAME_PROGRAM_USER)";
-                    ado.AddParameter("@ID", _Id);
+                    ado.AddParameter("@ID", DBNull.Value);
                     ado.AddParameter("@MNOZSTVI", txtPocet.Value.ToString());
                     ado.AddParameterAsDouble("@KOEFICIENT", txtKoeficient.Text);
                     ado.AddParameter("@SYSTIMESTAMP", DateTime.Now);
@@ -277,7 +277,7 @@ namespace TpvEdit
                {
                     // A history copy of the current row is written inside the same transaction as
                     // the update, so the copy and the change are committed or dropped together.
-                    ado.SetQuery = fce.GetQueryForSaveHistory("SELECT * FROM "+Y.SchemaAccess+"HORAKY WHERE ID=@ID");
+                    ado.SetQuery = fce.GetQueryForSaveHistory(Y.SchemaAccess+"HORAKY", "ID");
                     ado.AddParameter("@ID", _Id);
                     ado.ExcecuteCommandTransaction();
                     ado.SetQuery = "UPDATE "+Y.SchemaAccess+"HORAKY SET MNOZSTVI=@MNOZSTVI,KOEFICIENT=@KOEFICIENT,SYSTIMESTAMP=@SYSTIMESTAMP,NAME_COMPUTER=@NAME_COMPUTER,NAME_USER=@NAME_USER,NAME_PROGRAM_USER=@NAME_PROGRAM_USER WHERE ID=@ID";

@@ -37,8 +37,8 @@ namespace TpvEdit
         public frmKlempDilyKategorie_Edit()
         {
             InitializeComponent();
-            _lb0.Text = "Upravit kategorii";
-            this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)(this.ilIcons.Images[2])).GetHicon());
+            _lb0.Text = "TPV Editor - Přidat KLÍŠŤAŘ...";
+            this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)(this.ilIcons.Images[3])).GetHicon());
         }
 
         /// <summary>
@@ -61,9 +61,9 @@ namespace TpvEdit
                 pictureBox1.Image = img;
             }
 
-            _lb0.Text = "TPV Editor - Přidat KLÍŠŤAŘ...";
+            _lb0.Text = "Upravit kategorii";
 
-            this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)(this.ilIcons.Images[3])).GetHicon());
+            this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)(this.ilIcons.Images[2])).GetHicon());
         }
 
         void On_LostFocus(object sender, EventArgs e)
@@ -238,7 +238,7 @@ namespace TpvEdit
                         ar.SetQuery += "VALUES ";
                         ar.SetQuery += "(@IdKategorie, @Zkratka, @Popis, @Vykres, @CasA, @CasB, @MinIatura, @Thumbnail, @Created, @CreatedWS, @CreatedNb, @CreatedUser) ";
 
-                        ar.AddParameter("@IdKategorie", id_kategorie);
+                        ar.AddParameter("@IdKategorie", DBNull.Value);
 
                         ar.AddParameter("@Zkratka", _txt0.Text);
                         ar.AddParameter("@Popis", _txt1.Text);
@@ -508,7 +508,6 @@ namespace TpvEdit
             // _bt376
             // 
             this._bt376.BackColor = System.Drawing.Color.Gainsboro;
-            this._bt376.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this._bt376.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this._bt376.ImageIndex = 4;
             this._bt376.ImageList = this.ilIcons;
@@ -550,7 +549,6 @@ namespace TpvEdit
             // _bt197
             // 
             this._bt197.BackColor = System.Drawing.Color.Gainsboro;
-            this._bt197.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this._bt197.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this._bt197.ImageIndex = 1;
             this._bt197.ImageList = this.ilIcons;

@@ -546,10 +546,10 @@ namespace TpvEdit
 			// The returned tables are read by index, so the order of the result sets has to match
 			// the indexes used below.
 			AdoSQLite ad = new AdoSQLite();
-			ad.SetQuery = "Select ID,Name From enum_TypeContact Where ID != 0 Order By Priority;";
+			ad.SetQuery = "Select ID,Name From enum_TypeContact Where ID != 0 Order By Priority; Select *, [~Material] AS Material From dt_Ukazkovy Where ID = @_ID;";
 			ad.AddParameter("_ID", pID);
 			DataSet ds  = ad.ReturnDataSet();
-            DataTable dt = ds.Tables[1];
+            DataTable dt = ds.Tables[0];
 			// Bound before the record is read so that setting SelectedValue can match an ID.
 			cmbCKlienta.DataSource = dt;
 			cmbCKlienta.DisplayMember = "Name";
@@ -558,7 +558,7 @@ namespace TpvEdit
             // value can be shown.
             cmbCIncoterms.Items.Add("CIF");
             cmbCIncoterms.Items.Add("DDP");
-			dt_UkazkovyEditForm = ds.Tables[2];
+			dt_UkazkovyEditForm = ds.Tables[1];
 			CtiEditovanouPolozku();
 		
 		}

@@ -27,7 +27,7 @@ namespace TpvEdit
         {
             AdoSQLite ado = new AdoSQLite();
             ado.SetQuery = "SELECT *" +
-                            " FROM Ohyby" +
+                            " FROM Ohyby WHERE Storno = 0" +
                             " ORDER BY Nazev";
 
             dataGridView1.DataSource = ado.ReturnDataTable();

@@ -35,9 +35,9 @@ namespace TpvEdit
         private void LoadData()
         {
             tpv.AdoSQLite ado = new tpv.AdoSQLite();
-            // Only rows with DelKod2 50 or 51 are listed, and edit and cancel work on row indices
-            // in this order.
-            ado.SetQuery = "select [id], [Kod], [Nazev], [V_vyr], [V_ost], [Rychlost], [Posuv], [KoefAs], [Zaloha] from HlasitostVyrobniOperace where [DelKod2] in (50, 51) ORDER BY [Rychlost] ASC,[Nazev] ASC,[Kod] ASC";
+            // Rows in the bin are not listed, and edit and cancel work on row indices in this
+            // order.
+            ado.SetQuery = "select [id], [Material] AS [Kod], [Obrobitelnost] AS [Nazev], [Koeficient_R] AS [V_vyr], [Koeficient_S] AS [V_ost], [Koeficient_Sv] AS [Rychlost], [Koeficient_V] AS [Posuv], [Koeficient_F] AS [KoefAs] from tblKoeficienty_rychlorezume where Storno = 0 ORDER BY [Rychlost] ASC,[Nazev] ASC,[Kod] ASC";
             this.dgwData.DataSource = ado.ReturnDataTable();
         }
         private void btnVymazat_Click(object sender, EventArgs e)
@@ -62,7 +62,7 @@ namespace TpvEdit
                 // The grid is reloaded only after the cancellation has succeeded, and the log
                 // entry is written only after the reload; a failure at any step skips the
                 // remaining steps and goes to ErrToLog.
-                tpv.fce.StornoDbItem("HlasitostVyrobniOperace", OldId);
+                tpv.fce.StornoDbItem("tblKoeficienty_rychlorezume", OldId);
                 LoadData();
 
                 tpv.log log = new tpv.log(this.Text, -1, 7, OldId);
@@ -129,7 +129,7 @@ namespace TpvEdit
             {
                 LoadData();
                 // Selects the newly added row after the reload.
-                tpv.fce.SelectRowByLastId(this.dgwData, "HlasitostVyrobniOperace");
+                tpv.fce.SelectRowByLastId(this.dgwData, "tblKoeficienty_rychlorezume");
             }
         }
 

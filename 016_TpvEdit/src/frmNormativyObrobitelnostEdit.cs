@@ -276,7 +276,6 @@ namespace TpvEdit
         // btnStorno
         // 
         this.btnStorno.BackColor = System.Drawing.Color.Gainsboro;
-        this.btnStorno.DialogResult = System.Windows.Forms.DialogResult.Cancel;
         this.btnStorno.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnStorno.ImageIndex = 0;
         this.btnStorno.ImageList = this.imageList1;

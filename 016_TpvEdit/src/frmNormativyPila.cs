@@ -178,7 +178,7 @@ namespace TpvEdit
             | TpvControls.Corners.BottomRight)));
             this.btnZmenit.Size = new System.Drawing.Size(101, 23);
             this.btnZmenit.TabIndex = 13;
-            this.btnZmenit.Text = "     Změn&it";
+            this.btnZmenit.Text = "   O&dstranit";
             this.btnZmenit.Click += new System.EventHandler(delegate(object sender, EventArgs e)
             {
                 if (!fce.EnableEditForUltimateVersion())
@@ -217,7 +217,7 @@ namespace TpvEdit
                 }
                 try
                 {
-                    fce.StornoDbItem("Norm", aktivni_id);
+                    fce.StornoDbItem("Furnaces", aktivni_id);
                     Aktualizovat();
                     log l = new log(this.Text, -1, 7, aktivni_id);
                     l.UlozitLog();
@@ -248,7 +248,7 @@ namespace TpvEdit
             | TpvControls.Corners.BottomRight)));
             this.btnOdstranit.Size = new System.Drawing.Size(101, 23);
             this.btnOdstranit.TabIndex = 14;
-            this.btnOdstranit.Text = "   O&dstranit";
+            this.btnOdstranit.Text = "     Nov&ý";
             this.btnOdstranit.Click += new System.EventHandler(delegate(object sender, EventArgs e)
             {
                 if (!fce.EnableEditForUltimateVersion())
@@ -259,7 +259,7 @@ namespace TpvEdit
                 if (dr == DialogResult.OK)
                 {
                     Aktualizovat();
-                    fce.SelectRowByLastId(dgvDatovaTabulka, "Norm");
+                    fce.SelectRowByLastId(dgvDatovaTabulka, "Furnaces");
                 }
             });
             // 
@@ -277,7 +277,7 @@ namespace TpvEdit
             | TpvControls.Corners.BottomRight)));
             this.btnNovy.Size = new System.Drawing.Size(101, 23);
             this.btnNovy.TabIndex = 12;
-            this.btnNovy.Text = "     Nov&ý";
+            this.btnNovy.Text = "     Změn&it";
             this.btnNovy.Click += new System.EventHandler(this.Zmenit);
             // 
             // lblNadpisOkna2
@@ -413,7 +413,7 @@ namespace TpvEdit
 		{
             AdoSQLite ado =
                 new AdoSQLite();
-            ado.SetQuery = "select FurnaceID, Nazev, ObjemA, ObjemC, ObjemD, ObjemE, ObjemF, ObjemB from Furnaces";
+            ado.SetQuery = "select FurnaceID, Nazev, ObjemA, ObjemC, ObjemD AS ObjemAD, ObjemE AS ObjemZR, ObjemF AS ObjemZRD, ObjemB AS dd_Furnaces from Furnaces where Storno = 0";
             // Column DataPropertyName values must match the names this query returns, or those
             // columns stay empty.
             dgvDatovaTabulka.DataSource = ado.ReturnDataTable();

@@ -52,7 +52,7 @@ namespace TpvEdit
 			AdoSQLite adoSQLite = new AdoSQLite();
 			// The CIS alias is selected but no grid column binds to it. Because
 			// AutoGenerateColumns is off, only the four bound columns are shown.
-			adoSQLite.SetQuery = "SELECT\r\n        TP.TRANSFERIDHEAD,\r\n        TP.DATUMSTR,\r\n        TP.NECENAPR,  \r\n        TP.CENAPRDPH,\r\n        'Přeneseno ze stolu ' || StolZ.CISLO || ' na stůl ' || StolN.CISLO AS CIS\r\n\r\nFROM PRENOSPOL TP\r\n  LEFT OUTER JOIN OBCHOD StolZ on TP.IDSTLZ=StolZ.ID\r\n  LEFT OUTER JOIN OBCHOD StolN on TP.IDSTLN=StolN.ID\r\nORDER BY TRANSFERIDHEAD DESC";
+			adoSQLite.SetQuery = "SELECT\r\n        TP.TRANSFERIDHEAD,\r\n        TP.DATUMSTR,\r\n        TP.NECENAPR,  \r\n        TP.CENAPRDPH,\r\n        'Přeneseno ze stolu ' || StolZ.CISLO || ' na stůl ' || StolN.CISLO AS CIS\r\n\r\nFROM PRENOSPOL TP\r\n  LEFT OUTER JOIN OBCHOD StolZ on TP.IDSTLZ=StolZ.ID\r\n  LEFT OUTER JOIN OBCHOD StolN on TP.IDSTLN=StolN.ID\r\nWHERE TP.Storno = 0\r\nORDER BY TRANSFERIDHEAD DESC";
 			this.dataGridView.DataSource = adoSQLite.ReturnDataTable();
 		}
 

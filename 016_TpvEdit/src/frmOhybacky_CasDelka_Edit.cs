@@ -151,8 +151,8 @@ namespace TpvEdit
                         ",@Kdo " +
                         ")";
 
-                    // m_ID is always -1 in this branch, so the new row is written with ID -1.
-                    db.AddParameter("ID", m_ID);
+                    // ID NULL lets the database number the new row.
+                    db.AddParameter("ID", DBNull.Value);
                     db.AddParameterAsDouble("DelkaOd", m_DelkaOd.Text);
                     db.AddParameterAsDouble("TA", m_TA.Text);
                     db.AddParameterAsDouble("TAJeden", m_TaJeden.Text);

@@ -297,7 +297,6 @@ namespace TpvEdit
             // 
             this.cmdStorno.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmdStorno.BackColor = System.Drawing.Color.Gainsboro;
-            this.cmdStorno.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmdStorno.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmdStorno.ImageIndex = 2;
             this.cmdStorno.ImageList = this.imageList1;
@@ -313,7 +312,6 @@ namespace TpvEdit
             // 
             this.cmdAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmdAdd.BackColor = System.Drawing.Color.Gainsboro;
-            this.cmdAdd.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmdAdd.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmdAdd.ImageIndex = 4;
             this.cmdAdd.ImageList = this.imageList1;

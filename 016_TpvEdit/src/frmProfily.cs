@@ -50,7 +50,7 @@ namespace TpvEdit
             tpv.AdoSQLite prp = new tpv.AdoSQLite();
             // COLLATE PRISLOVENSKU is a custom collation and must be registered on the SQLite
             // connection, or the query fails.
-            prp.SetQuery = "select PROD_ID,  PROF_CISLO, PROD_NAZVA, PROD_POZ, PROD_IN_POZ, PROD_OUT_POZ, PROD_STYLE, PROD_SIRKA, PROD_DRZKY, PROD_KATEGORIA, PROD_ZATIAZ, PROD_MATERIAL, PROD_CENAM from profily_detail where PRO_ID =  :PRO_ID order by PROD_NAZVA COLLATE PRISLOVENSKU, PROD_STYLE COLLATE PRISLOVENSKU";
+            prp.SetQuery = "select PROD_ID,  PROF_CISLO, PROD_NAZVA, PROD_POZ, PROD_IN_POZ, PROD_OUT_POZ, PROD_IN_OUT_POZ, PROD_STYLE, PROD_SIRKA, PROD_DRZKY, PROD_KATEGORIA, PROD_ZATIAZ, PROD_MATERIAL, PROD_CENAM from profily_detail where PRO_ID =  :PRO_ID and Storno = 0 order by PROD_NAZVA COLLATE PRISLOVENSKU, PROD_STYLE COLLATE PRISLOVENSKU";
             prp.AddParameter("PRO_ID", cboProfil.SelectedValue);
             dataGridView1.DataSource = prp.ReturnDataTable(); 
         }

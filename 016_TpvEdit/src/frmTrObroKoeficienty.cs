@@ -234,7 +234,7 @@ namespace TpvEdit
             groupBoxStroj = new MyGroupBoxMOD();
             groupBoxOddelovac = new MyGroupBoxMOD();
             groupBoxPopis = new MyGroupBoxMOD();
-            errorProvider.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)errorProvider).BeginInit();
             groupBox3.SuspendLayout();
             groupBox2.SuspendLayout();
             groupBox4.SuspendLayout();
@@ -954,7 +954,7 @@ namespace TpvEdit
 
                 try
                 {
-                    fce.StornoDbItem("StrojTrKoeficienty_Hodnota", id_StrojTrObr); this_Load(null, null); log Log = new log(Text, -1, 7, id_StrojTrObr); Log.UlozitLog();
+                    fce.StornoDbItem("StrojTrObr", id_StrojTrObr); this_Load(null, null); log Log = new log(Text, -1, 7, id_StrojTrObr); Log.UlozitLog();
                     MessageBox.Show("Stroj byl stornován.", "Kontrola", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch (Exception err)
@@ -1029,7 +1029,7 @@ namespace TpvEdit
             Text = "Editor strojů-koeficientů";
             FormClosing += frmTrObroKoeficienty_FormClosing;
             Load += this_Load;
-            errorProvider.EndInit();
+            ((System.ComponentModel.ISupportInitialize)errorProvider).EndInit();
             groupBox3.ResumeLayout(false);
             groupBox3.PerformLayout();
             groupBox2.ResumeLayout(false);
@@ -1145,7 +1145,7 @@ namespace TpvEdit
             // This query returns two result sets. The machine id is "id;Koeficient", so 12 with
             // ANO becomes "12;ANO", and later code splits it on ';'. id_Status is cast to text so
             // the string SelectedValue set in DataStroje can match it.
-            string query = " SELECT id_StrojTrObr||';'||Koeficient id,stroj_shortcut,StrojTrObrTypNazev" + " FROM StrojTrObr " + " WHERE id_strojtrobr_typ=@id_strojtrobr_typ" + " ORDER BY stroj_shortcut;" + " SELECT cast(id_Status as text) id,Status FROM Status ORDER BY Status;";
+            string query = " SELECT id_StrojTrObr||';'||Koeficient id,stroj_shortcut,StrojTrObrTypNazev" + " FROM StrojTrObr " + " WHERE id_strojtrobr_typ=@id_strojtrobr_typ AND Storno = 0" + " ORDER BY stroj_shortcut;" + " SELECT cast(id_Status as text) id,Status FROM Status ORDER BY Status;";
             funk.SetQuery = query; funk.AddParameter("@id_strojtrobr_typ", Id_StrojTrObr_Typ); DataSet result = funk.ReturnDataSet(); DataTable stroje = result.Tables[0]; cboStroj.DataSource = stroje; cboStroj.DisplayMember = "stroj_shortcut"; cboStroj.ValueMember = "id";
             DataTable statusy = result.Tables[1]; cboStroj_Status.DataSource = statusy; cboStroj_Status.DisplayMember = "Status"; cboStroj_Status.ValueMember = "id";
             // Rows[0] needs at least one machine of this type, otherwise this line throws.

@@ -42,10 +42,10 @@ namespace TpvEdit
         private void fillGrid()
         {
             tpv.AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = "SELECT id,nazev " +
-                ", ceresTitan01,ceresTitan02,tvrdyKov,diamantovyKotouc,cbn " +
-                ", popis from tblVrtaky " +
-                "where typ_vrtaku = @typ_vrtaku AND (uziv_ulozil = 1 OR uziv_ulozil = 0) ORDER BY nazev";
+            ado.SetQuery = "SELECT Id AS id, Nazev AS nazev " +
+                ", RR AS ceresTitan01, Posuv AS ceresTitan02, MinPrumer AS tvrdyKov, MaxPrumer AS diamantovyKotouc, MaxDelka AS cbn " +
+                ", VzorecPosuvu AS popis from VRTAKY " +
+                "where Typ = @typ_vrtaku AND Storno = 0 ORDER BY nazev";
             ado.AddParameter("@typ_vrtaku", this.id_Typ);
 
             this.dgrTable.DataSource = ado.ReturnDataTable();
@@ -144,9 +144,9 @@ namespace TpvEdit
             if (dr == DialogResult.OK)
             {
                 fillGrid();
-                // The new record is selected by the last id in tblVrtaky rather than by a row
+                // The new record is selected by the last id in VRTAKY rather than by a row
                 // index, because its place in the sorted grid is not known in advance.
-                fce.SelectRowByLastId(this.dgrTable, "tblVrtaky");
+                fce.SelectRowByLastId(this.dgrTable, "VRTAKY");
             }
         }
 
@@ -188,7 +188,7 @@ namespace TpvEdit
             try
             {
                 //nahraji položku do koše v databazi
-                fce.StornoDbItem("tblVrtaky", iId);
+                fce.StornoDbItem("VRTAKY", iId);
                 //načtu grid
                 fillGrid();
 
@@ -226,7 +226,7 @@ namespace TpvEdit
                 int iIdVrtak = int.Parse(dgrTable[this.colId.Name, iCurRow].Value.ToString());
                 string sNazevVrtaku = dgrTable[this.colNazev.Name, iCurRow].Value.ToString();
 
-                //modul - tblVrtaky
+                //modul - VRTAKY
                 frmCopyTo frmCT = new frmCopyTo(iIdVrtak, this.id_Typ, "Vrtáky", sNazevVrtaku);
 
                 // The copy dialog is opened without CenterParent, unlike the edit dialogs.

@@ -298,7 +298,7 @@ namespace TpvEdit
             this.txtVzrorecPosuvu.Name = "txtVzrorecPosuvu";
             this.txtVzrorecPosuvu.Size = new System.Drawing.Size(256, 41);
             this.txtVzrorecPosuvu.TabIndex = 6;
-            this.txtVzrorecPosuvu.Text = "[rr]*[p]/PI()/[d]";
+            this.txtVzrorecPosuvu.Text = "[rr]*[p]/3.14159265358979/[d]";
             this.toolTip1.SetToolTip(this.txtVzrorecPosuvu, "[rr]= Řezná rychlost; [d]= průmer vrtáku; [p] = otáčky motoru");
             this.txtVzrorecPosuvu.UseAsNumericTextBox = false;
             this.txtVzrorecPosuvu.WaterMarkColor = System.Drawing.Color.Gray;
@@ -409,7 +409,7 @@ namespace TpvEdit
             // validated and saved like user input; whitespace-only text is not treated as empty.
             if (this.txtVzrorecPosuvu.Text.Length == 0)
             {
-                this.txtVzrorecPosuvu.Text = "[rr]*[p]/PI()/[d]";
+                this.txtVzrorecPosuvu.Text = "[rr]*[p]/3.14159265358979/[d]";
             }
             //kontrola průměru
             if (global::tpv.fce.IsDouble(this.txtMinPrumer.Text) && global::tpv.fce.IsDouble(this.txtMaxPrumer.Text))
@@ -451,7 +451,7 @@ namespace TpvEdit
                 }
                 catch (System.Exception)
                 {
-                    this.erp1.SetError(this.txtPosuv, "Zadaný vzorec posuvu není správně spočitatelný");
+                    this.erp1.SetError(this.txtVzrorecPosuvu, "Zadaný vzorec posuvu není správně spočitatelný");
                     Errori = true;
                 }
             }

@@ -1,6 +1,6 @@
 namespace TpvEdit
 {
-    partial class frmVrtaniEdit
+    partial class frm_Vrtani_ObsluhaSoustruhu
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -18,7 +18,7 @@ namespace TpvEdit
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmVrtaniEdit));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Vrtani_ObsluhaSoustruhu));
             this.m_oProv = new System.Windows.Forms.ErrorProvider(this.components);
             this.myGroupBoxMOD1 = new TpvControls.MyGroupBoxMOD();
             this.m_cmbPocatekVrtaku = new TpvControls.MyComboBox();

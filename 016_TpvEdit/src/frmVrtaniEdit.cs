@@ -8,7 +8,7 @@ using tpv;
 
 namespace TpvEdit
 {
-    public partial class frmVrtaniEdit : System.Windows.Forms.Form
+    public partial class frm_Vrtani_ObsluhaSoustruhu : System.Windows.Forms.Form
     {
         #region Member Declaration
 
@@ -28,12 +28,12 @@ namespace TpvEdit
 
         #region Constructors
 
-        public frmVrtaniEdit()
+        public frm_Vrtani_ObsluhaSoustruhu()
         {
             InitializeComponent();
         }
 
-        public frmVrtaniEdit(int id_Typ)
+        public frm_Vrtani_ObsluhaSoustruhu(int id_Typ)
         {
             InitializeComponent();
             m_id_Typ = id_Typ;
@@ -65,9 +65,8 @@ namespace TpvEdit
             m_rtbPocetZavitu.SetSubscript();
 
             AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = "SELECT POLOZKY.ID_Polozky, POLOZKY.Typ_Vrtaku + ';' + CAST(POLOZKY.Vybrat_Uhel_Zavitu_V_Tabulkach_NANO AS NVARCHAR) AS Stroj , POLOZKY.Cislo_Polozky FROM (1VRTANI AS POLOZKY) WHERE POLOZKY.ID_TYPY_VRTANI=@ID_TYPY_STROJE UNION ALL SELECT ID_TYPY_VRTANI ,'ID_TYPY_VRTANI' as Stroj,Nazev_Typu from 1VRTANI_TYPY  WHERE ID_TYPY_VRTANI=@ID_TYPY_STROJE   ORDER BY POLOZKY.Cislo_Polozky";
-            // The same parameter filters both halves of the UNION, so every row belongs to
-            // m_id_Typ.
+            ado.SetQuery = "SELECT ID_Polozky || ';' || CASE WHEN Vybrat_Uhel_Zavitu_V_Tabulkach_NANO THEN 'True' ELSE 'False' END AS ID_Polozky, Typ_Vrtaku AS Stroj, Cislo_Polozky FROM \"1VRTANI\" WHERE ID_TYPY_VRTANI=@ID_TYPY_STROJE ORDER BY Cislo_Polozky; SELECT CAST(ID_TYPY_VRTANI AS TEXT) AS ID_Polozky, Nazev_Typu AS nazev FROM \"1VRTANI_TYPY\" WHERE ID_TYPY_VRTANI=@ID_TYPY_STROJE";
+            // The same parameter filters both queries, so every row belongs to m_id_Typ.
             ado.AddParameter("@ID_TYPY_STROJE", m_id_Typ);
             DataSet ds = ado.ReturnDataSet();
 
@@ -136,7 +135,7 @@ namespace TpvEdit
             // The item must exist. Rows[0] throws when the id has no row in 1VRTANI.
             int iID_Polozky = int.Parse(args[0]);
             tpv.AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = "SELECT * FROM 1VRTANI WHERE ID_Polozky= @ID_Polozky";
+            ado.SetQuery = "SELECT * FROM \"1VRTANI\" WHERE ID_Polozky= @ID_Polozky";
             ado.AddParameter("@ID_Polozky", iID_Polozky);
             System.Data.DataTable dtData = ado.ReturnDataTable();
 
@@ -184,7 +183,7 @@ namespace TpvEdit
             if (!tpv.fce.EnableEditForUltimateVersion()) return;
             string s = cmbStroj.SelectedValue.ToString();
             string[] args = s.Split(';');
-            int  iID_Typ = int.Parse(args[0]);
+            int  iID_Typ = m_id_Typ;
 
 
             tpv.InputBoxResult result = tpv.InputBox.Show(
@@ -198,7 +197,7 @@ namespace TpvEdit
                 if (result.ReturnCode == DialogResult.OK)
                 {
                     tpv.AdoSQLite ado = new tpv.AdoSQLite();
-                    ado.SetQuery = "SELECT 1FROM 1VRTANI WHERE Typ_Vrtaku = @Typ_Vrtaku AND ID_TYPY_VRTANI = @ID_Polozky";
+                    ado.SetQuery = "SELECT COUNT(*) FROM \"1VRTANI\" WHERE Typ_Vrtaku = @Typ_Vrtaku AND ID_TYPY_VRTANI = @ID_Polozky";
                     ado.AddParameter("@Typ_Vrtaku", result.Text);
                     ado.AddParameter("@ID_Polozky", iID_Typ);
                     // A positive result means the name already exists for this type. The method
@@ -213,8 +212,8 @@ namespace TpvEdit
 
                     // NOT EXISTS repeats the duplicate check inside the insert itself. A row added
                     // by someone else between the two calls is therefore not duplicated.
-                    ado.SetQuery = "INSERT 1 VRTANI(Typ_Vrtaku,ID_TYPY_VRTANI) SELECT @Typ_Vrtaku, @ID_Polozky " +
-                                    "WHERE NOT EXISTS (SELECT * FROM 1VRTANI WHERE Typ_Vrtaku = @Typ_Vrtaku AND ID_TYPY_VRTANI = @ID_Polozky)";
+                    ado.SetQuery = "INSERT INTO \"1VRTANI\"(Typ_Vrtaku,ID_TYPY_VRTANI) SELECT @Typ_Vrtaku, @ID_Polozky " +
+                                    "WHERE NOT EXISTS (SELECT * FROM \"1VRTANI\" WHERE Typ_Vrtaku = @Typ_Vrtaku AND ID_TYPY_VRTANI = @ID_Polozky)";
                     ado.AddParameter("@Typ_Vrtaku", result.Text);
                     ado.AddParameter("@ID_Polozky", iID_Typ);
                     ado.ExecuteCommand();
@@ -394,22 +393,20 @@ namespace TpvEdit
                 return;
             }
 
-            // The row is replaced by a delete followed by an insert that reuses the same
-            // ID_Polozky, so references by id stay valid. Both statements run in one transaction,
-            // and a failure reaches RejectTransaction in the catch.
+            // The row is copied to the history and its values are written over it, keeping its
+            // ID_Polozky, type and name. Both statements run in one transaction, and a failure
+            // reaches RejectTransaction in the catch.
             int iID_Polozky = int.Parse(args[0]);
             tpv.AdoSQLite ado = new AdoSQLite();
             try
             {
-                ado.SetQuery = "DELETE FROM 1VRTANI WHERE ID_Polozky= @ID_Polozky";
+                ado.SetQuery = fce.GetQueryForSaveHistory("1VRTANI");
                 ado.AddParameter("@ID_Polozky", iID_Polozky);
                 ado.ExcecuteCommandTransaction();
 
-                // Any column not listed here is lost on save, because the delete drops the whole
-                // row. A new column in 1VRTANI must be added to this list and to the parameters.
-                ado.SetQuery = "INSERT INTO 1VRTANI (Ohyb1_Podle_Normy_NANO,Ohyb2_Podle_Normy_NANO,Ohyb3_Podle_Normy_NANO,Ohyb4_Podle_Normy_NANO,Ohyb5_Podle_Normy_NANO,Pocatek_Vrtaku_Nano,Tolerance_Rozsahu_Do_NANO,Tolerance_Rozsahu_Od_NANO,Uhel_Od_NANO,Uhel_Zavitu_NANO,Vlozka_NANO,Vzdalenost_Vrtaku_Od_Hrany_Doce_NANO,Vzdalenost_Vrtaku_Od_Hrany_Drive_NANO,Premer_NANO,Pocet_Zavitu_NANO,Kod_Nastroje_NANO,Desaterni_Rada_NANO,Sirka_NANO,Ohyb1_Podle_Normy2_NANO,Ohyb3_Podle_Normy2_NANO,Delka_Vrtaku_NANO,Tloustka_Desky1_NANO,Tloustka_Desky2_NANO,Tloustka_Desky3_NANO,Datum_Zmeny,Pocitac,Uzivatel_Windows,Uzivatel,ID_Polozky) VALUES (" +
+                ado.SetQuery = "INSERT INTO \"1VRTANI\" (Ohyb1_Podle_Normy_NANO,Ohyb2_Podle_Normy_NANO,Ohyb3_Podle_Normy_NANO,Ohyb4_Podle_Normy_NANO,Ohyb5_Podle_Normy_NANO,Pocatek_Vrtaku_Nano,Tolerance_Rozsahu_Do_NANO,Tolerance_Rozsahu_Od_NANO,Uhel_Od_NANO,Uhel_Zavitu_NANO,Vlozka_NANO,Vzdalenost_Vrtaku_Od_Hrany_Doce_NANO,Vzdalenost_Vrtaku_Od_Hrany_Drive_NANO,Premer_NANO,Pocet_Zavitu_NANO,Kod_Nastroje_NANO,Desaterni_Rada_NANO,Sirka_NANO,Ohyb1_Podle_Normy2_NANO,Ohyb3_Podle_Normy2_NANO,Delka_Vrtaku_NANO,Tloustka_Desky1_NANO,Tloustka_Desky2_NANO,Tloustka_Desky3_NANO,Datum_Zmeny,Pocitac,Uzivatel_Windows,Uzivatel,ID_Polozky) VALUES (" +
                 "@Ohyb1_Podle_Normy_NANO,@Ohyb2_Podle_Normy_NANO,@Ohyb3_Podle_Normy_NANO,@Ohyb4_Podle_Normy_NANO,@Ohyb5_Podle_Normy_NANO,@Pocatek_Vrtaku,@Tolerance_Rozsahu_Do_NANO,@Tolerance_Rozsahu_Od_NANO,@Uhel_Od_NANO,@Uhel_Zavitu_NANO,@Vlozka_NANO,@Vzdalenost_Vrtaku_Od_Hrany_Doce_NANO,@Vzdalenost_Vrtaku_Od_Hrany_Drive_NANO,@Premer_NANO,@Pocet_Zavitu_NANO,@Kod_Nastroje_NANO,@Desaterni_Rada_NANO, @Sirka_NANO, @Ohyb1_Podle_Normy2_NANO, @Ohyb3_Podle_Normy2_NANO ,@Delka_Vrtaku_NANO,@Tloustka_Desky1_NANO,@Tloustka_Desky2_NANO,@Tloustka_Desky3_NANO,@Datum_Zmeny,@Pocitac,@Uzivatel_Windows,@Uzivatel,@ID_Polozky" +
-                ")";
+                ") ON CONFLICT(ID_Polozky) DO UPDATE SET (Ohyb1_Podle_Normy_NANO,Ohyb2_Podle_Normy_NANO,Ohyb3_Podle_Normy_NANO,Ohyb4_Podle_Normy_NANO,Ohyb5_Podle_Normy_NANO,Pocatek_Vrtaku_Nano,Tolerance_Rozsahu_Do_NANO,Tolerance_Rozsahu_Od_NANO,Uhel_Od_NANO,Uhel_Zavitu_NANO,Vlozka_NANO,Vzdalenost_Vrtaku_Od_Hrany_Doce_NANO,Vzdalenost_Vrtaku_Od_Hrany_Drive_NANO,Premer_NANO,Pocet_Zavitu_NANO,Kod_Nastroje_NANO,Desaterni_Rada_NANO,Sirka_NANO,Ohyb1_Podle_Normy2_NANO,Ohyb3_Podle_Normy2_NANO,Delka_Vrtaku_NANO,Tloustka_Desky1_NANO,Tloustka_Desky2_NANO,Tloustka_Desky3_NANO,Datum_Zmeny,Pocitac,Uzivatel_Windows,Uzivatel,ID_Polozky) = (excluded.Ohyb1_Podle_Normy_NANO,excluded.Ohyb2_Podle_Normy_NANO,excluded.Ohyb3_Podle_Normy_NANO,excluded.Ohyb4_Podle_Normy_NANO,excluded.Ohyb5_Podle_Normy_NANO,excluded.Pocatek_Vrtaku_Nano,excluded.Tolerance_Rozsahu_Do_NANO,excluded.Tolerance_Rozsahu_Od_NANO,excluded.Uhel_Od_NANO,excluded.Uhel_Zavitu_NANO,excluded.Vlozka_NANO,excluded.Vzdalenost_Vrtaku_Od_Hrany_Doce_NANO,excluded.Vzdalenost_Vrtaku_Od_Hrany_Drive_NANO,excluded.Premer_NANO,excluded.Pocet_Zavitu_NANO,excluded.Kod_Nastroje_NANO,excluded.Desaterni_Rada_NANO,excluded.Sirka_NANO,excluded.Ohyb1_Podle_Normy2_NANO,excluded.Ohyb3_Podle_Normy2_NANO,excluded.Delka_Vrtaku_NANO,excluded.Tloustka_Desky1_NANO,excluded.Tloustka_Desky2_NANO,excluded.Tloustka_Desky3_NANO,excluded.Datum_Zmeny,excluded.Pocitac,excluded.Uzivatel_Windows,excluded.Uzivatel,excluded.ID_Polozky)";
                 ado.AddParameterAsDouble("@Ohyb1_Podle_Normy_NANO", m_txtOhyb1.Text);
                 ado.AddParameterAsDouble("@Ohyb2_Podle_Normy_NANO", m_txtOhyb2.Text );
                 ado.AddParameterAsDouble("@Ohyb3_Podle_Normy_NANO", m_txtOhyb3.Text );

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using tpv;
+using Dokumenty.Properties;
 
 namespace Dokumenty
 {
@@ -25,14 +26,19 @@ namespace Dokumenty
         protected System.Windows.Forms.DataGridViewTextBoxColumn col_Poznamka;
         private System.ComponentModel.IContainer components;
 
+        public frmDokumentyM2()
+        {
+            InitializeComponent();
+        }
+
         #region formular
 
         private void frmDokumentyM2_Load(object sender, EventArgs e)
         {
             this.dataGridView1.AutoGenerateColumns = false;
             fce.DisableDataGridViewSorting(this.dataGridView1);
-            LoadGrid();
             VytvorSloupce();
+            LoadGrid();
             // fm is created in LoadGrid, so the subscription must follow LoadGrid.
             fm.PopupClosed += fm_PopupClosed;
             // Sized after VytvorSloupce so that there is one rectangle per column, including the
@@ -51,8 +57,8 @@ namespace Dokumenty
             dt = ado.ReturnDataTable();
             dataGridView1.DataSource = dt;
             fm = new DgvFilterPopup.DgvFilterManager(dataGridView1);
-            // This runs before VytvorSloupce adds its columns, so only the columns present at this
-            // point are sized here.
+            // VytvorSloupce has added the columns before the binding, so each binds its field and
+            // all of them are sized here.
             setColumnsWidth();
 
         }
