@@ -12,7 +12,6 @@ CREATE TABLE TypyDV (Id_TypDV INTEGER PRIMARY KEY, Typ TEXT);
 CREATE TABLE Materialy (Id_Material INTEGER PRIMARY KEY, hustota REAL);
 CREATE TABLE OL_StrojeNastroje (Id_DV INTEGER PRIMARY KEY, Typ TEXT, TB REAL, Kc REAL, Kv REAL, tMo REAL, Max_otacky REAL, Nastroj_TB REAL, Poznamka TEXT, Id_Mat_OL INTEGER, MaxPS REAL, MaxSirka REAL, MaxDelka REAL);
 CREATE VIEW Zostatky AS SELECT Id_DV AS ID, MaxPS AS ZostatokP, MaxDelka AS ZostatokZ, MaxSirka AS ZostatokL FROM OL_StrojeNastroje;
-CREATE TABLE ohybacky_casydelky (ID INTEGER PRIMARY KEY, DelkaOd REAL, TA REAL, TAJeden REAL, Lemovani REAL, TB REAL, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT, Kdo TEXT);
 CREATE TABLE ohybacky_korekce (TloustkaOd REAL, Koef REAL, Korekce BOOLEAN);
 CREATE TABLE ohybacky_mnozstvi (HmotnostOd REAL, Koef REAL);
 -- frmKlempDily: the catalogue of times by category, thickness and length; EntryEditorForm lists the

@@ -131,7 +131,7 @@ namespace tpv
 
         private void CloseIfNoTransaction()
         {
-            if (tran != null) return;
+            if (tran != null || con == null) return;
             con.Dispose();
             con = null;
         }

@@ -46,7 +46,7 @@ namespace Tpv.Tests
             Formular.Sql("INSERT INTO Uzivatel (Id, Nazev, Id_DV, TBCSvarK) VALUES (10, 'Bod', 3, 2)");
             frmSvarovani4 f = new frmSvarovani4();
             f.Show();
-            Formular.PriDialogu<RecordEditForm>(d =>
+            Formular.PriDialogu<VypocetSvarovani.RecordEditForm>(d =>
             {
                 d.SetInitialTab("BasicSvarec");
                 d.valueUpDown.Value = 3;
@@ -59,7 +59,7 @@ namespace Tpv.Tests
             Assert.Equal("7,2", Text(f, "lblVysledekTAC"));
             Assert.Equal("13,2", Text(f, "lblVysledekTD"));
 
-            Formular.PriDialogu<RecordEditForm>(d => d.nameTextBox.Text = "11");
+            Formular.PriDialogu<VypocetSvarovani.RecordEditForm>(d => d.nameTextBox.Text = "11");
             Formular.Zavolej(f, "Zadani", 0);
             Assert.Equal("Zkontrolujte správnost vstupních údajů. Nemohlo dojít k výpočtu!!!", f.dgvOperace.Rows[0].ErrorText);
             f.Dispose();
