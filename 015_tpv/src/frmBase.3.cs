@@ -390,7 +390,7 @@ namespace tpv
         public string SaveToXML()
         {
             return new XElement("frm",
-                Vstupy(this).Select(c => new XElement("c", new XAttribute("t", c.Tag), Hodnota(c))),
+                Vstupy(this).Select(c => new XElement("c", new XAttribute("t", c.Tag), new XAttribute("n", c.Name), Hodnota(c))),
                 dgvOperace.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => new XElement("r",
                     dgvOperace.Columns.Cast<DataGridViewColumn>().Where(s => !(s is DataGridViewImageColumn))
                         .Select(s => new XElement("c", new XAttribute("n", s.Name), fce.NullSafeToString(r.Cells[s.Index].Value))))))
@@ -409,7 +409,9 @@ namespace tpv
             XElement x = XElement.Parse(sXML.Substring(sXML.IndexOf('<')));
             foreach (XElement c in x.Elements("c"))
             {
-                Control ctl = FindByTag(this, (string)c.Attribute("t"));
+                // By name, as several inputs may share one Tag; else the first of the Tag.
+                string jmeno = (string)c.Attribute("n");
+                Control ctl = (string.IsNullOrEmpty(jmeno) ? null : Controls.Find(jmeno, true).FirstOrDefault()) ?? FindByTag(this, (string)c.Attribute("t"));
                 if (ctl != null) NastavHodnotu(ctl, c.Value);
             }
             dgvOperace.Rows.Clear();
