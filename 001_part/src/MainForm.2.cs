@@ -39,6 +39,8 @@ public sealed partial class MainForm : RibbonForm
     private void OpenChildForm(Form form, bool activateExisting)
     {
         bool found = false;
+        // A calculator that names itself by no Tag is told apart by its class.
+        if (form.Tag == null) form.Tag = form.GetType().FullName;
 
         // The existing-window check is skipped only when Ctrl alone is held and App_RegName is
         // non-empty, which lets registered users open a second instance. Ctrl+Shift is not equal
@@ -48,9 +50,8 @@ public sealed partial class MainForm : RibbonForm
             frmHlaska message;
             foreach (Form child in base.MdiChildren)
             {
-                // Both the open child and the new form must carry a non-null Tag, because each is
-                // compared through ToString(). Two windows count as the same calculator when their
-                // Tag strings match, whatever their titles.
+                // Two windows count as the same calculator when their Tag strings match, whatever
+                // their titles.
                 if (child.Tag.ToString() == form.Tag.ToString())
                 {
                     found = true;
@@ -90,6 +91,7 @@ public sealed partial class MainForm : RibbonForm
             form.StartPosition = FormStartPosition.CenterParent;
             form.FormBorderStyle = FormBorderStyle.Sizable;
             form.MaximizeBox = true;
+            RibbonButton item = null;
             // On close, both window lists are brought back in line with MdiChildren. The closed
             // form is excluded explicitly, whether or not it is still listed among MdiChildren at
             // this point.
@@ -110,6 +112,8 @@ public sealed partial class MainForm : RibbonForm
                         closedIndex = index;
                     }
                 }
+                // Where the closed form has already left MdiChildren (Mono), its own button is taken.
+                if (closedIndex == -1) closedIndex = ribbonPanel7.Items.IndexOf(item);
                 if (closedIndex != -1)
                 {
                     // If the index does not match the panel, for example after an out-of-range
@@ -144,7 +148,7 @@ public sealed partial class MainForm : RibbonForm
             ribbonComboBox.DropDownItems.Add(button);
             // The panel button keeps the form's Tag so that ActivateWindowByTag can find the
             // matching child.
-            RibbonButton item = new RibbonButton(form.Text);
+            item = new RibbonButton(form.Text);
             item.Tag = form.Tag;
             item.MinSizeMode = RibbonElementSizeMode.Compact;
             item.Click += new EventHandler(ActivateWindowByTag);

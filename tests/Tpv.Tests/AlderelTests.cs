@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Tpv.Tests
 {
+    using MainForm = alderel.MainForm;
     /// <summary>Part 002: the machining-time calculator and its entry dialog, the bend, rolling and roughness forms.</summary>
     public class AlderelTests
     {

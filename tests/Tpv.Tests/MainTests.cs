@@ -31,6 +31,58 @@ namespace Tpv.Tests
             return t;
         }
 
+        /// <summary>While a message box runs, clicks its button of the given text.</summary>
+        private static Timer Answering(string button)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm")
+                ?.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+            t.Start();
+            return t;
+        }
+
+        private static T Field<T>(MainForm main, string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        [Fact]
+        public void A_calculator_opens_once_in_the_main_window_and_its_window_button_goes_with_it()
+        {
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                RibbonPanel okna = Field<RibbonPanel>(main, "ribbonPanel7");
+                Field<RibbonButton>(main, "ribbonButton16").PerformClick();
+                Form tolerance = main.ActiveMdiChild;
+                Field<RibbonButton>(main, "ribbonButton212").PerformClick();
+                Assert.NotSame(tolerance, main.ActiveMdiChild);
+
+                Field<RibbonButton>(main, "ribbonButton16").PerformClick();
+                Assert.Equal(2, main.MdiChildren.Length);
+                Assert.Same(tolerance, main.ActiveMdiChild);
+
+                main.MdiChildren.Single(f => f != tolerance).Close();
+                Assert.Equal(tolerance.Tag, Assert.Single(okna.Items).Tag);
+                tolerance.Close();
+            }
+        }
+
+        [Fact]
+        public void Closing_with_a_calculator_open_asks_first_and_backs_up_only_when_confirmed()
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            Field<RibbonButton>(main, "ribbonButton17").PerformClick();
+            using (Answering("No")) main.Close();
+            Assert.True(main.Visible);
+            Assert.False(Directory.Exists(frmBackup.SlozkaZaloh));
+
+            using (Answering("Yes")) main.Close();
+            Assert.True(main.IsDisposed);
+            Assert.Single(Directory.GetDirectories(frmBackup.SlozkaZaloh));
+        }
+
         [Fact]
         public void The_coordinates_start_refuses_a_demo_copy_with_its_notice()
         {
