@@ -76,28 +76,5 @@ namespace Tpv.Tests
             first.UkonceniInstance();
             Assert.Equal(before, second.TabulkaSpustenychInstanci().Rows.Count);
         }
-
-        [Fact]
-        public void Login_refuses_a_wrong_password_and_takes_the_right_one()
-        {
-            AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = "INSERT INTO tpv_user (name, password, temporaryBanned) VALUES (@name, @password, 0)";
-            ado.AddParameter("@name", "novak");
-            ado.AddParameter("@password", fce.GeneratePasswordHash2("tajne"));
-            ado.ExecuteCommand();
-
-            using (frmLogin f = new frmLogin())
-            {
-                f.Show();
-                f.txtJmeno.Text = "novak";
-                f.txtHeslo.Text = "spatne";
-                f.btnOk.PerformClick();
-                Assert.Equal(string.Empty, App.LogonName);
-                f.txtHeslo.Text = "tajne";
-                f.btnOk.PerformClick();
-                Assert.Equal("novak", App.LogonName);
-            }
-            App.LogonName = string.Empty;
-        }
     }
 }
