@@ -2678,7 +2678,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton97.Text = "O programu";
         this.ribbonButton97.Click += new System.EventHandler((sender, e) =>
         {
-            MainForm2 about = new MainForm2();
+            AboutForm about = new AboutForm();
             about.StartPosition = FormStartPosition.CenterParent;
             about.ShowDialog();
         });

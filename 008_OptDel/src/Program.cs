@@ -24,16 +24,16 @@ internal static class Launcher
                     return;
                 }
 
-                // The network-drive check applies only outside Ultimate, where the licence count
-                // check does not run.
+                // The network double-launch check applies only outside Ultimate, where the licence
+                // count check does not run.
                 if (!tpv.AppSettings.App_IsUltimate)
                 {
-                    //Kontrola jestli není spuštěna ze sítě
+                    //Kontrola jestli není spuštěna dvakrát ze sítě
                     var spuskeno_na_siti = tpv.fce.RunOnNetwork();
 
                     if (spuskeno_na_siti)
                     {
-                        MessageBox.Show("Program je v této verzi nutné instalovat na lokální disk, ne na síťový disk nebo síťovou cestu UNC.", Vse.CaptionMessageInfo(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("Aplikace jiz na pc běží!\nStiskněte ukončit aktuální aplikaci, jinak se nemůžete připojit k databázi.\nNebo restartujte PC.", Vse.CaptionMessageInfo(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }

@@ -1,8 +1,12 @@
-// What 013's start runs: no file of the first commit holds any part of it or shows what it does.
-// It is not in this program: the class has only what its caller uses.
+using System.Windows.Forms;
+
+// The start of the main program, which 013's Program.Main runs: it creates the main window and runs it.
 internal static class Bootstrapper
 {
     internal static void cd()
     {
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+        Application.Run(new MainForm());
     }
 }

@@ -4,7 +4,7 @@ internal static class Program {
     /// Hlavní vstupní bod aplikace.
     /// </summary>
     [System.STAThread()]
-    private static void Main() {
+    internal static void Main() {
         // Startup runs on this STA thread, which Windows Forms requires.
         Bootstrapper.cd();
     }

@@ -93,6 +93,15 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void The_main_program_starts_through_its_launcher_and_opens_the_main_window()
+        {
+            List<string> shown = new List<string>();
+            using (Closing(f => { shown.Add(f.GetType().Name); return true; }))
+                Type.GetType("AppLauncher, TpvMain", true).GetMethod("Launch", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Assert.Equal(new[] { nameof(MainForm) }, shown);
+        }
+
+        [Fact]
         public void A_user_is_added_edited_and_refused_with_a_wrong_password()
         {
             using (UserEditForm f = new UserEditForm())

@@ -9,11 +9,6 @@ public class AboutDialog : Form
 {
 }
 
-/// <summary>"O programu" of the help tab. Not in this program.</summary>
-public class MainForm2 : Form
-{
-}
-
 /// <summary>The notes on a new version, shown before its installer is fetched. Not in this program.</summary>
 public class UpdateInfoForm : Form
 {
