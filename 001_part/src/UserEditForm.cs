@@ -333,7 +333,7 @@ public sealed class UserEditForm : Form
 
                     sQLite.AddParameterAsBoolean("@wrongLogon", this.cbxWrongLogon.Checked);
 
-                    sQLite.AddParameterAsBoolean("@temporaryBanned", !this.cbxTemporaryBanned.Checked);
+                    sQLite.AddParameterAsBoolean("@temporaryBanned", this.cbxTemporaryBanned.Checked);
 
                     sQLite.AddParameterAsBoolean("@is_publisher", this.cbxPublisher.Checked);
 
@@ -366,7 +366,7 @@ public sealed class UserEditForm : Form
 
                     sQLite.AddParameter("@wrongLogon", this.cbxWrongLogon.Checked);
 
-                    sQLite.AddParameter("@temporaryBanned", !this.cbxTemporaryBanned.Checked);
+                    sQLite.AddParameter("@temporaryBanned", this.cbxTemporaryBanned.Checked);
 
                     sQLite.AddParameter("@is_publisher", this.cbxPublisher.Checked);
 
@@ -443,8 +443,7 @@ public sealed class UserEditForm : Form
         // Fires CheckedChanged, which checks and disables the publisher box when true.
         this.cbxWrongLogon.Checked = this.wrongLogon;
         this.cbxPublisher.Checked = this.isPublisher;
-        // Inverted on purpose: OK saves !Checked, so a loaded value is written back unchanged.
-        this.cbxTemporaryBanned.Checked = !this.temporaryBanned;
+        this.cbxTemporaryBanned.Checked = this.temporaryBanned;
     }
 
     private void cmdCancel_Click(object sender, EventArgs e)

@@ -63,6 +63,7 @@ namespace tpv
                 {
                     if (row.IsNewRow) continue;
                     object v = row.Cells[col.Index].Value;
+                    if (v is DateTime) ws.Cells[rr, c].Style.Numberformat.Format = "d.m.yyyy h:mm";
                     ws.Cells[rr++, c].Value = v is DBNull ? null : v;
                 }
                 c++;

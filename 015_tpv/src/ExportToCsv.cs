@@ -48,9 +48,7 @@ namespace tpv
                 return;
             }
 
-            // The writer appends, so choosing an existing file adds a second export to the end of
-            // it instead of replacing it.
-            using (StreamWriter outfile = new StreamWriter(k2, true, System.Text.Encoding.UTF8)) //UTF8 - kvuli diakritice
+            using (StreamWriter outfile = new StreamWriter(k2, false, System.Text.Encoding.UTF8)) //UTF8 - kvuli diakritice
             {
                 //nejdriv vracim pripadny seznam poli, ktere popisuji dir
                 if (qt != string.Empty) outfile.WriteLine(qt + ",");

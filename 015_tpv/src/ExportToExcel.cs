@@ -200,9 +200,7 @@ namespace tpv
                                 sheet.Cells[s, row].Font.Bold = true;
                             }
                             string neco = g[i, k].FormattedValue.ToString();
-                            // Thousands separators are removed before parsing, so "1,250" is
-                            // stored as the number 1250.
-                            string auu = neco.Replace(",", string.Empty);
+                            string auu = neco;
                             double des_cislo;
                             bool musi_converze = double.TryParse(auu, out des_cislo);
 
@@ -430,7 +428,7 @@ namespace tpv
                     }
 
                     string neco = g[i, k].FormattedValue.ToString();
-                    string auu = neco.Replace(",", string.Empty);
+                    string auu = neco;
                     double des_cislo;
                     bool musi_converze = double.TryParse(auu, out des_cislo);
 
@@ -667,7 +665,7 @@ namespace tpv
                                 xlSh.Cells[s, row].Font.Bold = true;
                             }
                             string neco = dataGV[k, i].FormattedValue.ToString();
-                            string auu = neco.Replace(",", string.Empty);
+                            string auu = neco;
                             double des_cislo;
                             bool musi_converze = double.TryParse(auu, out des_cislo);
 
@@ -766,7 +764,7 @@ namespace tpv
                                 xlSh.Cells[1, radky].Font.Bold = true;
                             }
                             string neco = dataGV[i, k].FormattedValue.ToString();
-                            string auu = neco.Replace(",", string.Empty);
+                            string auu = neco;
                             double des_cislo;
                             bool musi_converze = double.TryParse(auu, out des_cislo);
 

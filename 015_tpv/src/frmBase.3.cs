@@ -237,6 +237,7 @@ namespace tpv
             if (n == "colEdit") Zadani(e.RowIndex);
             else if (n == "colCopy" || n == "colDelete")
             {
+                if (n == "colCopy" && !fce.HlaskaPocRadku(k.sModul, dgvOperace, 5)) return;
                 UlozKrokZpet(dgvOperace.Columns[e.ColumnIndex].ToolTipText);
                 if (n == "colCopy") dgvOperace.Rows.Add(dgvOperace.Rows[e.RowIndex].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
                 else dgvOperace.Rows.RemoveAt(e.RowIndex);

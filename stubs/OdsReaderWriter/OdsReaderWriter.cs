@@ -1,12 +1,13 @@
 // Stand-in for the outside ODS spreadsheet writer (OdsReaderWriter, shipped as
 // LibreOfficeCalcEN.dll): WriteOdsFile writes a DataSet as a minimal OpenDocument spreadsheet (a
 // zip holding mimetype, META-INF/manifest.xml and content.xml), one sheet per DataTable named by
-// its TableName, one row per DataRow. Number columns are written as numbers, the rest as text.
+// its TableName, one row per DataRow. Number values are written as numbers, the rest as text. The zip
+// is written through DotNetZip, which stores an entry uncompressed when told.
 using System;
 using System.Data;
-using System.IO;
-using System.IO.Compression;
 using System.Globalization;
+using Ionic.Zip;
+using Ionic.Zlib;
 using System.Security;
 using System.Text;
 
@@ -25,7 +26,7 @@ public class OdsReaderWriter
                 foreach (DataColumn column in table.Columns)
                 {
                     object value = row[column];
-                    TypeCode type = Type.GetTypeCode(column.DataType);
+                    TypeCode type = Type.GetTypeCode(value.GetType());
                     if (value == DBNull.Value) content.Append("<table:table-cell/>");
                     else if (type >= TypeCode.SByte && type <= TypeCode.Decimal)
                         content.Append("<table:table-cell office:value-type=\"float\" office:value=\"" + Convert.ToDouble(value).ToString("R", CultureInfo.InvariantCulture) + "\"/>");
@@ -38,20 +39,20 @@ public class OdsReaderWriter
         if (odsFile.Tables.Count == 0) content.Append("<table:table table:name=\"Sheet1\"/>");
         content.Append("</office:spreadsheet></office:body></office:document-content>");
 
-        using (ZipArchive zip = new ZipArchive(File.Create(outputFilePath), ZipArchiveMode.Create))
+        using (ZipFile zip = new ZipFile { EmitTimesInWindowsFormatWhenSaving = false, EmitTimesInUnixFormatWhenSaving = false })
         {
-            // The mimetype entry comes first, asked for without compression, as OpenDocument wants.
-            Put(zip, "mimetype", "application/vnd.oasis.opendocument.spreadsheet", CompressionLevel.NoCompression);
+            // The mimetype entry comes first and is stored without compression, as OpenDocument wants.
+            Put(zip, "mimetype", "application/vnd.oasis.opendocument.spreadsheet", CompressionLevel.None);
             Put(zip, "META-INF/manifest.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><manifest:manifest xmlns:manifest=\"urn:oasis:names:tc:opendocument:xmlns:manifest:1.0\" manifest:version=\"1.2\">"
                 + "<manifest:file-entry manifest:full-path=\"/\" manifest:media-type=\"application/vnd.oasis.opendocument.spreadsheet\"/>"
-                + "<manifest:file-entry manifest:full-path=\"content.xml\" manifest:media-type=\"text/xml\"/></manifest:manifest>", CompressionLevel.Optimal);
-            Put(zip, "content.xml", content.ToString(), CompressionLevel.Optimal);
+                + "<manifest:file-entry manifest:full-path=\"content.xml\" manifest:media-type=\"text/xml\"/></manifest:manifest>", CompressionLevel.Default);
+            Put(zip, "content.xml", content.ToString(), CompressionLevel.Default);
+            zip.Save(outputFilePath);
         }
     }
 
-    static void Put(ZipArchive zip, string name, string text, CompressionLevel level)
+    static void Put(ZipFile zip, string name, string text, CompressionLevel level)
     {
-        byte[] data = new UTF8Encoding(false).GetBytes(text);
-        using (Stream stream = zip.CreateEntry(name, level).Open()) stream.Write(data, 0, data.Length);
+        zip.AddEntry(name, new UTF8Encoding(false).GetBytes(text)).CompressionLevel = level;
     }
 }

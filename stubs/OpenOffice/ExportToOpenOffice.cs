@@ -1,7 +1,7 @@
 // Stand-in for the export of a grid to the outside OpenOffice Calc program (tpv.ExportToOpenOffice).
 // OpenOffice is a host program that is not here: this plain stand-in asks for a file name and
 // writes the grid's visible text columns, headers first, as one sheet named Nazev into an .ods
-// file (through OdsReaderWriter), then offers to open it.
+// file (through OdsReaderWriter), a text that reads as a number as a number, then offers to open it.
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
@@ -21,10 +21,10 @@ namespace tpv
                 string path = dialog.FileName.EndsWith(".ods", System.StringComparison.OrdinalIgnoreCase) ? dialog.FileName : dialog.FileName + ".ods";
                 DataGridViewColumn[] columns = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && !(c is DataGridViewImageColumn)).OrderBy(c => c.DisplayIndex).ToArray();
                 DataTable table = new DataTable(string.IsNullOrEmpty(Nazev) ? "List1" : Nazev);
-                foreach (DataGridViewColumn column in columns) table.Columns.Add();
+                foreach (DataGridViewColumn column in columns) table.Columns.Add(string.Empty, typeof(object));
                 table.Rows.Add(columns.Select(c => (object)c.HeaderText).ToArray());
                 foreach (DataGridViewRow row in g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
-                    table.Rows.Add(columns.Select(c => (object)System.Convert.ToString(row.Cells[c.Index].FormattedValue)).ToArray());
+                    table.Rows.Add(columns.Select(c => Hodnota(System.Convert.ToString(row.Cells[c.Index].FormattedValue))).ToArray());
                 DataSet book = new DataSet();
                 book.Tables.Add(table);
                 new OdsReaderWriter().WriteOdsFile(book, path);
@@ -32,5 +32,7 @@ namespace tpv
                     Process.Start(path);
             }
         }
+
+        static object Hodnota(string text) => double.TryParse(text, out double d) ? d : (object)text;
     }
 }

@@ -1,6 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using OfficeOpenXml;
 using tpv;
 using Xunit;
 
@@ -75,6 +81,55 @@ namespace Tpv.Tests
             Assert.Equal(before + 1, second.TabulkaSpustenychInstanci().Rows.Count);
             first.UkonceniInstance();
             Assert.Equal(before, second.TabulkaSpustenychInstanci().Rows.Count);
+        }
+
+        private static DataGridView Mrizka(params object[] hodnoty)
+        {
+            DataGridView g = new DataGridView { AllowUserToAddRows = false };
+            g.Columns.Add("Delka", "Délka");
+            foreach (object h in hodnoty) g.Rows.Add(h);
+            return g;
+        }
+
+        [Fact]
+        public void Excel_exports_keep_decimal_numbers_and_give_dates_a_date_format()
+        {
+            string xls = Path.Combine(TestEnv.Folder, "protokol.xlsx"), xlsx = Path.Combine(TestEnv.Folder, "historie.xlsx");
+            TestEnv.Answering(() => new ExportToExcel().ExportDoExcelu1(new Dictionary<string, string>(), Mrizka("3,0", "80,5", "0,025"), "protokol"), xls, "No");
+            DateTime kdy = new DateTime(2026, 12, 13, 20, 0, 0);
+            new ExporToOXML { Soubor = xlsx }.ExportDoXlsx(Mrizka(kdy));
+            using (ExcelPackage p = new ExcelPackage(new FileInfo(xls)))
+                Assert.Equal(new object[] { 3.0, 80.5, 0.025 }, p.Workbook.Worksheets.First().Cells["A7:A9"].Select(c => c.Value));
+            using (ExcelPackage p = new ExcelPackage(new FileInfo(xlsx)))
+            {
+                ExcelRangeBase c = p.Workbook.Worksheets.First().Cells.Single(x => x.Value is double);
+                Assert.Equal(kdy, DateTime.FromOADate((double)c.Value));
+                Assert.Contains("yyyy", c.Style.Numberformat.Format);
+            }
+        }
+
+        [Fact]
+        public void Csv_export_overwrites_a_chosen_file_and_ods_export_writes_numbers_after_a_stored_mimetype()
+        {
+            string csv = Path.Combine(TestEnv.Folder, "seznam.csv"), ods = Path.Combine(TestEnv.Folder, "seznam.ods");
+            DataGridView g = Mrizka(6000.0.ToString("N0"), "3,0", "text");
+            TestEnv.Answering(() => new ExportToCsv().Exportuj(g, "csv"), csv, "No");
+            int radky = File.ReadAllLines(csv).Length;
+            TestEnv.Answering(() => new ExportToCsv().Exportuj(g, "csv"), csv, "OK", "No");
+            Assert.Equal(radky, File.ReadAllLines(csv).Length);
+
+            TestEnv.Answering(() => new ExportToOpenOffice().Exportuj(g), ods, "No");
+            byte[] zip = File.ReadAllBytes(ods);
+            Assert.Equal(0, BitConverter.ToInt16(zip, 8));
+            Assert.Equal("mimetypeapplication/vnd.oasis.opendocument.spreadsheet", Encoding.ASCII.GetString(zip, 30, 54));
+            using (Ionic.Zip.ZipFile z = Ionic.Zip.ZipFile.Read(ods))
+            using (StreamReader r = new StreamReader(z["content.xml"].OpenReader()))
+            {
+                string obsah = r.ReadToEnd();
+                Assert.Contains("office:value=\"6000\"", obsah);
+                Assert.Contains("office:value=\"3\"", obsah);
+                Assert.Contains("<text:p>text</text:p>", obsah);
+            }
         }
     }
 }

@@ -101,8 +101,22 @@ namespace Tpv.Tests
             Assert.Equal(new[] { nameof(MainForm) }, shown);
         }
 
+        private static string Prihlas(string jmeno, string heslo)
+        {
+            using (frmLogin login = new frmLogin())
+            {
+                login.Show();
+                login.txtJmeno.Text = jmeno;
+                login.txtHeslo.Text = heslo;
+                login.btnOk.PerformClick();
+            }
+            string prihlasen = App.LogonName;
+            App.LogonName = string.Empty;
+            return prihlasen;
+        }
+
         [Fact]
-        public void A_user_is_added_edited_and_refused_with_a_wrong_password()
+        public void A_user_is_added_edited_and_refused_with_a_wrong_password_or_when_banned()
         {
             using (UserEditForm f = new UserEditForm())
             {
@@ -113,6 +127,7 @@ namespace Tpv.Tests
                 Ctl<Button>(f, "cmdOk").PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
+            Assert.Equal("dvorak", Prihlas("dvorak", "heslo1"));
             AdoSQLite ado = new AdoSQLite();
             ado.SetQuery = "SELECT id FROM tpv_user WHERE name = 'dvorak'";
             int id = ado.ReturnIntOneValue();
@@ -129,19 +144,16 @@ namespace Tpv.Tests
                 Ctl<Button>(f, "cmdOk").PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
+            Assert.Equal(string.Empty, Prihlas("dvorak2", "heslo1"));
+            Assert.Equal("dvorak2", Prihlas("dvorak2", "heslo2"));
 
-            using (frmLogin login = new frmLogin())
+            using (UserEditForm f = new UserEditForm(id, "dvorak2", false, false, false))
             {
-                login.Show();
-                login.txtJmeno.Text = "dvorak2";
-                login.txtHeslo.Text = "heslo1";
-                login.btnOk.PerformClick();
-                Assert.Equal(string.Empty, App.LogonName);
-                login.txtHeslo.Text = "heslo2";
-                login.btnOk.PerformClick();
-                Assert.Equal("dvorak2", App.LogonName);
+                f.Show();
+                Ctl<CheckBox>(f, "cbxTemporaryBanned").Checked = true;
+                Ctl<Button>(f, "cmdOk").PerformClick();
             }
-            App.LogonName = string.Empty;
+            Assert.Equal(string.Empty, Prihlas("dvorak2", "heslo2"));
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace Tpv.Tests
 {
@@ -19,8 +21,35 @@ namespace Tpv.Tests
         public static void Init()
         {
             Folder = Path.Combine(Path.GetTempPath(), "tpv-tests-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("TPV_DATA", Folder);
+            Environment.SetEnvironmentVariable("TPV_DATA", Directory.CreateDirectory(Folder).FullName);
             Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
+        }
+
+        /// <summary>
+        /// Runs the action while its dialogs are answered in turn, each once: a file dialog takes the next answer as
+        /// the file name and saves, a message box gets the button of the next answer's text.
+        /// </summary>
+        public static void Answering(Action action, params string[] answers)
+        {
+            int next = 0;
+            System.Collections.Generic.HashSet<Form> answered = new System.Collections.Generic.HashSet<Form>();
+            EventHandler h = (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
+                if (f == null || next == answers.Length || !answered.Add(f)) return;
+                Control[] all = Controls(f).ToArray();
+                string answer = answers[next++];
+                if (f.GetType().Name == "MessageBoxForm") all.OfType<Button>().Single(b => b.Text == answer).PerformClick();
+                else { all.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer; all.OfType<Button>().Single(b => b.Text == "Save").PerformClick(); }
+            };
+            Application.Idle += h;
+            try { action(); } finally { Application.Idle -= h; }
+            Xunit.Assert.Equal(answers.Length, next);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
+        {
+            foreach (Control x in c.Controls) { yield return x; foreach (Control y in Controls(x)) yield return y; }
         }
     }
 }
