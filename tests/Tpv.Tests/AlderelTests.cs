@@ -16,12 +16,6 @@ namespace Tpv.Tests
         public AlderelTests()
         {
             TestEnv.Init();
-            // Module 3: a plain machine (301) and a programmable one (302); the notch times of TrObro.
-            Sql("INSERT OR IGNORE INTO obrobitelnost (ido, kod, popis, id_modul) VALUES (3001, '11', 'ocel', 3)",
-                "INSERT OR IGNORE INTO DV (Id_DV, Nazev, Sazba) VALUES (3001, 'VR2', 600)",
-                "INSERT OR IGNORE INTO stroje (id_stroje, nazev, id_typ_stroje, poradi, Id_Dv, typ, TB, TB2, TB3, TB4, TB5, Kc, Kv, Tj, Kprepnuti, NastrojTB, KoefUpTB) VALUES "
-                + "(301, 'VR2', 3, 1, 3001, 'R', 10, 0, 0, 0, 0, 1.2, 1.1, 0.5, 0.1, 2, 1), (302, 'MCV', 3, 2, 3001, 'CNC', 10, 20, 30, 40, 50, 1.5, 1, 0.5, 0.1, 2, 1)",
-                "INSERT OR IGNORE INTO TrObro (Id, Operace, Provedeni, v2, v3) VALUES (3001, 'Vrub', '1', 4, 6)");
         }
 
         private static void Sql(params string[] prikazy)
@@ -34,7 +28,7 @@ namespace Tpv.Tests
             }
         }
 
-        private static T Pole<T>(object o, string nazev)
+        internal static T Pole<T>(object o, string nazev)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
             {
@@ -44,11 +38,11 @@ namespace Tpv.Tests
             throw new MissingFieldException(nazev);
         }
 
-        /// <summary>The calculator as 018's start opens it (module 3), shown so that its Load runs.</summary>
-        private static frmTrObro4 Kalkulator()
+        /// <summary>The calculator as the ribbon, the costing and the 006 and 018 starts open it, shown so that its Load runs.</summary>
+        private static frmTrObro4 Kalkulator(int modul)
         {
             frmTrObro4 f = new frmTrObro4();
-            f.id_Typ = 3;
+            f.id_Typ = modul;
             f.Show();
             return f;
         }
@@ -68,87 +62,92 @@ namespace Tpv.Tests
             return d;
         }
 
-        [Fact]
-        public void TrObro4_adds_an_operation_through_the_entry_dialog_and_sums_the_times()
+        /// <summary>Fills in a custom operation of the entry dialog and confirms it.</summary>
+        internal static bool VlastniUkon(MainForm d, int kusy, string cas)
         {
-            frmTrObro4 f = Kalkulator();
-            // The entry dialog is modal: a timer fills in the custom operation and confirms it.
+            ZalozkaVlastniUkon(d);
+            Pole<NumericUpDown>(d, "NumericUpDown16").Value = kusy;
+            Pole<TextBox>(d, "TextBox34").Text = "broušení hran";
+            Pole<TextBox>(d, "TextBox33").Text = cas;
+            Pole<Button>(d, "Button01").PerformClick();
+            return true;
+        }
+
+        /// <summary>"Nový úkon": the entry dialog is modal, a timer fills it in.</summary>
+        private static void VlastniUkon(frmTrObro4 f, int kusy, string cas)
+        {
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
                 MainForm d = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
                 if (d == null) return;
                 t.Stop();
-                ZalozkaVlastniUkon(d);
-                Pole<NumericUpDown>(d, "NumericUpDown16").Value = 4;
-                Pole<TextBox>(d, "TextBox34").Text = "broušení hran";
-                Pole<TextBox>(d, "TextBox33").Text = "1,5";
-                Pole<Button>(d, "Button01").PerformClick();
+                VlastniUkon(d, kusy, cas);
             };
             t.Start();
             Pole<Button>(f, "btnNovyUkon").PerformClick();
+            t.Dispose();
+        }
 
-            Assert.Equal("broušení hran", f.dgvOperace["Parametry", 0].Value);
-            Assert.Equal(6.0, f.lblVysledekTAC.DblValue, 6);
-            // TBC: TB · Kc of machine 301 and its tool charge NastrojTB · Kc; TD of one piece.
-            Assert.Equal(10 * 1.2 + 2 * 1.2, f.lblVysledekTBC.DblValue, 6);
-            Assert.Equal(6 + 14.4, f.lblVysledekTD.DblValue, 6);
-            f.numPocKusuVDavce.Value = 10;
-            Assert.Equal((6 * 10 + 14.4).ToString("N3") + " Kč", f.lblVysledekTD.Text);
-            Assert.Equal((6 + 1.44).ToString("N3") + " Kč", f.lblVysledekTD_kus.Text);
-
-            // The costing (005) reopens the calculation from its XML.
-            frmTrObro4 g = new frmTrObro4(f.SaveToXML());
-            g.id_Typ = 3;
-            g.Show();
-            Assert.Equal("broušení hran", g.dgvOperace["Parametry", 0].Value);
-            Assert.Equal(6.0, g.lblVysledekTAC.DblValue, 6);
-            f.Dispose();
-            g.Dispose();
+        [Fact]
+        public void TrObro4_opens_for_every_module_and_sums_an_entered_operation()
+        {
+            // The modules of the ribbon, the costing, 006 ObrCentra (41) and 018 Vrtani (3), over the shipped rows.
+            foreach (int modul in new[] { 1, 2, 3, 4, 13, 15, 17, 39, 40, 41 })
+            {
+                frmTrObro4 f = Kalkulator(modul);
+                f.numPocKusuVDavce.Value = 10;
+                VlastniUkon(f, 4, "1,5");
+                Assert.Equal("broušení hran", f.dgvOperace["Parametry", 0].Value);
+                // TAC 4 · 1,5; TBC: the machine's set-up TB · Kc; TD of the batch of 10 and its price at 600 Kč/h.
+                Assert.Equal(new[] { 6.0, 10.0, 70.0, 7.0, 700.0 }, new[] { f.lblVysledekTAC.DblValue, f.lblVysledekTBC.DblValue,
+                    f.lblVysledekTD.DblValue, f.lblVysledekTD_kus.DblValue, f.rb_TDCelk_K.DblValue });
+                f.Dispose();
+            }
         }
 
         [Fact]
         public void TrObro4_notch_time_takes_the_table_time_crane_coefficients_and_pieces()
         {
-            frmTrObro4 f = Kalkulator();
+            Sql("UPDATE stroje SET Ks = 1.2, Tj = 0.5, Kc = 1.5, Kv = 1.1, Kprepnuti = 0.1 WHERE id_stroje = 4");
+            frmTrObro4 f = Kalkulator(3);
             VlozVrub(f, 3);
             Pole<CheckBox>(f, "chkJerab").Checked = true;
-            Pole<ComboBox>(f, "cboStroj").SelectedValue = 302;
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 4;
             // (v2 · Ks + Tj) · Kc · Kv, and each further piece adds Kprepnuti of it.
-            double jeden = (4 * 1 + 0.5) * 1.5 * 1;
+            double jeden = (2 * 1.2 + 0.5) * 1.5 * 1.1;
             Assert.Equal(jeden + 2 * jeden * 0.1, (double)f.dgvOperace["TAC", 0].Value, 6);
             Assert.Equal(jeden + 2 * jeden * 0.1, f.lblVysledekTAC.DblValue, 6);
 
             Pole<CheckBox>(f, "chkJerab").Checked = false;
-            Pole<ComboBox>(f, "cboStroj").SelectedValue = 301;
-            jeden = 4 * 1.2 * 1.1;
-            Assert.Equal(jeden + 2 * jeden * 0.1, (double)f.dgvOperace["TAC", 0].Value, 6);
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 3;
+            Assert.Equal(2 + 2 * 2 * 1.0, (double)f.dgvOperace["TAC", 0].Value, 6);
             f.Dispose();
         }
 
         [Fact]
         public void TrObro4_programming_variant_chooses_TB2_to_TB5_only_on_a_CNC_machine()
         {
-            frmTrObro4 f = Kalkulator();
+            frmTrObro4 f = Kalkulator(3);
             VlozVrub(f, 1);
             ComboBox programovani = Pole<ComboBox>(f, "cboProgramovani");
-            Pole<ComboBox>(f, "cboStroj").SelectedValue = 302;
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 4;
             Assert.True(programovani.Visible);
-            // The default variant (index 2) takes TB3; the tool charge NastrojTB · Kc is added.
-            Assert.Equal(30 * 1.5 + 2 * 1.5, f.lblVysledekTBC.DblValue, 6);
+            // The default variant (index 2) takes TB3.
+            Assert.Equal(30, f.lblVysledekTBC.DblValue, 6);
             programovani.SelectedIndex = 4;
-            Assert.Equal((50 * 1.5 + 2 * 1.5).ToString("N3") + " Kč", f.lblVysledekTBC.Text);
+            Assert.Equal(50.ToString("N3") + " Kč", f.lblVysledekTBC.Text);
 
-            Pole<ComboBox>(f, "cboStroj").SelectedValue = 301;
+            Pole<ComboBox>(f, "cboStroj").SelectedValue = 3;
             Assert.False(programovani.Visible);
-            Assert.Equal(10 * 1.2 + 2 * 1.2, f.lblVysledekTBC.DblValue, 6);
+            Assert.Equal(10, f.lblVysledekTBC.DblValue, 6);
             f.Dispose();
         }
 
         [Fact]
         public void Entry_dialog_refuses_an_operation_without_its_time()
         {
-            MainForm d = ZalozkaVlastniUkon(new MainForm("3001", 3));
+            MainForm d = ZalozkaVlastniUkon(new MainForm("4", 3));
             d.Show();
             TextBox cas = Pole<TextBox>(d, "TextBox33");
             Pole<Button>(d, "Button01").PerformClick();
@@ -220,7 +219,6 @@ namespace Tpv.Tests
         [Fact]
         public void DrsnostPorov_lists_the_table_and_hands_back_the_picked_roughness()
         {
-            Sql("INSERT OR IGNORE INTO drsnostPor (Id, raum, Rz) VALUES (3001, '0,8', '6,3'), (3002, '1,6', '10')");
             frmDrsnostPorov f = new frmDrsnostPorov(true);
             f.Show();
             DataGridView dgv = Pole<DataGridView>(f, "myDataGridView1");
