@@ -137,6 +137,37 @@ namespace Tpv.Tests
             g.Dispose();
         }
 
+        /// <summary>The calculator opened from a sheet: a custom operation is entered, then the batch typed and the result handed back.</summary>
+        private static bool Kalkulator(Form x, int kusy, bool novyUkon)
+        {
+            if (!(x is alderel.frmTrObro4 c)) return false;
+            c.numPocKusuVDavce.Value = kusy;
+            if (!novyUkon) Najdi<Button>(c, "btnUlozitDoKalkulace").PerformClick();
+            else c.BeginInvoke(new Action(() => Najdi<Button>(c, "btnNovyUkon").PerformClick()));
+            return true;
+        }
+
+        [Fact]
+        public void A_machining_row_from_the_calculator_keeps_its_set_up_time_when_reopened()
+        {
+            frmKalkulace f = new frmKalkulace();
+            f.Show();
+            Klik(f, "NovyPostuptoolStripMenuItem");
+            DataGridView radky = Najdi<DataGridView>(f, "dgvPopis");
+            ToolStripMenuItem pridat = (ToolStripMenuItem)radky.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Přidat z kalkulátoru");
+            using (Odpovidej(x => Kalkulator(x, 1, true), x => x is alderel.MainForm d && AlderelTests.VlastniUkon(d, 4, "1,5"), x => Kalkulator(x, 10, false)))
+                pridat.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Obrábění 2").PerformClick();
+            // TAC 4 · 1,5 min, TBC 10 min of the shipped machine, at the 600 Kč/h of its work centre: (10 · 6 + 10) / 60 · 600.
+            Assert.Equal(new object[] { 6.0, 10.0, "Pracoviště 1", 600.0, 700.0 },
+                new[] { "col_TAC", "col_TBC", "cisSk", "col_Sazba", "col_Cena" }.Select(c => radky[c, 0].Value));
+
+            // Reopened by a double click, the batch changed to 20.
+            using (Odpovidej(x => x is RowTypeDialog && Zavri(x, DialogResult.OK), x => Kalkulator(x, 20, false)))
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(radky, new object[] { EventArgs.Empty });
+            Assert.Equal(new object[] { 6.0, 10.0, 20, 1300.0 }, new[] { "col_TAC", "col_TBC", "col_Pocet", "col_Cena" }.Select(c => radky[c, 0].Value));
+            f.Dispose();
+        }
+
         [Fact]
         public void Trial_saves_at_most_five_workbooks()
         {

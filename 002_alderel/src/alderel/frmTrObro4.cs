@@ -575,8 +575,8 @@ namespace alderel {
 
                 bDontRunHandler = false;
                 // A filtered-load form takes precedence over an XML string. It is opened once and
-                // then cleared so it is not used again. Neither load branch calls SumaCasu; only
-                // the fresh-form branch does.
+                // then cleared so it is not used again. The XML and fresh-form branches call
+                // SumaCasu.
                 if (fLoad != null) {
                     Otevri(-1);
                     fLoad = null;
@@ -589,6 +589,7 @@ namespace alderel {
                     LoadFromXML(sXMLtoLoad);
                     NactiKoeficienty();
                     bDontRunHandler = false;
+                    SumaCasu();
                     bZmena = false;
                     NactiKoeficienty();
                 }
