@@ -230,6 +230,52 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Start_opens_the_tool_of_its_argument_and_refuses_a_wrong_one()
+        {
+            // Demo edition: the start passes its licence check and dispatches the argument; each window is closed as it shows.
+            System.Collections.Generic.List<string> okna = new System.Collections.Generic.List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible);
+                if (f == null) return;
+                okna.Add(f.GetType().Name == "MessageBoxForm" ? Pole<string>(f, "msgbox_text") : f.GetType().Name);
+                f.Close();
+            };
+            t.Start();
+            MethodInfo main = Type.GetType("Program, alderel", true).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            foreach (string argument in new[] { "drsnostVrovani", "POLOHAOZUBENIDELEK", "BROUSENI", "OHYB" })
+                main.Invoke(null, new object[] { new[] { argument } });
+            t.Dispose();
+            Assert.Equal(new[] { "frmDrsnostPorov", "frmOhybRozvDelka", "frm_Brouseni_Pridavky", "Zadaný parametr nelze použít." }, okna);
+        }
+
+        [Fact]
+        public void A_template_saved_from_the_entry_dialog_is_listed_in_the_templates()
+        {
+            MainForm d = new MainForm("4", 3);
+            d.Show();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                frmUlozitSablonu u = Application.OpenForms.OfType<frmUlozitSablonu>().FirstOrDefault();
+                if (u == null) return;
+                t.Stop();
+                u.txtNazev.Text = "Šablona 1";
+                u.AcceptButton.PerformClick();
+            };
+            t.Start();
+            // The template is saved first; the dialog's template list is then refilled by a query hidden in the first commit, which fails.
+            Record.Exception(() => Pole<Button>(d, "Button03").PerformClick());
+            t.Dispose();
+            frmSablony f = new frmSablony(3);
+            f.Show();
+            Assert.Equal(new[] { "Šablona 1" }, Pole<DataGridView>(f, "myDgv").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colName"].Value));
+            f.Dispose();
+            d.Dispose();
+        }
+
+        [Fact]
         public void RecordPicker_lists_the_drilling_operations_of_a_product_with_their_steps()
         {
             Sql("INSERT OR IGNORE INTO OB_Vyrobek (IDOB_Vyrobek, DelkaVrtaveho) VALUES (3001, 7)",
