@@ -25,3 +25,5 @@ CREATE TABLE OH_OperaceVrtani (ID INTEGER PRIMARY KEY, IDOH_OperaceVrtani INTEGE
 CREATE TABLE OH_NVrtaniTab (IDOH_NVrtaniTab INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE OH_OperaceVrtaniTab (IDOH_OperaceVrtaniTab INTEGER PRIMARY KEY, IDOH_OperaceVrtani INTEGER, Poradi INTEGER, IDOH_NVrtaniTab INTEGER, D1_Nast REAL, D1_Vc REAL, D2_Nast REAL, D2_Vc REAL);
 CREATE TABLE OH_OperaceVrtaniV (ID INTEGER PRIMARY KEY, Tp_HOBob_Mat REAL, Tp_HOBob_Top REAL, Tp_HVrtani_Mat REAL, Cena_HV_bez_OH REAL, Operace_ID INTEGER);
+-- 007 SyroTro: one example press brake of frmSyroTro (Prez, Id_Typ 14, stroke-count type H), work centre DV 10.
+INSERT INTO stroje (id_stroje, nazev, Id_Dv, TB, Kc, Kv, TypStroje, Prez, Id_Typ) VALUES (100, 'Stroj 1', 10, 10, 1, 1, 'H', 1, 14);

@@ -19,3 +19,14 @@ CREATE TABLE ohybacky_mnozstvi (HmotnostOd REAL, Koef REAL);
 CREATE TABLE v_DV_Operace_TC (Id_Kat INTEGER, Tl REAL, Delka REAL, Sirka REAL, TMIN REAL, CenaPrace REAL, Koef REAL);
 CREATE TABLE KtgOdeslani (KtgOdeslaniId INTEGER PRIMARY KEY, Nazev TEXT, Popis TEXT, KategorieID INTEGER);
 CREATE TABLE KategorieZbozi (KategorieID INTEGER PRIMARY KEY, Nazev TEXT);
+-- Shipped rows, one example of the user's own data each: frmSyroTro's stroke count and its bend times
+-- (its press brake is stroje 100 in alderel.tpv.sql, work centre DV 10); the press brake of
+-- frmOhybacky2 (DV 11) and the work centre of frmKlempDily (DV 12, its type and catalogue category);
+-- the density of steel.
+INSERT INTO PocetZdviluStroje VALUES (1, 10, 14);
+INSERT INTO CasyZkolaOhybu_Ohybacky VALUES (1, 0.1, 1, 0.5);
+INSERT INTO TypyDV VALUES (1, 'Pracoviště 1');
+INSERT INTO Materialy VALUES (1, 7.85);
+INSERT INTO OL_StrojeNastroje VALUES (11, 'Lis 1', 10, 1, 1, 0, 0, 0, '', 1, 10, 3000, 3000), (12, 'Pracoviště 1', 10, 1, 1, 0, 0, 0, '', 1, 0, 0, 0);
+INSERT INTO v_DV_Operace_TC VALUES (1, 2, 1000, 1, 1, 1, 1);
+INSERT INTO KtgOdeslani VALUES (1, 'Kategorie 1', '', NULL);

@@ -6,3 +6,5 @@ CREATE TABLE SpusteneInstance (Id INTEGER PRIMARY KEY, UzivatelPC TEXT, PC TEXT,
 CREATE TABLE Historie (Id INTEGER PRIMARY KEY, Tabulka TEXT, Klic TEXT, Datum DATETIME);
 CREATE TABLE Sablony (id INTEGER PRIMARY KEY, id_Typ INTEGER, name TEXT, poradi INTEGER DEFAULT 0, Storno BOOLEAN DEFAULT 0, Data TEXT, ModifiedBy DATETIME, ModifiedDesktop TEXT, ModifiedLogonName TEXT, Modified_EntryPoint_ApLogonName TEXT);
 CREATE TABLE DV (Id_DV INTEGER PRIMARY KEY, Id_TypDV INTEGER, Nazev TEXT, Aktivni BOOLEAN DEFAULT 1, id_Typ INTEGER, Sazba REAL);
+-- 007 SyroTro: the work centres of frmSyroTro (14), frmOhybacky2 (43) and frmKlempDily (45), one example each.
+INSERT INTO DV (Id_DV, Id_TypDV, Nazev, Aktivni, id_Typ, Sazba) VALUES (10, NULL, 'Stroj 1', 1, 14, 600), (11, NULL, 'Lis 1', 1, 43, 600), (12, 1, 'Pracoviště 1', 1, 45, 600);

@@ -13,22 +13,10 @@ namespace Tpv.Tests
 {
     public class PaleniTests
     {
-        public PaleniTests()
-        {
-            TestEnv.Init();
-            AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = "INSERT OR REPLACE INTO PaleniHoraky VALUES (1, '1', 1); INSERT OR REPLACE INTO PaleniHustoty VALUES (1, 'Ocel', 7.85);" +
-                "INSERT OR REPLACE INTO PaleniTryskani VALUES (1, 'Bez'); INSERT OR REPLACE INTO HutMaterialy VALUES (1, 'S235');" +
-                "INSERT OR REPLACE INTO i_Ceny VALUES (1, 1, 'Kč', 30); INSERT OR REPLACE INTO PaleniDS VALUES (1, 0.5);" +
-                "INSERT OR REPLACE INTO _PaleniDS VALUES (1, 'Plamen', 1, 1, 1, 1, 1, 2, 1, 0, 0);" +
-                "INSERT OR REPLACE INTO PaleniDS1 (Id, id_Pal, P_ZpPa, ID_Material, id_Tryskani, Marg, Marg_Propal, Marg_Otvor, OhrBrouseni) VALUES (1, 1, '1', 1, 1, 2, 0.5, 3, 0);" +
-                "INSERT OR REPLACE INTO paleni_vyteznost (Id_Stroje, nazev, Tl, TL_do, TB, platnost, String_PK, cb, kc, kv) VALUES (1, 'Plazma', '1', 30, 0, 1, 1, 0, 1, 1);" +
-                "INSERT OR REPLACE INTO TabuleVypalku VALUES (1, 1, 30, 10, 2);";
-            ado.ExecuteCommand();
-        }
+        public PaleniTests() { TestEnv.Init(); }
 
         /// <summary>Runs the action; the dialogs of type T that open are filled in turn and confirmed. A message box fails the test.</summary>
-        private static void SDialogy<T>(Action akce, params Action<T>[] vyplnit) where T : Form
+        internal static void SDialogy<T>(Action akce, params Action<T>[] vyplnit) where T : Form
         {
             HashSet<Form> hotove = new HashSet<Form>();
             string zprava = null;
@@ -61,12 +49,13 @@ namespace Tpv.Tests
                 d.txtRozmABlock.Text = "1000";
                 d.txtRozmBBlock.Text = "500";
             });
-            // (1000 + 500) × 2 mm at rate 2 per 100 mm, plus 0,5 a piece; 10 × 1000 × 500 mm of 7,85 kg/dm3 at 30 Kč/kg.
-            Assert.Equal(13, (double)g["col_TAC", 0].Value, 6);
+            // The shipped rows: (1000 + 500) × 2 mm at rate 1 per 100 mm, plus 1 a piece; 10 × 1000 × 500 mm of steel
+            // (7,85 kg/dm3) at 10 Kč/kg.
+            Assert.Equal(8, (double)g["col_TAC", 0].Value, 6);
             Assert.Equal(78.5, (double)g["col_Hmotnost", 0].Value, 6);
             Assert.Equal(2.06, (double)g["col_NatPlocha", 0].Value, 6);
-            Assert.Equal(1.03, (double)g["col_Tryskani", 0].Value, 6);
-            Assert.Equal(2355, Prvek<MyLabel>(f, "lblCena").DblValue, 6);
+            Assert.Equal(2.06, (double)g["col_Tryskani", 0].Value, 6);
+            Assert.Equal(785, Prvek<MyLabel>(f, "lblCena").DblValue, 6);
 
             MethodInfo dvojklik = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
             SDialogy<frmZadaniPaleni>(() => dvojklik.Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns["col_Pocet"].Index, 0) }), d =>
@@ -75,8 +64,8 @@ namespace Tpv.Tests
                 d.nudPocetBlock.Value = 4;
             });
             Assert.Equal(1, g.Rows.Count);
-            Assert.Equal(26, (double)g["col_TAC", 0].Value, 6);
-            Assert.Equal(4710, Prvek<MyLabel>(f, "lblCena").DblValue, 6);
+            Assert.Equal(16, (double)g["col_TAC", 0].Value, 6);
+            Assert.Equal(1570, Prvek<MyLabel>(f, "lblCena").DblValue, 6);
             f.Dispose();
         }
 
@@ -97,7 +86,7 @@ namespace Tpv.Tests
                 d.txtDelkaOdpal.Text = "500";
             });
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
-            double kruh = Math.PI * 2 / 10 + 0.5;
+            double kruh = Math.PI / 10 + 1;
             Assert.Equal(kruh, (double)g["col_TAC", 0].Value, 6);
             Assert.Equal(500, (double)g["col_TAC", 1].Value, 6);
             Assert.Equal(kruh, Prvek<MyLabel>(f, "lblPaleni").DblValue, 6);
@@ -114,6 +103,7 @@ namespace Tpv.Tests
             Prvek<TextBox>(f, "txtDelkaVypalku").Text = "300";
             SDialogy<i>(() => Pridat(f), d => { d.mf.Text = "2000"; d.me.Text = "1000"; d.lz.Checked = true; }, d => { d.mf.Text = "1500"; d.me.Text = "1000"; });
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
+            Prvek<TextBox>(f, "txtPocetZapichu").Text = "2";
             // 2000 × 1000: 5 × 3 pieces of 400 × 300 (90 %), turned 6 × 2 (72 %); 1500 × 1000: 3 × 3 (72 %), turned 5 × 2 (80 %).
             Assert.Equal(new object[] { 15, 12, 9, 10 }, new[] { g["col_PocKs", 0].Value, g["col_PocKs2", 0].Value, g["col_PocKs", 1].Value, g["col_PocKs2", 1].Value });
             Assert.Equal(90, (double)g["col_ProcVyuzitiTab", 0].Value, 6);
@@ -121,9 +111,9 @@ namespace Tpv.Tests
             Assert.Equal(Color.LightGreen, g["col_ProcVyuzitiTab", 0].Style.BackColor);
             Assert.NotEqual(Color.LightGreen, g["col_ProcVyuzitiTab", 1].Style.BackColor);
             Assert.Equal(Color.LightGreen, g["col_ProcVyuzitiTab2", 1].Style.BackColor);
-            // One piece weighs 400 × 300 × 10 mm of 7,85 kg/dm3; its perimeter of 1,4 m is cut at 10 Kč/m.
+            // One piece weighs 400 × 300 × 10 mm of 7,85 kg/dm3; its perimeter of 1,4 m is cut at 10 Kč/m, 2 pierces at 1 Kč.
             Assert.Equal(9.42.ToString("##,##0.00"), Prvek<Label>(f, "lblCislaHmotnost").Text);
-            Assert.Equal(14.0.ToString("##,##0.00"), Prvek<Label>(f, "lblPaleni").Text);
+            Assert.Equal(16.0.ToString("##,##0.00"), Prvek<Label>(f, "lblPaleni").Text);
             f.Dispose();
         }
 
