@@ -346,7 +346,7 @@ namespace Paleni
             // with the message text. The method then returns before the database is touched.
             string sirkaRezu = txtSirkaRezu.Text;
             if (sirkaRezu.Length == 0)
-                sirkaRezu = "0";
+                sirkaRezu = "Nevím";
 
             if (!fce.IsDouble(txtTlPlechu.Text) ||
                 !fce.IsDouble(txtSirkaVypalku.Text) || !fce.IsDouble(txtDelkaVypalku.Text) ||
