@@ -1102,8 +1102,8 @@ namespace Paleni
             if (this.bDontRunHandler)
                 return;
 
-            // The user is asked whether to go on. If not, the combo goes back to index 0. The flag
-            // is cleared so that the handler, re-entered by that reset, does not ask again.
+            // An unregistered module tells the user, and the combo goes back to index 0. The flag
+            // is cleared so that the handler, re-entered by that reset, does not tell again.
             if (this.bHlaskaIndexPocHor)
             {
                 if (!tpv.fce.HlaskaONeregModuluPrekrPocet(k.sModul))
@@ -1191,8 +1191,8 @@ namespace Paleni
             if (this.bDontRunHandler)
                 return;
 
-            // Same prompt as for the torch count. The index is reset with the flag cleared, so the
-            // re-entered handler does not ask again. Recalculation still follows.
+            // Same notice as for the torch count. The index is reset with the flag cleared, so the
+            // re-entered handler does not tell again. Recalculation still follows.
             if (this.bHlaskaIndexPocHor)
                 if (!tpv.fce.HlaskaONeregModuluPrekrPocet(k.sModul))
                 {

@@ -320,11 +320,12 @@ namespace tpv
             return false;
         }
 
-        /// <summary>For an unregistered module, asks whether to go on with a choice beyond its limits.</summary>
+        /// <summary>True for a registered module; else tells the user that the choice is beyond its limits and gives false.</summary>
         public static bool HlaskaONeregModuluPrekrPocet(string sModul)
         {
             if (IsRegistryModule2(sModul) == 2) return true;
-            return MessageBox.Show("Modul " + sModul + " není registrován: tato volba je omezena. Chcete pokračovat?", Verze.Verze_programu(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            MessageBox.Show("Modul " + sModul + " není registrován: tato volba je omezena.", Verze.Verze_programu(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return false;
         }
 
         public static bool HlaskaPocRadku(string sModul, DataGridView dgv) { return HlaskaPocRadku(sModul, dgv, 5); }

@@ -121,6 +121,34 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Plechy_in_Demo_two_torches_are_refused_and_the_row_keeps_one_torch_and_its_time()
+        {
+            SyroTroTests.Sql("INSERT INTO PaleniHoraky VALUES (2, '2', 1.5);" +
+                "INSERT INTO PaleniDS1 (Id, id_Pal, P_ZpPa, ID_Material, id_Tryskani, Marg, Marg_Propal) VALUES (2, 1, '2', 1, 1, 1, 1)");
+            frmPlechy4 f = new frmPlechy4();
+            f.Show();
+            DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
+            SDialogy<frmZadaniPaleni>(() => Pridat(f), d =>
+            {
+                d.NastavOperaci("Block");
+                d.txtTloustkaBlock.Text = "10";
+                d.txtRozmABlock.Text = "1000";
+                d.txtRozmBBlock.Text = "500";
+            });
+            // The notice is answered Yes where it offers it.
+            int zpravy = 0;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Name == "MessageBoxForm").ToList()
+                .ForEach(x => { zpravy++; x.Controls.OfType<Button>().OrderBy(b => b.Text == "Yes" ? 0 : 1).First().PerformClick(); });
+            t.Start();
+            Prvek<ComboBox>(f, "cboPocHor").SelectedIndex = 1;
+            t.Dispose();
+            Assert.Equal(1, zpravy);
+            Assert.Equal(new object[] { "1", "1", 4.0 }, new[] { Prvek<ComboBox>(f, "cboPocHor").Text, g["col_PocetHOraku", 0].Value, g["col_TAC", 0].Value });
+            f.Dispose();
+        }
+
+        [Fact]
         public void VratProfil_reads_plates_profiles_and_kinds_and_counts_are_whole_and_positive()
         {
             AutoCompleteStringCollection profily = new AutoCompleteStringCollection { "IPE" }, oznaceni = new AutoCompleteStringCollection { "100", "200" }, druhy = new AutoCompleteStringCollection { "KR" };
