@@ -110,9 +110,10 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void KlempDily_takes_the_catalogue_time_of_a_costing_record()
+        public void KlempDily_takes_the_catalogue_time_of_a_costing_record_and_flags_a_missing_labour_price()
         {
-            frmKlempDily f = Prepocitat(new frmKlempDily(Xml(new[] { "col_Id_Operace=TC", "col_Id_Kat=1", "kmit_min=4", "Tl=2", "col_Delka=1000" })));
+            string zaznam = Xml(new[] { "col_Id_Operace=TC", "col_Id_Kat=1", "kmit_min=4", "Tl=2", "col_Delka=1000" });
+            frmKlempDily f = Prepocitat(new frmKlempDily(zaznam));
 
             // The shipped catalogue row (category 1, 2 mm, 1000 mm): 1 per stroke × 4 strokes, its setup 1; the work
             // centre's setup 10, 600 Kč/h.
@@ -122,6 +123,10 @@ namespace Tpv.Tests
             Assert.Equal(4, f.lblVysledekTAC.DblValue, 6);
             Assert.Equal(10 + 1, f.lblVysledekTBC.DblValue, 6);
             Assert.Equal(150, f.rb_TDCelk_K.DblValue, 6);
+
+            Sql("UPDATE v_DV_Operace_TC SET CenaPrace = NULL");
+            f = Prepocitat(new frmKlempDily(zaznam));
+            Assert.Equal("V katalogu není vyplněna Cena práce!", f.dgvOperace.Rows[0].ErrorText);
         }
     }
 }
