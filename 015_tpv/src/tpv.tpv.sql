@@ -8,3 +8,5 @@ CREATE TABLE Sablony (id INTEGER PRIMARY KEY, id_Typ INTEGER, name TEXT, poradi 
 CREATE TABLE DV (Id_DV INTEGER PRIMARY KEY, Id_TypDV INTEGER, Nazev TEXT, Aktivni BOOLEAN DEFAULT 1, id_Typ INTEGER, Sazba REAL);
 -- 002 alderel: the work centre of the example machines of frmTrObro4 (stroje.Id_Dv), with its hourly rate.
 INSERT INTO DV (Id_DV, Nazev, Sazba) VALUES (1, 'Pracoviště 1', 600);
+-- 007 SyroTro: the work centres of frmSyroTro (14), frmOhybacky2 (43) and frmKlempDily (45), one example each.
+INSERT INTO DV (Id_DV, Id_TypDV, Nazev, Aktivni, id_Typ, Sazba) VALUES (10, NULL, 'Stroj 1', 1, 14, 600), (11, NULL, 'Lis 1', 1, 43, 600), (12, 1, 'Pracoviště 1', 1, 45, 600);
