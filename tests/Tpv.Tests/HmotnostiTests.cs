@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -59,34 +60,8 @@ namespace Tpv.Tests
     {
         public HmotnostiTests() { TestEnv.Init(); }
 
-        /// <summary>The lists of the form and the rows that the plate and the profile read.</summary>
-        private static void Data()
-        {
-            Formular.Sql("DELETE FROM Config_FormatPlechu; INSERT INTO Config_FormatPlechu (Id, Nazev) VALUES (1, 'a'), (2, 'b'), (3, '2 místa')");
-            Formular.Sql("DELETE FROM Config_Profily; INSERT INTO Config_Profily (id_Profil, Nazev_Profilu) VALUES (1, 'IPE'), (2, 'UPE')");
-            Formular.Sql("DELETE FROM Config_ProfilyRozmery; INSERT INTO Config_ProfilyRozmery (Id, ValProfil, fk_NazevProfilu) VALUES (5, '100', 1)");
-            Formular.Sql("DELETE FROM Config_ZpusobyPalVH; INSERT INTO Config_ZpusobyPalVH VALUES ('1|plyn', 'Plyn', 1)");
-            Formular.Sql("DELETE FROM Config_HustotyOceli; INSERT INTO Config_HustotyOceli (Nazev_prvku, Tloustka_prvku) VALUES ('Ocel', '1')");
-            Formular.Sql("DELETE FROM Config_PocetHoraku; INSERT INTO Config_PocetHoraku VALUES (1, '1')");
-            Formular.Sql("DELETE FROM Config_ZpusobyRezaniVH; INSERT INTO Config_ZpusobyRezaniVH VALUES (1, 'Pila', 4, 1)");
-            Formular.Sql("DELETE FROM Config_Obrobky; INSERT INTO Config_Obrobky VALUES (1, 'Ocel')");
-            Formular.Sql("DELETE FROM CasOperaciPrip; INSERT INTO CasOperaciPrip VALUES (1, 0, 100, 0.5, 0.2, 0.3, 2)");
-            Formular.Sql("DELETE FROM CenyHustoty; INSERT INTO CenyHustoty VALUES (1, 1, 7.85)");
-            Formular.Sql("DELETE FROM CasTryskaniPrip; INSERT INTO CasTryskaniPrip VALUES ('1|plyn', 0.1)");
-            Formular.Sql("DELETE FROM PocetHoraku; INSERT INTO PocetHoraku VALUES (1, 1)");
-            Formular.Sql("DELETE FROM VymeryFormaty; INSERT INTO VymeryFormaty VALUES (3, 2)");
-            Formular.Sql("DELETE FROM CasZS; INSERT INTO CasZS VALUES (1, '1', 1, 1, 1, 0)");
-            Formular.Sql("DELETE FROM pila; INSERT INTO pila VALUES (1, 1, 1, 1, '', 0, 0)");
-            Formular.Sql("DELETE FROM obrabenyMaterial; INSERT INTO obrabenyMaterial VALUES (1, 1)");
-            Formular.Sql("DELETE FROM hustotaMaterialu; INSERT INTO hustotaMaterialu VALUES (1, 7.85)");
-            Formular.Sql("DELETE FROM tryskani; INSERT INTO tryskani VALUES ('1|plyn', 0.5)");
-            Formular.Sql("DELETE FROM profilRozmer; INSERT INTO profilRozmer VALUES (5, 10, 0.4, 5, 1)");
-            Formular.Sql("DELETE FROM Uzivatel WHERE id_Uzivatel = 3; INSERT INTO Uzivatel (id_Uzivatel, simpleFormat) VALUES (3, '0.00')");
-        }
-
         private static frmVypoctyHmotnosti Otevri(int zalozka)
         {
-            Data();
             frmVypoctyHmotnosti f = new frmVypoctyHmotnosti();
             f.Show();
             Formular.Pole<TabControl>(f, "tabControl1").SelectedIndex = zalozka;
@@ -112,18 +87,29 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void Profile_weight_follows_the_length_and_the_length_the_weight()
+        public void Profile_weight_follows_the_length_and_the_length_the_weight_and_each_shape_its_formula()
         {
             frmVypoctyHmotnosti f = Otevri(1);
+            Formular.Pole<ComboBox>(f, "cboProfil").SelectedIndex = 2;
             Formular.Pole<TextBox>(f, "txtProfilyDelka").Text = "2000";
             Formular.Pole<Button>(f, "btnVypocet").PerformClick();
-            Assert.Equal("20,00", Formular.Pole<TextBox>(f, "txtProfilyHmotnost_Delka").Text);
+            // A round bar of 20 mm: 2.47 kg/m.
+            Assert.Equal(4.94, double.Parse(Formular.Pole<TextBox>(f, "txtProfilyHmotnost_Delka").Text), 6);
 
             Formular.Pole<RadioButton>(f, "rbProfDelka").Checked = true;
-            Formular.Pole<TextBox>(f, "txtProfilyDelka").Text = "30";
+            Formular.Pole<TextBox>(f, "txtProfilyDelka").Text = "4,94";
             Formular.Pole<Button>(f, "btnVypocet").PerformClick();
             Assert.Equal("Hmotnost (kg)", Formular.Pole<Label>(f, "lblProfilyDelka_Hmotnost").Text);
-            Assert.Equal("3000,00", Formular.Pole<TextBox>(f, "txtProfilyHmotnost_Delka").Text);
+            Assert.Equal(2000, double.Parse(Formular.Pole<TextBox>(f, "txtProfilyHmotnost_Delka").Text), 6);
+
+            // The first shape is the plate: 10 × 200 mm of steel weighs 15.7 kg/m.
+            Formular.Pole<TabControl>(f, "tabControl1").SelectedIndex = 2;
+            Formular.Pole<ComboBox>(f, "cboProfilOst").SelectedIndex = 0;
+            foreach (string c in new[] { "txtProfOstR1=10", "txtProfOstR2=200", "txtProfOstR3=1000" })
+                Formular.Pole<TextBox>(f, c.Split('=')[0]).Text = c.Split('=')[1];
+            Formular.Pole<Button>(f, "btnVypocet").PerformClick();
+            Assert.Equal("15,70", Formular.Pole<TextBox>(f, "txtProfOstHmZaM").Text);
+            Assert.Equal("15,70", Formular.Pole<TextBox>(f, "txtProfOstHm_delka").Text);
             f.Close();
         }
     }

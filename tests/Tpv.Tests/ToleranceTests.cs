@@ -51,10 +51,15 @@ namespace Tpv.Tests
         [Fact]
         public void Protocol_rows_get_their_tolerance_and_limits_through_the_entry_dialog()
         {
-            Formular.Sql("INSERT INTO ISO_Zaokrouhlovani_hodnot_tolerance_na_1µm (Nastaveni, Funkce, TolerancniStupen, RozmerMin, RozmerMax, Horni_µm, Dolní_µm) VALUES ('iso286', 'h', 7, 50, 80, 0, -30)");
             frmMerProtokol f = new frmMerProtokol();
             f.Show();
-            Formular.PriDialogu<EntryEditorForm>(d => d.TabOneToleranceBox.Text = "50 h7");
+            Formular.PriDialogu<EntryEditorForm>(d => d.TabOneToleranceBox.Text = "40 h7");
+            Formular.Zavolej(f, "Zadani", -1);
+            Formular.PriDialogu<EntryEditorForm>(d =>
+            {
+                d.MainTabs.SelectedIndex = 2;
+                d.TabThreeToleranceBox.Text = "100 m";
+            });
             Formular.Zavolej(f, "Zadani", -1);
             Formular.PriDialogu<EntryEditorForm>(d =>
             {
@@ -65,13 +70,16 @@ namespace Tpv.Tests
             });
             Formular.Zavolej(f, "Zadani", -1);
 
+            // ISO 286-2: 40 h7 is 0 / -25 µm; ISO 2768-1: 100 m is ±0,3 mm.
             DataGridView g = f.dgvOperace;
-            Assert.Equal("0 / -0,03", g["col_Tolerance2", 0].Value);
-            Assert.Equal(49.97, (double)g["col_DMR", 0].Value, 9);
-            Assert.Equal(50.0, (double)g["col_HMR", 0].Value, 9);
-            Assert.Equal("±0,1", g["col_Tolerance2", 1].Value);
-            Assert.Equal(19.9, (double)g["col_DMR", 1].Value, 9);
-            Assert.Equal(20.1, (double)g["col_HMR", 1].Value, 9);
+            Assert.Equal("0 / -0,025", g["col_Tolerance2", 0].Value);
+            Assert.Equal(39.975, (double)g["col_DMR", 0].Value, 9);
+            Assert.Equal(40.0, (double)g["col_HMR", 0].Value, 9);
+            Assert.Equal("±0,3", g["col_Tolerance2", 1].Value);
+            Assert.Equal(99.7, (double)g["col_DMR", 1].Value, 9);
+            Assert.Equal("±0,1", g["col_Tolerance2", 2].Value);
+            Assert.Equal(19.9, (double)g["col_DMR", 2].Value, 9);
+            Assert.Equal(20.1, (double)g["col_HMR", 2].Value, 9);
             f.Dispose();
         }
     }
