@@ -49,6 +49,27 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Profily4_finds_the_sawing_time_of_a_rectangle_and_a_round_bar_on_a_new_database()
+        {
+            using (frmProfily4 f = Otevri())
+            {
+                // A 40 × 20 rectangle bar, 1000 mm: the table time 1 at the mean side 30, × the length factor.
+                Radek(f, 0, "col_Typ=Kf", "col_Pocet=1", "col_Profil=1", "col_RozmA=40", "col_RozmB=20", "col_RozmC=1000", "col_Delka=1000", "col_Prorez=NE", "col_VypHmDelky=0");
+                Assert.Equal(string.Empty, f.dgvOperace.Rows[0].ErrorText);
+                Assert.Equal(0.072 * System.Math.Log(1000) + 0.58, (double)f.dgvOperace["col_Rezani", 0].Value, 6);
+                Assert.Equal(6.28, (double)f.dgvOperace["col_Hmotnost", 0].Value, 6);
+
+                // A round bar of 14 mm: 0,14 × 100 is 14,000000000000002.
+                SyroTroTests.Sql("INSERT INTO afb_Calc_Profily (nahrada, id_Pila, id_Obrobitelnost, id_Hustota, id_Tryskani, iRychlosti_Echa, iPrumeru_Echa, iUhlu_Echa)" +
+                    " VALUES ('14', 1, 1, 1, 1, 1, 1, 1); INSERT INTO CALC_KapaleMale10 VALUES (14, 2)");
+                Radek(f, 1, "col_Typ=Kf", "col_Pocet=1", "col_Profil=3", "col_RozmA=14", "col_RozmB=100", "col_Prorez=NE", "col_VypHmDelky=0");
+                Assert.Equal(string.Empty, f.dgvOperace.Rows[1].ErrorText);
+                Assert.Equal(2.0, (double)f.dgvOperace["col_Rezani", 1].Value, 6);
+                f.Visible = false;
+            }
+        }
+
+        [Fact]
         public void Rezani4_evaluates_the_machine_formula()
         {
             SyroTroTests.Sql("UPDATE Stroj SET vzorec1tA11 = 'A0 * 2 + L / 1000'");

@@ -663,7 +663,9 @@ namespace Profily
                         ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"select Minrezkudruznaplochou from CALC_KapaleMale10
                                     where Prumer10=@Prum ;";
-                        ado.AddParameter("@Prum", (Delka10 + Prumer10) / 2 * 100);
+                        // Rounded to the value meant: after the /100 above, (0,4 + 0,2) / 2 × 100 is
+                        // 30,000000000000004, which never equals the 30 that the table holds.
+                        ado.AddParameter("@Prum", Math.Round((Delka10 + Prumer10) / 2 * 100, 6));
                         DataTable dtTmp = ado.ReturnDataTable();
                         if(dtTmp.Rows.Count == 0)
                         {
@@ -754,7 +756,7 @@ namespace Profily
                         ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"select Minrezkudruznaplochou from CALC_KapaleMale10
                                     where Prumer10=@Prum ;";
-                        ado.AddParameter("@Prum", Delka10 * 100);
+                        ado.AddParameter("@Prum", Math.Round(Delka10 * 100, 6));
                         DataTable dtTmp = ado.ReturnDataTable();
                         
                         if (dtTmp.Rows.Count == 0)
@@ -825,7 +827,7 @@ namespace Profily
                         ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"select Minrezkudruznaplochou from CALC_KapaleMale10
                                     where Prumer10=@Prum ;";
-                        ado.AddParameter("@Prum", Delka10 * 100);
+                        ado.AddParameter("@Prum", Math.Round(Delka10 * 100, 6));
                         DataTable dtTmp = ado.ReturnDataTable();
                         
                         if (dtTmp.Rows.Count == 0)
@@ -899,7 +901,7 @@ namespace Profily
                         ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"select Minrezkudruznaplochou from CALC_KapaleMale10
                                     where Prumer10=@Prum ;";
-                        ado.AddParameter("@Prum", Delka10 * 100);
+                        ado.AddParameter("@Prum", Math.Round(Delka10 * 100, 6));
                         DataTable dtTmp = ado.ReturnDataTable();
                         if (dtTmp.Rows.Count == 0)
                         {
@@ -959,7 +961,7 @@ namespace Profily
                         ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"select Minrezkudruznaplochou from CALC_KapaleMale10
                                     where Prumer10=@Prum ;";
-                        ado.AddParameter("@Prum",((RoA + RoB)/2*100));
+                        ado.AddParameter("@Prum", Math.Round((RoA + RoB) / 2 * 100, 6));
                         DataTable dtTmp = ado.ReturnDataTable();
                         if (dtTmp.Rows.Count == 0)
                         {
