@@ -200,9 +200,10 @@ namespace VypoctyHmotnosti
             myBtnVypocet_Click(sender, e);
         }
 
-        /// <summary>Prints the tab in view (printDocument1_PrintPage).</summary>
+        /// <summary>Prints the tab in view (printDocument1_PrintPage); an unregistered module stops here.</summary>
         private void Tisk(bool nahled)
         {
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             try
             {
                 if (nahled) new PrintPreviewDialog { Document = printDocument1 }.ShowDialog(this);
@@ -224,9 +225,10 @@ namespace VypoctyHmotnosti
 
         private void toolStripMenuItemNahled_Click(object sender, EventArgs e) { Tisk(true); }
 
-        /// <summary>Exports the values of the tab in view, each under the caption beside it.</summary>
+        /// <summary>Exports the values of the tab in view, each under the caption beside it; an unregistered module stops here.</summary>
         private void ExportDoExcelu()
         {
+            if (!fce.HlaskaONeregModulu(sModul)) return;
             try
             {
                 Dictionary<string, string> popisky = new Dictionary<string, string>();
