@@ -487,8 +487,8 @@ namespace Profily
                         if (i != -1)
                         {
                             Otevri(i);
-                            // Set only on this path, so the prompts in the two combo handlers
-                            // appear only for forms opened by key.
+                            // Set only on this path, so the registration notices in the two combo
+                            // handlers appear only for forms opened by key.
                             bHlaskaIndexPocHor = true;
                             this.bZmena = false;
                             this.bDontRunHandler = false;
@@ -563,7 +563,7 @@ namespace Profily
                 if (!fce.HlaskaONeregModuluPrekrPocet(k.sModul))
                 {
                     // Cleared so that the nested SelectedIndexChanged raised by going back to
-                    // index 0 does not prompt again.
+                    // index 0 does not show the notice again.
                     bHlaskaIndexPocHor = false;
                     cboStroj.SelectedIndex = 0;
                     bHlaskaIndexPocHor = true;
@@ -611,8 +611,8 @@ namespace Profily
               {
                   if (!fce.HlaskaONeregModuluPrekrPocet(k.sModul))
                   {
-                      // Cleared so that the change caused by setting the text does not prompt
-                      // again.
+                      // Cleared so that the change caused by setting the text does not show the
+                      // notice again.
                       bHlaskaIndexPocHor = false;
                       ComboBox cbo = (ComboBox)sender;
                       cbo.Text = "1";
