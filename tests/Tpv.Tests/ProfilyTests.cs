@@ -9,23 +9,16 @@ namespace Tpv.Tests
     {
         public ProfilyTests() { TestEnv.Init(); }
 
-        /// <summary>Opens the form with the example saw chosen.</summary>
-        private static frmProfily4 Otevri()
+        /// <summary>Opens the form with a row filled as the entry dialog does (its texts are hidden); choosing the example saw computes it.</summary>
+        private static frmProfily4 Otevri(params string[] bunky)
         {
             frmProfily4 f = new frmProfily4();
             f.Show();
-            ((ComboBox)f.Controls.Find("cboPila", true)[0]).SelectedValue = 1L;
-            return f;
-        }
-
-        /// <summary>Fills row r as the entry dialog does (its texts are hidden) and computes it.</summary>
-        private static void Radek(frmProfily4 f, int r, params string[] bunky)
-        {
             f.dgvOperace.Rows.Add();
             foreach (string c in bunky)
-                f.dgvOperace[c.Split('=')[0], r].Value = c.Split('=')[1];
-            Formular.Zavolej(f, "VypoctiCas", r);
-            Formular.Zavolej(f, "SumaCasu");
+                f.dgvOperace[c.Split('=')[0], 0].Value = c.Split('=')[1];
+            ((ComboBox)f.Controls.Find("cboPila", true)[0]).SelectedValue = 1L;
+            return f;
         }
 
         [Fact]
@@ -33,10 +26,8 @@ namespace Tpv.Tests
         {
             SyroTroTests.Sql("INSERT INTO afb_Calc_Profily (Rozmer, id_Pila, id_Obrobitelnost, id_Hustota, id_Tryskani, iRychlosti_Echa, iPrumeru_Echa, iUhlu_Echa, iDelkaRezu, rezna_sila, Minrez, Min, plocha)" +
                 " VALUES ('5', 1, 1, 1, 1, 1.2, 1, 1, 2, 3, 0.25, 5, 0.8)");
-            using (frmProfily4 f = Otevri())
+            using (frmProfily4 f = Otevri("col_Typ=Rez", "col_Pocet=2", "col_Profil=1", "col_RozmA=5", "col_RozmC=1000", "col_Prorez=ANO", "col_VypHmDelky=0"))
             {
-                Radek(f, 0, "col_Typ=Rez", "col_Pocet=2", "col_Profil=1", "col_RozmA=5", "col_RozmC=1000", "col_Prorez=ANO", "col_VypHmDelky=0");
-
                 // 1000 mm cut plus a 3 mm kerf at 5 kg/m, 2 pieces; the length shown is without the kerf.
                 Assert.Equal(1.003 * 5 * 2, (double)f.dgvOperace["col_Hmotnost", 0].Value, 6);
                 Assert.Equal(1000, double.Parse(f.dgvOperace["col_Delka", 0].Value.ToString()), 6);
@@ -51,20 +42,22 @@ namespace Tpv.Tests
         [Fact]
         public void Profily4_finds_the_sawing_time_of_a_rectangle_and_a_round_bar_on_a_new_database()
         {
-            using (frmProfily4 f = Otevri())
+            // A 40 × 20 rectangle bar, 1000 mm: the table time 1 at the mean side 30, × the length factor.
+            using (frmProfily4 f = Otevri("col_Typ=Kf", "col_Pocet=1", "col_Profil=1", "col_RozmA=40", "col_RozmB=20", "col_RozmC=1000", "col_Delka=1000", "col_Prorez=NE", "col_VypHmDelky=0"))
             {
-                // A 40 × 20 rectangle bar, 1000 mm: the table time 1 at the mean side 30, × the length factor.
-                Radek(f, 0, "col_Typ=Kf", "col_Pocet=1", "col_Profil=1", "col_RozmA=40", "col_RozmB=20", "col_RozmC=1000", "col_Delka=1000", "col_Prorez=NE", "col_VypHmDelky=0");
                 Assert.Equal(string.Empty, f.dgvOperace.Rows[0].ErrorText);
                 Assert.Equal(0.072 * System.Math.Log(1000) + 0.58, (double)f.dgvOperace["col_Rezani", 0].Value, 6);
                 Assert.Equal(6.28, (double)f.dgvOperace["col_Hmotnost", 0].Value, 6);
+                f.Visible = false;
+            }
 
-                // A round bar of 14 mm: 0,14 × 100 is 14,000000000000002.
-                SyroTroTests.Sql("INSERT INTO afb_Calc_Profily (nahrada, id_Pila, id_Obrobitelnost, id_Hustota, id_Tryskani, iRychlosti_Echa, iPrumeru_Echa, iUhlu_Echa)" +
-                    " VALUES ('14', 1, 1, 1, 1, 1, 1, 1); INSERT INTO CALC_KapaleMale10 VALUES (14, 2)");
-                Radek(f, 1, "col_Typ=Kf", "col_Pocet=1", "col_Profil=3", "col_RozmA=14", "col_RozmB=100", "col_Prorez=NE", "col_VypHmDelky=0");
-                Assert.Equal(string.Empty, f.dgvOperace.Rows[1].ErrorText);
-                Assert.Equal(2.0, (double)f.dgvOperace["col_Rezani", 1].Value, 6);
+            // A round bar of 14 mm: 0,14 × 100 is 14,000000000000002.
+            SyroTroTests.Sql("INSERT INTO afb_Calc_Profily (nahrada, id_Pila, id_Obrobitelnost, id_Hustota, id_Tryskani, iRychlosti_Echa, iPrumeru_Echa, iUhlu_Echa)" +
+                " VALUES ('14', 1, 1, 1, 1, 1, 1, 1); INSERT INTO CALC_KapaleMale10 VALUES (14, 2)");
+            using (frmProfily4 f = Otevri("col_Typ=Kf", "col_Pocet=1", "col_Profil=3", "col_RozmA=14", "col_RozmB=100", "col_Prorez=NE", "col_VypHmDelky=0"))
+            {
+                Assert.Equal(string.Empty, f.dgvOperace.Rows[0].ErrorText);
+                Assert.Equal(2.0, (double)f.dgvOperace["col_Rezani", 0].Value, 6);
                 f.Visible = false;
             }
         }
