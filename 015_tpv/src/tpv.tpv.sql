@@ -10,3 +10,5 @@ CREATE TABLE DV (Id_DV INTEGER PRIMARY KEY, Id_TypDV INTEGER, Nazev TEXT, Aktivn
 INSERT INTO DV (Id_DV, Nazev, Sazba) VALUES (1, 'Pracoviště 1', 600);
 -- 007 SyroTro: the work centres of frmSyroTro (14), frmOhybacky2 (43) and frmKlempDily (45), one example each.
 INSERT INTO DV (Id_DV, Id_TypDV, Nazev, Aktivni, id_Typ, Sazba) VALUES (10, NULL, 'Stroj 1', 1, 14, 600), (11, NULL, 'Lis 1', 1, 43, 600), (12, 1, 'Pracoviště 1', 1, 45, 600);
+-- 010 Profily: the work centre of the example machine of frmRezani4 (its hourly rate prices the cut).
+INSERT INTO DV (Id_DV, Nazev, id_Typ, Sazba) VALUES (20, 'Pracoviště 1', 11, 60);
