@@ -6,3 +6,5 @@ CREATE TABLE SpusteneInstance (Id INTEGER PRIMARY KEY, UzivatelPC TEXT, PC TEXT,
 CREATE TABLE Historie (Id INTEGER PRIMARY KEY, Tabulka TEXT, Klic TEXT, Datum DATETIME);
 CREATE TABLE Sablony (id INTEGER PRIMARY KEY, id_Typ INTEGER, name TEXT, poradi INTEGER DEFAULT 0, Storno BOOLEAN DEFAULT 0, Data TEXT, ModifiedBy DATETIME, ModifiedDesktop TEXT, ModifiedLogonName TEXT, Modified_EntryPoint_ApLogonName TEXT);
 CREATE TABLE DV (Id_DV INTEGER PRIMARY KEY, Id_TypDV INTEGER, Nazev TEXT, Aktivni BOOLEAN DEFAULT 1, id_Typ INTEGER, Sazba REAL);
+-- 019 VypocetSvarovani: the work centre of the example welding method and machine.
+INSERT INTO DV (Id_DV, Nazev, Sazba) VALUES (30, 'Svařovna 1', 600);

@@ -7,3 +7,9 @@ CREATE TABLE ZPUsobyVypoctu (Id INTEGER PRIMARY KEY, Nazev TEXT, Id_Typ INTEGER,
 CREATE TABLE ZPUsobyUpinani (Id INTEGER PRIMARY KEY, Id_Typ INTEGER, Nazev TEXT);
 CREATE TABLE Uzivatel (Id INTEGER PRIMARY KEY, Nazev TEXT, Id_DV INTEGER, TBCSvarK REAL, TB REAL, Prumer REAL, TDDistance REAL, tloustka REAL, TDIsActive REAL, Cas REAL, id_Uzivatel INTEGER, simpleFormat TEXT);
 CREATE TABLE DavkovacSvaru (Id INTEGER PRIMARY KEY, NazevSAteplotou TEXT, Cas REAL);
+-- Example rows (the user's own data, neutral values) with which each welding form opens and computes: one welding
+-- method with one weld and position (frmVypocetSvarovani4, module 6) and one machine (frmSvarovani4, Id_Typ 6),
+-- both on work centre 30 (DV, in tpv.tpv.sql).
+INSERT INTO v_CenaSvarovani1 (id, id_ZS, ZusobSvarovani, id_Modul, polohovadlo, predehrev, plochy, svarkratky, svisly, strihac, id_TypDokonceni, id_Dv) VALUES (1, 1, 'Svařování 1', 6, 1, 1, 1, 1, 1, 10, 1, 30);
+INSERT INTO v_CenaSvarovaniPolohaAPoziceSinhro VALUES (1, 1, 'Svar 1', 1, 'Poloha 1', 1, 6, 0.1, 0.001);
+INSERT INTO ZPUsobyVypoctu (Id, Nazev, Id_Typ, KcPlochy, KcPredeh, KcKratky, Svisly, Polohovadlo, TB, Kc, Kv, Id_Dv) VALUES (1, 'Stroj 1', 6, 1, 1, 1, 1, 1, 10, 1, 1, 30);

@@ -925,7 +925,7 @@ namespace VypocetSvarovani
                 // The entered length is multiplied by 1000, so 0.25 becomes 250.
                 delka = delka * 1000;
                 a.AddParameterAsDouble("@IdS", dgvOperace[col_idS.Index, r].FormattedValue.ToString());
-                a.AddParameterAsDouble("@Nazev", dgvOperace[col_IdS2.Index, r].FormattedValue.ToString());
+                a.AddParameter("@Nazev", dgvOperace[col_IdS2.Index, r].FormattedValue.ToString());
                 a.AddParameterAsDouble("@IdS2", delka);
 
                 DataTable dtSsm = a.ReturnDataTable();
