@@ -54,7 +54,7 @@ namespace TpvEdit
                 return;
             int id = int.Parse(tableView["id", row].Value.ToString());
             int pocet=int.Parse(tableView["mnozstvi", row].Value.ToString());
-            double koeficient = double.Parse(tableView["koeficient", row].Value.ToString());
+            double koeficient = double.Parse(tableView["Koeficient", row].Value.ToString());
             frmHorakyEdit frm = new frmHorakyEdit(id,pocet,koeficient);
             frm.StartPosition = FormStartPosition.CenterParent;
             DialogResult result = frm.ShowDialog();

@@ -76,26 +76,25 @@ namespace Tpv.Tests
         [Fact]
         public void Drills_are_added_edited_copied_and_moved_to_the_bin()
         {
-            Sql("INSERT INTO sys_enum_typ_vrtaku (id, nazev) VALUES (71, 'Soustruh'), (72, 'Vrtačka')");
-            Form f = new frmVrtakyEdit(71);
+            Form f = new frmVrtakyEdit(3);
             Zadej(f, "txtNazev", "Vrták 8", "txtRR", "80", "txtPosuv", "0,2", "txtMinPrumer", "2", "txtMaxPrumer", "8", "txtMaxDelka", "60");
             Assert.Equal(DialogResult.OK, Klik(f, "myButton4"));
             int id = PosledniId("VRTAKY");
-            Assert.Equal(new[] { "Vrták 8" }, Seznam(new frmVrtaky(71), "dgrTable", "colNazev"));
+            Assert.Equal(new[] { "Vrták 8" }, Seznam(new frmVrtaky(3), "dgrTable", "colNazev"));
 
-            f = new frmVrtakyEdit(id, 71, "Vrták 8", 80, 0.2, 2, 8, 60, "[rr]*[p]/[d]");
+            f = new frmVrtakyEdit(id, 3, "Vrták 8", 80, 0.2, 2, 8, 60, "[rr]*[p]/[d]");
             Zadej(f, "txtNazev", "Vrták 9");
             Assert.Equal(DialogResult.OK, Klik(f, "myButton4"));
-            Assert.Equal(new[] { "Vrták 9" }, Seznam(new frmVrtaky(71), "dgrTable", "colNazev"));
+            Assert.Equal(new[] { "Vrták 9" }, Seznam(new frmVrtaky(3), "dgrTable", "colNazev"));
 
-            f = new frmCopyTo(id, 71, "Vrtáky", "Vrták 9");
+            f = new frmCopyTo(id, 3, "Vrtáky", "Vrták 9");
             f.Show();
             Assert.Equal(DialogResult.OK, Klik(f, "btnUlozit"));
-            Assert.Equal("Vrtačka", ((frmCopyTo)f).modul);
-            Assert.Equal(new[] { "80" }, Seznam(new frmVrtaky(72), "dgrTable", "colCeresTitan01"));
+            Assert.Equal("Typ 1", ((frmCopyTo)f).modul);
+            Assert.Equal(new[] { "80" }, Seznam(new frmVrtaky(1), "dgrTable", "colCeresTitan01"));
 
             fce.StornoDbItem("VRTAKY", id);
-            Assert.Empty(Seznam(new frmVrtaky(71), "dgrTable", "colNazev"));
+            Assert.Empty(Seznam(new frmVrtaky(3), "dgrTable", "colNazev"));
         }
 
         [Fact]
@@ -235,7 +234,6 @@ namespace Tpv.Tests
         [Fact]
         public void Cutters_and_their_positions_are_added_and_listed()
         {
-            Sql("INSERT INTO tvTypFrezy (Id, TypNaz, Prac) VALUES (1, 'Čelní', 1), (2, 'Válcová', 2), (3, 'Profilová', 3)");
             Form f = new frmFrezaMain(75);
             f.Show();
             Zadej(f, "txtNazFrezy", "F 40", "txt_rrHrub", "120", "txt_rrHlaz", "150", "txt_prebehHrub", "2", "txt_PrebehHlaz", "1");
@@ -270,7 +268,6 @@ namespace Tpv.Tests
             Assert.Equal(DialogResult.OK, Klik(f, "_bt0"));
             Assert.Equal(new[] { "Okapy" }, Seznam(new frmKlempDilyKategorie(), "dgv", "Popis"));
 
-            Sql("INSERT INTO enum_TypeContact (ID, Name, Priority) VALUES (1, 'Odběratel', 1)");
             f = new frmLisy_KoeficientyEdit(-1);
             f.Show();
             Zadej(f, "tb_Nazev", "Beton", "tb_Material", "0,3");
@@ -284,15 +281,37 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void Drilling_items_load_from_the_sqlite_tables()
+        public void Editors_open_on_a_fresh_database_and_show_their_first_row()
         {
-            Sql("INSERT INTO \"1VRTANI\" (ID_TYPY_VRTANI, Typ_Vrtaku, Cislo_Polozky, Vybrat_Uhel_Zavitu_V_Tabulkach_NANO, Premer_NANO) VALUES (76, 'Závit M8', 1, 1, 6.8)");
-            using (Form f = new frm_Vrtani_ObsluhaSoustruhu(76))
+            foreach (int typ in new[] { 1, 2, 3, 4, 15, 17 })
+                using (Form k = new frmTrObroKoeficienty(typ))
+                {
+                    k.Show();
+                    Assert.Equal("Stroj 1", ((ComboBox)Pole(k, "cboStroj")).Text);
+                    Assert.Equal("600", ((Control)Pole(k, "txtStroj_HodinSazba")).Text);
+                }
+            foreach (Form f in new[] { new frm_Vrtani_ObsluhaSoustruhu(), new frm_Vrtani_ObsluhaSoustruhu(2), new frm_Vrtani_ObsluhaSoustruhu(15) })
+                using (f)
+                {
+                    f.Show();
+                    Assert.Equal("Vrtání 1", ((ComboBox)Pole(f, "cmbStroj")).Text);
+                    Assert.Equal("1", ((Control)Pole(f, "m_txtPremer")).Text);
+                    Assert.False(((Control)Pole(f, "m_txtOhyb2")).Enabled);
+                }
+            using (Form p = new frmProfily())
             {
-                f.Show();
-                Assert.Equal("Závit M8", ((ComboBox)Pole(f, "cmbStroj")).Text);
-                Assert.Equal("6,8", ((Control)Pole(f, "m_txtPremer")).Text);
-                Assert.True(((Control)Pole(f, "m_txtOhyb2")).Enabled);
+                p.Show();
+                Assert.Equal("Profil 1", ((ComboBox)Pole(p, "cboProfil")).Text);
+            }
+            using (Form z = new frmFrezaMain(4))
+            {
+                z.Show();
+                Assert.Equal("Typ frézy 1", ((ComboBox)Pole(z, "cbo_TypFr")).Text);
+            }
+            using (Form v = new frmVrtaky(15))
+            {
+                v.Show();
+                Assert.Equal("Seznam vrtáků typu \"Typ 15\"", ((Control)Pole(v, "lblHeader")).Text);
             }
         }
 
@@ -314,7 +333,6 @@ namespace Tpv.Tests
         [Fact]
         public void Profile_details_are_added_under_a_new_family_and_listed()
         {
-            Sql("INSERT INTO profily (PRO_ID, PRO_NAZOV) VALUES (1, 'Okenní')");
             frmProfilyEdit f = new frmProfilyEdit(1);
             f.Show();
             f.cboProfil.Text = "Dveřní";
