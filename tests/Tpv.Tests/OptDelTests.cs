@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -145,6 +146,53 @@ namespace Tpv.Tests
             ado.SetQuery = "SELECT COUNT(*) FROM OptDel_Hlavicka";
             Assert.Equal(5, ado.ReturnIntOneValue());
             g.Dispose();
+        }
+
+        [Fact]
+        public void An_opened_plan_saved_again_is_updated_and_keeps_its_rows()
+        {
+            frmOptDel f = Novy();
+            Vyplnit(f, "dgvCo", new[] { "A", "2000", "2" });
+            Vyplnit(f, "dgvZ", new[] { "6000", "1" });
+            Zpracovat(f);
+            SDialogy(() => F<ToolStripMenuItem>(f, "toolStripMenuItemUlozitJako").PerformClick());
+            f.Dispose();
+
+            frmOptDel g = Novy();
+            F<ToolStripMenuItem>(g, "toolStripMenuItemrRecentItem").DropDownItems[0].PerformClick();
+            F<TextBox>(g, "txtProrez").Text = "3";
+            SDialogy(() => F<ToolStripMenuItem>(g, "toolStripMenuItemUlozit").PerformClick());
+            g.Dispose();
+
+            frmOptDel h = Novy();
+            F<ToolStripMenuItem>(h, "toolStripMenuItemrRecentItem").DropDownItems[0].PerformClick();
+            Assert.Equal("3", F<TextBox>(h, "txtProrez").Text);
+            Assert.Equal(new[] { "A", "" }, F<DataGridView>(h, "dgvCo").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue.ToString()));
+            Assert.Equal(new[] { "1", "1" }, Sloupec(h, "V_Por"));
+            h.Dispose();
+        }
+
+        [Fact]
+        public void In_demo_the_protocol_is_neither_printed_nor_exported()
+        {
+            frmOptDel f = Novy();
+            List<string> okna = new List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToList())
+                {
+                    FieldInfo text = d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    okna.Add(text == null ? d.GetType().Name : (string)text.GetValue(d));
+                    d.Close();
+                }
+            };
+            t.Start();
+            foreach (string polozka in new[] { "toolStripMenuItemTisk", "toolStripMenuItemNahled", "toolStripMenuItemExcel", "toolStripMenuItemExportOpenOffice", "toolStripMenuItemExportCvs" })
+                typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<ToolStripMenuItem>(f, polozka), new object[] { EventArgs.Empty });
+            t.Dispose();
+            Assert.Equal(Enumerable.Repeat("Modul OptDel není registrován. Pro jeho použití kontaktujte dodavatele programu.", 5), okna);
+            f.Dispose();
         }
     }
 }

@@ -445,12 +445,16 @@ namespace OptDel
         /// <summary>Prints the protocol, headed by the part's info.</summary>
         private void Tisk(bool nahled)
         {
+            if (!fce.HlaskaONeregModulu(sModul))
+                return;
             DGVPrinter printer = new DGVPrinter { Title = Text, SubTitle = string.Join(" / ", new[] { txtNazev.Text, txtCisZak.Text, txtCisVykr.Text, txtCisOp.Text, txtMaterial.Text }.Where(t => t != string.Empty)), PageNumbers = true };
             if (nahled) printer.PrintPreviewNoDisplay(dgvV); else printer.PrintDataGridView(dgvV);
         }
 
         private void toolStripMenuItemExportExcel_Click(object sender, EventArgs e)
         {
+            if (!fce.HlaskaONeregModulu(sModul))
+                return;
             try
             {
                 ExportToExcel excel = new ExportToExcel();
@@ -465,6 +469,8 @@ namespace OptDel
 
         private void toolStripMenuItemExportOpenOffice_Click(object sender, EventArgs e)
         {
+            if (!fce.HlaskaONeregModulu(sModul))
+                return;
             ExportToOpenOffice oo = new ExportToOpenOffice();
             oo.Nazev = fce.nazevListuProExcel(Text);
             oo.Exportuj(dgvV);
@@ -472,6 +478,8 @@ namespace OptDel
 
         private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
         {
+            if (!fce.HlaskaONeregModulu(sModul))
+                return;
             ExportToCsv csv = new ExportToCsv();
             csv.Nazev = Text;
             csv.Exportuj(dgvV, "protokol");

@@ -91,7 +91,6 @@ namespace OptDel
                         SQLite.AddParameter("@OptDelka", optOptimalizaceRezani.Checked.ToString());
                         SQLite.AddParameterAsDouble("@Prorez", txtProrez.Text);
                         SQLite.AddParameterAsDouble("@RezMinZbytek", txtMinZbytek.Text);
-                        SQLite.ExecuteCommand();
                     }
                     else
                     {
