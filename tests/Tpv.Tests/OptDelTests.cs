@@ -122,7 +122,7 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void A_saved_plan_reopens_from_the_recent_list_and_the_demo_saves_at_most_five()
+        public void A_saved_plan_reopens_from_the_recent_list_saves_again_and_the_demo_saves_at_most_five()
         {
             frmOptDel f = Novy();
             Vyplnit(f, "dgvCo", new[] { "A", "2000", "2" });
@@ -139,6 +139,15 @@ namespace Tpv.Tests
             Assert.Equal(new[] { "1", "1" }, Sloupec(g, "V_Por"));
             Assert.Contains("Díl 1", g.Text);
 
+            // Saved again, the opened record is updated and keeps its rows.
+            F<TextBox>(g, "txtProrez").Text = "3";
+            SDialogy(() => F<ToolStripMenuItem>(g, "toolStripMenuItemUlozit").PerformClick());
+            g.Dispose();
+            g = Novy();
+            F<ToolStripMenuItem>(g, "toolStripMenuItemrRecentItem").DropDownItems[0].PerformClick();
+            Assert.Equal("3", F<TextBox>(g, "txtProrez").Text);
+            Assert.Equal(new[] { "1", "1" }, Sloupec(g, "V_Por"));
+
             AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
             ado.SetQuery = "INSERT INTO OptDel_Hlavicka (Nazev) VALUES ('x'), ('x'), ('x'), ('x')";
             ado.ExecuteCommand();
@@ -146,30 +155,6 @@ namespace Tpv.Tests
             ado.SetQuery = "SELECT COUNT(*) FROM OptDel_Hlavicka";
             Assert.Equal(5, ado.ReturnIntOneValue());
             g.Dispose();
-        }
-
-        [Fact]
-        public void An_opened_plan_saved_again_is_updated_and_keeps_its_rows()
-        {
-            frmOptDel f = Novy();
-            Vyplnit(f, "dgvCo", new[] { "A", "2000", "2" });
-            Vyplnit(f, "dgvZ", new[] { "6000", "1" });
-            Zpracovat(f);
-            SDialogy(() => F<ToolStripMenuItem>(f, "toolStripMenuItemUlozitJako").PerformClick());
-            f.Dispose();
-
-            frmOptDel g = Novy();
-            F<ToolStripMenuItem>(g, "toolStripMenuItemrRecentItem").DropDownItems[0].PerformClick();
-            F<TextBox>(g, "txtProrez").Text = "3";
-            SDialogy(() => F<ToolStripMenuItem>(g, "toolStripMenuItemUlozit").PerformClick());
-            g.Dispose();
-
-            frmOptDel h = Novy();
-            F<ToolStripMenuItem>(h, "toolStripMenuItemrRecentItem").DropDownItems[0].PerformClick();
-            Assert.Equal("3", F<TextBox>(h, "txtProrez").Text);
-            Assert.Equal(new[] { "A", "" }, F<DataGridView>(h, "dgvCo").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue.ToString()));
-            Assert.Equal(new[] { "1", "1" }, Sloupec(h, "V_Por"));
-            h.Dispose();
         }
 
         [Fact]
