@@ -12,3 +12,5 @@ INSERT INTO DV (Id_DV, Nazev, Sazba) VALUES (1, 'Pracoviště 1', 600);
 INSERT INTO DV (Id_DV, Id_TypDV, Nazev, Aktivni, id_Typ, Sazba) VALUES (10, NULL, 'Stroj 1', 1, 14, 600), (11, NULL, 'Lis 1', 1, 43, 600), (12, 1, 'Pracoviště 1', 1, 45, 600);
 -- 010 Profily: the work centre of the example machine of frmRezani4 (its hourly rate prices the cut).
 INSERT INTO DV (Id_DV, Nazev, id_Typ, Sazba) VALUES (20, 'Pracoviště 1', 11, 60);
+-- 019 VypocetSvarovani: the work centre of the example welding method and machine.
+INSERT INTO DV (Id_DV, Nazev, Sazba) VALUES (30, 'Svařovna 1', 600);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -121,7 +122,7 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void A_saved_plan_reopens_from_the_recent_list_and_the_demo_saves_at_most_five()
+        public void A_saved_plan_reopens_from_the_recent_list_saves_again_and_the_demo_saves_at_most_five()
         {
             frmOptDel f = Novy();
             Vyplnit(f, "dgvCo", new[] { "A", "2000", "2" });
@@ -138,6 +139,15 @@ namespace Tpv.Tests
             Assert.Equal(new[] { "1", "1" }, Sloupec(g, "V_Por"));
             Assert.Contains("Díl 1", g.Text);
 
+            // Saved again, the opened record is updated and keeps its rows.
+            F<TextBox>(g, "txtProrez").Text = "3";
+            SDialogy(() => F<ToolStripMenuItem>(g, "toolStripMenuItemUlozit").PerformClick());
+            g.Dispose();
+            g = Novy();
+            F<ToolStripMenuItem>(g, "toolStripMenuItemrRecentItem").DropDownItems[0].PerformClick();
+            Assert.Equal("3", F<TextBox>(g, "txtProrez").Text);
+            Assert.Equal(new[] { "1", "1" }, Sloupec(g, "V_Por"));
+
             AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
             ado.SetQuery = "INSERT INTO OptDel_Hlavicka (Nazev) VALUES ('x'), ('x'), ('x'), ('x')";
             ado.ExecuteCommand();
@@ -145,6 +155,29 @@ namespace Tpv.Tests
             ado.SetQuery = "SELECT COUNT(*) FROM OptDel_Hlavicka";
             Assert.Equal(5, ado.ReturnIntOneValue());
             g.Dispose();
+        }
+
+        [Fact]
+        public void In_demo_the_protocol_is_neither_printed_nor_exported()
+        {
+            frmOptDel f = Novy();
+            List<string> okna = new List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToList())
+                {
+                    FieldInfo text = d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    okna.Add(text == null ? d.GetType().Name : (string)text.GetValue(d));
+                    d.Close();
+                }
+            };
+            t.Start();
+            foreach (string polozka in new[] { "toolStripMenuItemTisk", "toolStripMenuItemNahled", "toolStripMenuItemExcel", "toolStripMenuItemExportOpenOffice", "toolStripMenuItemExportCvs" })
+                typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<ToolStripMenuItem>(f, polozka), new object[] { EventArgs.Empty });
+            t.Dispose();
+            Assert.Equal(Enumerable.Repeat("Modul OptDel není registrován. Pro jeho použití kontaktujte dodavatele programu.", 5), okna);
+            f.Dispose();
         }
     }
 }
