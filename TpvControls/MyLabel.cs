@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace TpvControls
@@ -12,12 +13,24 @@ namespace TpvControls
         // The shown text: the value and its unit.
         public string DisplayValue => (Text + " " + Jednotka.Trim()).Trim();
 
+        // A text that a caller sets ("12,50 Kč") gives DblValue its leading number, which the calculators read back.
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                Match m = Regex.Match(value ?? string.Empty, @"^\s*-?[\d\u00a0 ]*[.,]?\d+");
+                if (m.Success) DblValue = tpv.fce.IsDouble2(m.Value, DblValue);
+            }
+        }
+
         // Text holds only the formatted number, so callers can parse it back; the unit is drawn after it.
         public void SetValue(double hodnota, string format)
         {
-            DblValue = hodnota;
             Format = format;
             Text = hodnota.ToString(format);
+            DblValue = hodnota;
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -102,6 +102,9 @@ namespace Tpv.Tests
                 // TAC 4 · 1,5; TBC: the machine's set-up TB · Kc; TD of the batch of 10 and its price at 600 Kč/h.
                 Assert.Equal(new[] { 6.0, 10.0, 70.0, 7.0, 700.0 }, new[] { f.lblVysledekTAC.DblValue, f.lblVysledekTBC.DblValue,
                     f.lblVysledekTD.DblValue, f.lblVysledekTD_kus.DblValue, f.rb_TDCelk_K.DblValue });
+                // A changed batch: its TD and price follow.
+                f.numPocKusuVDavce.Value = 20;
+                Assert.Equal(new[] { 130.0, 1300.0 }, new[] { f.lblVysledekTD.DblValue, f.rb_TDCelk_K.DblValue });
                 f.Dispose();
             }
         }

@@ -31,6 +31,19 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Copying_a_row_keeps_the_demo_row_cap_that_adding_keeps()
+        {
+            frmVypocetSvarovani4 f = new frmVypocetSvarovani4();
+            f.Show();
+            Formular.PriDialogu<t>(d => d.ho.Text = "100");
+            Formular.Zavolej(f, "Zadani", -1);
+            DataGridViewCellEventArgs kopie = new DataGridViewCellEventArgs(f.dgvOperace.Columns["colCopy"].Index, 0);
+            TestEnv.Answering(() => { for (int i = 0; i < 5; i++) Formular.Zavolej(f, "dgvOperace_CellClick", f.dgvOperace, kopie); }, "OK");
+            Assert.Equal(5, f.dgvOperace.Rows.Count);
+            f.Dispose();
+        }
+
+        [Fact]
         public void Resistance_welding_computes_an_own_operation_with_the_machine_set_up()
         {
             frmSvarovani4 f = new frmSvarovani4();

@@ -79,8 +79,8 @@ namespace Tpv.Tests
         [Fact]
         public void Ohybacky2_row_time_totals_and_a_sheet_beyond_the_machine_limits()
         {
-            // The shipped press brake (setup 10, up to 10 mm), with bend times by length, a correction and a quantity coefficient.
-            Sql("INSERT INTO ohybacky_casydelky (DelkaOd, TA, TAJeden, Lemovani, TB) VALUES (0, 0.3, 0.5, 0.4, 2);" +
+            // The shipped press brake (setup 10, up to 10 mm) and bend times by length, with a correction and a quantity coefficient.
+            Sql("UPDATE ohybacky_casydelky SET TA = 0.3, TAJeden = 0.5, Lemovani = 0.4, TB = 2;" +
                 "INSERT INTO ohybacky_korekce VALUES (0, 0.1, 1); INSERT INTO ohybacky_mnozstvi VALUES (0, 1)");
             string[] listek = { "col_Id_Operace=KMZALOHA", "col_pocet=2", "col_Sirka=500", "col_Delka=1000", "col_Tloustka=2", "col_PocOhyb=3", "col_PocLem=1" };
             frmOhybacky2 f = Prepocitat(new frmOhybacky2(Xml(listek, listek.Select(c => c == "col_Tloustka=2" ? "col_Tloustka=12" : c).ToArray())));

@@ -261,7 +261,7 @@ namespace Tpv.Tests
             f = new frmOhybacky_CasDelka_Edit();
             Zadej(f, "m_DelkaOd", "1000", "m_TA", "1", "m_TaJeden", "0,5", "m_Lemovani", "2", "m_SirkaR2", "3");
             Assert.Equal(DialogResult.OK, Klik(f, "btnAno"));
-            Assert.Equal(new[] { "500", "1000" }, Seznam(new frmOhybacky_CasDelka(), "dgv", "DelkaOd"));
+            Assert.Equal(new[] { "0", "500", "1000" }, Seznam(new frmOhybacky_CasDelka(), "dgv", "DelkaOd"));
 
             f = new frmKlempDilyKategorie_Edit();
             Zadej(f, "_txt0", "OK", "_txt1", "Okapy", "_txt3", "1", "_txt4", "2");
