@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -28,7 +29,7 @@ namespace Tpv.Tests
             }
         }
 
-        internal static T Pole<T>(object o, string nazev)
+        private static T Pole<T>(object o, string nazev)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
             {
@@ -236,20 +237,12 @@ namespace Tpv.Tests
         public void Start_opens_the_tool_of_its_argument_and_refuses_a_wrong_one()
         {
             // Demo edition: the start passes its licence check and dispatches the argument; each window is closed as it shows.
-            System.Collections.Generic.List<string> okna = new System.Collections.Generic.List<string>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible);
-                if (f == null) return;
-                okna.Add(f.GetType().Name == "MessageBoxForm" ? Pole<string>(f, "msgbox_text") : f.GetType().Name);
-                f.Close();
-            };
-            t.Start();
             MethodInfo main = Type.GetType("Program, alderel", true).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            foreach (string argument in new[] { "drsnostVrovani", "POLOHAOZUBENIDELEK", "BROUSENI", "OHYB" })
-                main.Invoke(null, new object[] { new[] { argument } });
-            t.Dispose();
+            List<string> okna = TestEnv.Closing(() =>
+            {
+                foreach (string argument in new[] { "drsnostVrovani", "POLOHAOZUBENIDELEK", "BROUSENI", "OHYB" })
+                    main.Invoke(null, new object[] { new[] { argument } });
+            });
             Assert.Equal(new[] { "frmDrsnostPorov", "frmOhybRozvDelka", "frm_Brouseni_Pridavky", "Zadaný parametr nelze použít." }, okna);
         }
 

@@ -117,19 +117,11 @@ namespace Tpv.Tests
         public void Demo_refuses_the_export_and_the_print_with_the_notice()
         {
             frmVypoctyHmotnosti f = Otevri(0);
-            List<string> shown = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
+            List<string> shown = TestEnv.Closing(() =>
             {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x != f);
-                if (top == null) return;
-                shown.Add(top.GetType().Name == "MessageBoxForm" ? Formular.Pole<string>(top, "msgbox_text") : top.GetType().Name);
-                top.Close();
-            };
-            t.Start();
-            foreach (string b in new[] { "btnExportToExcel", "btnTisk", "bntNahled" })
-                Formular.Pole<Button>(f, b).PerformClick();
-            t.Stop();
+                foreach (string b in new[] { "btnExportToExcel", "btnTisk", "bntNahled" })
+                    Formular.Pole<Button>(f, b).PerformClick();
+            }, f);
             Assert.Equal(Enumerable.Repeat("Modul VypHmotnosti není registrován. Pro jeho použití kontaktujte dodavatele programu.", 3), shown);
             f.Close();
         }

@@ -31,16 +31,6 @@ namespace Tpv.Tests
             return t;
         }
 
-        /// <summary>While a message box runs, clicks its button of the given text.</summary>
-        private static Timer Answering(string button)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm")
-                ?.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
-            t.Start();
-            return t;
-        }
-
         private static T Field<T>(MainForm main, string name)
         {
             return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
@@ -74,11 +64,11 @@ namespace Tpv.Tests
             MainForm main = new MainForm();
             main.Show();
             Field<RibbonButton>(main, "ribbonButton17").PerformClick();
-            using (Answering("No")) main.Close();
+            TestEnv.Answering(() => main.Close(), "No");
             Assert.True(main.Visible);
             Assert.False(Directory.Exists(frmBackup.SlozkaZaloh));
 
-            using (Answering("Yes")) main.Close();
+            TestEnv.Answering(() => main.Close(), "Yes");
             Assert.True(main.IsDisposed);
             Assert.Single(Directory.GetDirectories(frmBackup.SlozkaZaloh));
         }
@@ -95,9 +85,8 @@ namespace Tpv.Tests
         [Fact]
         public void The_main_program_starts_through_its_launcher_and_opens_the_main_window()
         {
-            List<string> shown = new List<string>();
-            using (Closing(f => { shown.Add(f.GetType().Name); return true; }))
-                Type.GetType("AppLauncher, TpvMain", true).GetMethod("Launch", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            List<string> shown = TestEnv.Closing(() =>
+                Type.GetType("AppLauncher, TpvMain", true).GetMethod("Launch", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
             Assert.Equal(new[] { nameof(MainForm) }, shown);
         }
 

@@ -161,21 +161,11 @@ namespace Tpv.Tests
         public void In_demo_the_protocol_is_neither_printed_nor_exported()
         {
             frmOptDel f = Novy();
-            List<string> okna = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
+            List<string> okna = TestEnv.Closing(() =>
             {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToList())
-                {
-                    FieldInfo text = d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    okna.Add(text == null ? d.GetType().Name : (string)text.GetValue(d));
-                    d.Close();
-                }
-            };
-            t.Start();
-            foreach (string polozka in new[] { "toolStripMenuItemTisk", "toolStripMenuItemNahled", "toolStripMenuItemExcel", "toolStripMenuItemExportOpenOffice", "toolStripMenuItemExportCvs" })
-                typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<ToolStripMenuItem>(f, polozka), new object[] { EventArgs.Empty });
-            t.Dispose();
+                foreach (string polozka in new[] { "toolStripMenuItemTisk", "toolStripMenuItemNahled", "toolStripMenuItemExcel", "toolStripMenuItemExportOpenOffice", "toolStripMenuItemExportCvs" })
+                    typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<ToolStripMenuItem>(f, polozka), new object[] { EventArgs.Empty });
+            }, f);
             Assert.Equal(Enumerable.Repeat("Modul OptDel není registrován. Pro jeho použití kontaktujte dodavatele programu.", 5), okna);
             f.Dispose();
         }

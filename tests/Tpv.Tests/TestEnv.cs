@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -26,13 +28,36 @@ namespace Tpv.Tests
         }
 
         /// <summary>
+        /// Runs the action, closing each window but the kept ones as it shows; gives the text of each message box
+        /// shown, else the type name of the window.
+        /// </summary>
+        public static List<string> Closing(Action action, params Form[] kept)
+        {
+            List<string> shown = new List<string>();
+            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && !kept.Contains(x));
+                    if (f == null) return;
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    shown.Add(text == null ? f.GetType().Name : (string)text.GetValue(f));
+                    f.Close();
+                };
+                t.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>
         /// Runs the action while its dialogs are answered in turn, each once: a file dialog takes the next answer as
         /// the file name and saves, a message box gets the button of the next answer's text.
         /// </summary>
         public static void Answering(Action action, params string[] answers)
         {
             int next = 0;
-            System.Collections.Generic.HashSet<Form> answered = new System.Collections.Generic.HashSet<Form>();
+            HashSet<Form> answered = new HashSet<Form>();
             EventHandler h = (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
@@ -47,7 +72,7 @@ namespace Tpv.Tests
             Xunit.Assert.Equal(answers.Length, next);
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
+        private static IEnumerable<Control> Controls(Control c)
         {
             foreach (Control x in c.Controls) { yield return x; foreach (Control y in Controls(x)) yield return y; }
         }
