@@ -152,7 +152,9 @@ namespace tpv
             VypKalk = 1L << 43,
             VypocetSvarovani = 1L << 44,
             ovk_g = 1L << 45,
-            Frézování = 1L << 46
+            Frézování = 1L << 46,
+            Tolerance = 1L << 47,
+            OptDel = 1L << 48
         }
     }
 }

@@ -33,6 +33,6 @@ namespace tpv
             }
         }
 
-        static object Hodnota(string text) => double.TryParse(text, out double d) ? d : (object)text;
+        static object Hodnota(string text) => text == string.Empty ? System.DBNull.Value : double.TryParse(text, out double d) ? d : (object)text;
     }
 }

@@ -109,10 +109,10 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void Csv_export_overwrites_a_chosen_file_and_ods_export_writes_numbers_after_a_stored_mimetype()
+        public void Csv_export_overwrites_a_chosen_file_and_ods_export_writes_numbers_and_empty_cells_after_a_stored_mimetype()
         {
             string csv = Path.Combine(TestEnv.Folder, "seznam.csv"), ods = Path.Combine(TestEnv.Folder, "seznam.ods");
-            DataGridView g = Mrizka(6000.0.ToString("N0"), "3,0", "text");
+            DataGridView g = Mrizka(6000.0.ToString("N0"), "3,0", "text", "");
             TestEnv.Answering(() => new ExportToCsv().Exportuj(g, "csv"), csv, "No");
             int radky = File.ReadAllLines(csv).Length;
             TestEnv.Answering(() => new ExportToCsv().Exportuj(g, "csv"), csv, "OK", "No");
@@ -129,6 +129,7 @@ namespace Tpv.Tests
                 Assert.Contains("office:value=\"6000\"", obsah);
                 Assert.Contains("office:value=\"3\"", obsah);
                 Assert.Contains("<text:p>text</text:p>", obsah);
+                Assert.DoesNotContain("NaN", obsah);
             }
         }
     }

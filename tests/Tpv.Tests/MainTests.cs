@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -146,6 +147,16 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void About_names_the_product_and_its_version()
+        {
+            using (AboutForm f = new AboutForm())
+            {
+                f.Show();
+                Assert.Equal("TPV - 3.0.0", f.Text);
+            }
+        }
+
+        [Fact]
         public void A_failed_download_is_told_and_not_reported_as_done()
         {
             int boxes = 0;
@@ -159,9 +170,9 @@ namespace Tpv.Tests
         public void Absences_show_for_the_chosen_person_in_the_date_range()
         {
             AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
-            ado.SetQuery = "INSERT INTO employee (id, prijmeni, jmeno, stav) VALUES (1, 'Novák', 'Jan', 1), (2, 'Svobodová', 'Eva', 1), (3, 'Beneš', 'Petr', 0)";
+            ado.SetQuery = "INSERT INTO employee (id, prijmeni, jmeno, stav) VALUES (2, 'Svobodová', 'Eva', 1), (3, 'Beneš', 'Petr', 0)";
             ado.ExecuteCommand();
-            ado.SetQuery = "INSERT INTO pracdny (idEmp, num, datum, pocetHod, zkratPrac, stav) VALUES (1, 1, @d10, 1, 'DOV', 1), (1, 2, @d200, 1, 'DOV', 1), (1, 3, @d5, 1, 'NEM', 0), (2, 4, @d1, 2, 'NEM', 1)";
+            ado.SetQuery = "INSERT INTO pracdny (idEmp, num, datum, pocetHod, zkratPrac, stav) VALUES (2, 1, @d10, 1, 'DOV', 1), (2, 2, @d200, 1, 'DOV', 1), (2, 3, @d5, 1, 'NEM', 0), (1, 4, @d1, 2, 'NEM', 1)";
             foreach (int d in new[] { 1, 5, 10, 200 }) ado.AddParameter("@d" + d, DateTime.Today.AddDays(-d).ToString("yyyy-MM-dd"));
             ado.ExecuteCommand();
 
@@ -170,7 +181,7 @@ namespace Tpv.Tests
                 f.Show();
                 ComboBox osoba = Ctl<ComboBox>(f, "mcbOsoba");
                 DataGridView dgv = Ctl<DataGridView>(f, "dgv");
-                Assert.Equal(2, osoba.Items.Count);
+                Assert.Equal(new[] { "Svobodová Eva", "Zaměstnanec 1" }, osoba.Items.Cast<DataRowView>().Select(r => r["OSOBA"].ToString()));
                 Assert.Equal(new[] { "1" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Num"].FormattedValue.ToString()));
                 osoba.SelectedIndex = 1;
                 Assert.Equal(new[] { "NEM" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ZKRAT"].FormattedValue.ToString()));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -158,15 +159,22 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void In_demo_the_protocol_is_neither_printed_nor_exported()
+        public void In_demo_the_protocol_is_neither_printed_nor_exported_and_a_registered_module_exports_it()
         {
             frmOptDel f = Novy();
+            Action<string> klik = polozka => typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<ToolStripMenuItem>(f, polozka), new object[] { EventArgs.Empty });
             List<string> okna = TestEnv.Closing(() =>
             {
                 foreach (string polozka in new[] { "toolStripMenuItemTisk", "toolStripMenuItemNahled", "toolStripMenuItemExcel", "toolStripMenuItemExportOpenOffice", "toolStripMenuItemExportCvs" })
-                    typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<ToolStripMenuItem>(f, polozka), new object[] { EventArgs.Empty });
+                    klik(polozka);
             }, f);
             Assert.Equal(Enumerable.Repeat("Modul OptDel není registrován. Pro jeho použití kontaktujte dodavatele programu.", 5), okna);
+
+            string csv = Path.Combine(TestEnv.Folder, "protokol.csv");
+            App.eModuly = ModulyProg.ModulyProgramu.OptDel;
+            try { TestEnv.Answering(() => klik("toolStripMenuItemExportCvs"), csv, "No"); }
+            finally { App.eModuly = 0; }
+            Assert.True(File.Exists(csv));
             f.Dispose();
         }
     }
