@@ -214,8 +214,6 @@ namespace tpv
             // 
             // frmBase
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1016, 549);
             this.Controls.Add(this.dgvOperace);
             this.Controls.Add(this.dgvPrintHeader);

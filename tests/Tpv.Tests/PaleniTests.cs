@@ -98,6 +98,9 @@ namespace Tpv.Tests
         {
             frmVyteznostPlechu f = new frmVyteznostPlechu();
             f.Show();
+            // At its opening size the result labels stand clear of the piece-size boxes and the button.
+            Rectangle[] vysledky = new[] { "lblNatPlocha", "lblObvod", "lblPaleni", "lblCislaHmotnost" }.Select(n => Prvek<Control>(f, n).Bounds).ToArray();
+            Assert.DoesNotContain(new[] { "txtSirkaVypalku", "txtDelkaVypalku", "btnNovyUkon" }, n => vysledky.Any(b => b.IntersectsWith(Prvek<Control>(f, n).Bounds)));
             Prvek<TextBox>(f, "txtTlPlechu").Text = "10";
             Prvek<TextBox>(f, "txtSirkaVypalku").Text = "400";
             Prvek<TextBox>(f, "txtDelkaVypalku").Text = "300";
@@ -123,8 +126,6 @@ namespace Tpv.Tests
         [Fact]
         public void Plechy_in_Demo_two_torches_are_refused_and_the_row_keeps_one_torch_and_its_time()
         {
-            SyroTroTests.Sql("INSERT INTO PaleniHoraky VALUES (2, '2', 1.5);" +
-                "INSERT INTO PaleniDS1 (Id, id_Pal, P_ZpPa, ID_Material, id_Tryskani, Marg, Marg_Propal) VALUES (2, 1, '2', 1, 1, 1, 1)");
             frmPlechy4 f = new frmPlechy4();
             f.Show();
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
