@@ -15,9 +15,9 @@ namespace tpv
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             ClientSize = new System.Drawing.Size(320, 140);
-            Button ok = new Button { Text = "Uložit", Left = 124, Top = 108, DialogResult = DialogResult.OK };
+            Button ok = new Button { Text = "Uložit", Left = 124, Top = 108 };
             Button zrusit = new Button { Text = "Zrušit", Left = 208, Top = 108, DialogResult = DialogResult.Cancel };
-            ok.Click += (s, e) => { if (txtNazev.Text.Trim() == string.Empty) DialogResult = DialogResult.None; };
+            ok.Click += (s, e) => { if (txtNazev.Text.Trim() != string.Empty) DialogResult = DialogResult.OK; };
             Controls.AddRange(new Control[] { new Label { Text = "Název šablony", Left = 12, Top = 10, Width = 296 }, txtNazev, chkOnlyCombo, chkSetDefault, ok, zrusit });
             AcceptButton = ok;
             CancelButton = zrusit;

@@ -132,15 +132,16 @@ namespace Tpv.Tests
         [Fact]
         public void TrObro4_programming_variant_chooses_TB2_to_TB5_only_on_a_CNC_machine()
         {
+            Sql("UPDATE stroje SET Kc = 1.5, NastrojTB = 2 WHERE id_stroje = 4");
             frmTrObro4 f = Kalkulator(3);
             VlozVrub(f, 1);
             ComboBox programovani = Pole<ComboBox>(f, "cboProgramovani");
             Pole<ComboBox>(f, "cboStroj").SelectedValue = 4;
             Assert.True(programovani.Visible);
-            // The default variant (index 2) takes TB3.
-            Assert.Equal(30, f.lblVysledekTBC.DblValue, 6);
+            // The default variant (index 2) takes TB3 · Kc; the tool charge NastrojTB · Kc is added.
+            Assert.Equal(30 * 1.5 + 2 * 1.5, f.lblVysledekTBC.DblValue, 6);
             programovani.SelectedIndex = 4;
-            Assert.Equal(50.ToString("N3") + " Kč", f.lblVysledekTBC.Text);
+            Assert.Equal((50 * 1.5 + 2 * 1.5).ToString("N3") + " Kč", f.lblVysledekTBC.Text);
 
             Pole<ComboBox>(f, "cboStroj").SelectedValue = 3;
             Assert.False(programovani.Visible);
@@ -252,10 +253,13 @@ namespace Tpv.Tests
             MainForm d = new MainForm("4", 3);
             d.Show();
             Timer t = new Timer { Interval = 50 };
+            bool prazdny = true;
             t.Tick += (s, e) =>
             {
                 frmUlozitSablonu u = Application.OpenForms.OfType<frmUlozitSablonu>().FirstOrDefault();
                 if (u == null) return;
+                // An empty name keeps the dialog open for the name to be filled in.
+                if (prazdny) { prazdny = false; u.AcceptButton.PerformClick(); return; }
                 t.Stop();
                 u.txtNazev.Text = "Šablona 1";
                 u.AcceptButton.PerformClick();

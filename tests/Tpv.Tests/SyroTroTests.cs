@@ -113,16 +113,17 @@ namespace Tpv.Tests
         public void KlempDily_takes_the_catalogue_time_of_a_costing_record_and_flags_a_missing_labour_price()
         {
             string zaznam = Xml(new[] { "col_Id_Operace=TC", "col_Id_Kat=1", "kmit_min=4", "Tl=2", "col_Delka=1000" });
+            Sql("UPDATE OL_StrojeNastroje SET Kc = 1.2, Kv = 1.1 WHERE Id_DV = 12");
             frmKlempDily f = Prepocitat(new frmKlempDily(zaznam));
 
-            // The shipped catalogue row (category 1, 2 mm, 1000 mm): 1 per stroke × 4 strokes, its setup 1; the work
-            // centre's setup 10, 600 Kč/h.
-            Assert.Equal(4, (double)Cell(f, "TAC", 0), 6);
-            Assert.Equal(1, (double)Cell(f, "TBC", 0), 6);
+            // The shipped catalogue row (category 1, 2 mm, 1000 mm): 1 per stroke × 4 strokes × Kc × Kv, its setup 1 × Kc;
+            // the work centre's setup 10 × Kc, 600 Kč/h.
+            Assert.Equal(4 * 1.2 * 1.1, (double)Cell(f, "TAC", 0), 6);
+            Assert.Equal(1.2, (double)Cell(f, "TBC", 0), 6);
             Assert.Equal(string.Empty, f.dgvOperace.Rows[0].ErrorText);
-            Assert.Equal(4, f.lblVysledekTAC.DblValue, 6);
-            Assert.Equal(10 + 1, f.lblVysledekTBC.DblValue, 6);
-            Assert.Equal(150, f.rb_TDCelk_K.DblValue, 6);
+            Assert.Equal(4 * 1.2 * 1.1, f.lblVysledekTAC.DblValue, 6);
+            Assert.Equal(10 * 1.2 + 1.2, f.lblVysledekTBC.DblValue, 6);
+            Assert.Equal((4 * 1.2 * 1.1 + 10 * 1.2 + 1.2) / 60 * 600, f.rb_TDCelk_K.DblValue, 6);
 
             Sql("UPDATE v_DV_Operace_TC SET CenaPrace = NULL");
             f = Prepocitat(new frmKlempDily(zaznam));

@@ -290,13 +290,15 @@ namespace Tpv.Tests
                     Assert.Equal("Stroj 1", ((ComboBox)Pole(k, "cboStroj")).Text);
                     Assert.Equal("600", ((Control)Pole(k, "txtStroj_HodinSazba")).Text);
                 }
-            foreach (Form f in new[] { new frm_Vrtani_ObsluhaSoustruhu(), new frm_Vrtani_ObsluhaSoustruhu(2), new frm_Vrtani_ObsluhaSoustruhu(15) })
-                using (f)
+            // The item of type 15 takes its thread angle from the tables, which opens bends 2 to 5; its diameter shows in the decimal format.
+            Sql("UPDATE \"1VRTANI\" SET Vybrat_Uhel_Zavitu_V_Tabulkach_NANO = 1, Premer_NANO = 6.8 WHERE ID_Polozky = 15");
+            foreach (int typ in new[] { 3, 2, 15 })
+                using (Form f = typ == 3 ? new frm_Vrtani_ObsluhaSoustruhu() : new frm_Vrtani_ObsluhaSoustruhu(typ))
                 {
                     f.Show();
                     Assert.Equal("Vrtání 1", ((ComboBox)Pole(f, "cmbStroj")).Text);
-                    Assert.Equal("1", ((Control)Pole(f, "m_txtPremer")).Text);
-                    Assert.False(((Control)Pole(f, "m_txtOhyb2")).Enabled);
+                    Assert.Equal(typ == 15 ? "6,8" : "1", ((Control)Pole(f, "m_txtPremer")).Text);
+                    Assert.Equal(typ == 15, ((Control)Pole(f, "m_txtOhyb2")).Enabled);
                 }
             using (Form p = new frmProfily())
             {
