@@ -351,7 +351,6 @@ namespace tpv
             if (c is CheckBox ch) ch.Checked = fce.ReturnBoolean(v, false);
             else if (c is RadioButton rb) rb.Checked = fce.ReturnBoolean(v, false);
             else if (c is NumericUpDown n) n.Value = Math.Max(n.Minimum, Math.Min(n.Maximum, (decimal)fce.IsDouble2(v, (double)n.Value)));
-            else if (c is MyLabel l) l.SetValue(fce.IsDouble2(v, 0), sFormat);
             else if (c is ComboBox cb && cb.ValueMember.Length > 0) fce.VyberHodnotu(cb, v);
             else c.Text = v;
         }

@@ -161,9 +161,15 @@ namespace Tpv.Tests
             Assert.Equal(new object[] { 6.0, 10.0, "Pracoviště 1", 600.0, 700.0 },
                 new[] { "col_TAC", "col_TBC", "cisSk", "col_Sazba", "col_Cena" }.Select(c => radky[c, 0].Value));
 
-            // Reopened by a double click, the batch changed to 20.
-            using (Odpovidej(x => x is RowTypeDialog && Zavri(x, DialogResult.OK), x => Kalkulator(x, 20, false)))
-                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(radky, new object[] { EventArgs.Empty });
+            // Reopened by a double click, first as it is, then with the batch changed to 20.
+            Action<int> otevri = kusy =>
+            {
+                using (Odpovidej(x => x is RowTypeDialog && Zavri(x, DialogResult.OK), x => Kalkulator(x, kusy, false)))
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(radky, new object[] { EventArgs.Empty });
+            };
+            otevri(10);
+            Assert.Equal(new object[] { 10.0, 700.0 }, new[] { "col_TBC", "col_Cena" }.Select(c => radky[c, 0].Value));
+            otevri(20);
             Assert.Equal(new object[] { 6.0, 10.0, 20, 1300.0 }, new[] { "col_TAC", "col_TBC", "col_Pocet", "col_Cena" }.Select(c => radky[c, 0].Value));
             f.Dispose();
         }

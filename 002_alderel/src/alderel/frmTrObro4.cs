@@ -575,8 +575,8 @@ namespace alderel {
 
                 bDontRunHandler = false;
                 // A filtered-load form takes precedence over an XML string. It is opened once and
-                // then cleared so it is not used again. The XML and fresh-form branches call
-                // SumaCasu.
+                // then cleared so it is not used again. Neither load branch calls SumaCasu; only
+                // the fresh-form branch does.
                 if (fLoad != null) {
                     Otevri(-1);
                     fLoad = null;
@@ -589,7 +589,6 @@ namespace alderel {
                     LoadFromXML(sXMLtoLoad);
                     NactiKoeficienty();
                     bDontRunHandler = false;
-                    SumaCasu();
                     bZmena = false;
                     NactiKoeficienty();
                 }
