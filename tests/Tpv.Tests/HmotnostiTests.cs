@@ -114,6 +114,20 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Profile_results_take_the_chosen_number_format()
+        {
+            frmVypoctyHmotnosti f = Otevri(1);
+            Formular.Pole<ComboBox>(f, "cboProfil").SelectedIndex = 2;
+            Formular.Pole<ComboBox>(f, "cboHustota").SelectedIndex = 1;
+            Formular.Pole<ComboBox>(f, "cboFormat").SelectedIndex = 2;
+            Formular.Pole<TextBox>(f, "txtProfilyDelka").Text = "1000";
+            Formular.Pole<Button>(f, "btnVypocet").PerformClick();
+            // The round bar in stainless steel: 2.47 / 7.85 × 7.9 = 2.4857… kg/m, shown with 2 decimals.
+            Assert.Equal("2,49", Formular.Pole<TextBox>(f, "txtProfilyHmotnost_Delka").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void Demo_refuses_the_export_and_the_print_with_the_notice()
         {
             frmVypoctyHmotnosti f = Otevri(0);

@@ -14,19 +14,23 @@ namespace Tpv.Tests
         [Fact]
         public void Weld_time_and_wire_use_come_per_row_and_in_totals()
         {
+            Formular.Sql("UPDATE v_CenaSvarovani1 SET svisly = 1.5 WHERE id = 1");
+            Formular.Sql("UPDATE v_CenaSvarovaniDrat SET Kd = 2 WHERE id = 1");
             frmVypocetSvarovani4 f = new frmVypocetSvarovani4();
             f.Show();
             f.numPocKusuVDavce.Value = 2;
-            Formular.PriDialogu<t>(d => d.ho.Text = "100");
+            Formular.PriDialogu<t>(d => { d.ho.Text = "100"; d.hs.Checked = true; });
             Formular.Zavolej(f, "Zadani", -1);
 
-            // TA = 100 mm × 0,1; wire = 100 × 0,001 kg; TD = 2 × 10 + TB 10; 30 min at 600 Kč/h.
+            // TA = 100 mm × 0,1 × vertical 1,5 × wire Kd 2; wire = 100 × 0,001 kg; TD = 2 × 30 + TB 10;
+            // 70 min at 600 Kč/h.
             Assert.Equal("Poloha 1", f.dgvOperace["col_SvarPoloha", 0].Value);
-            Assert.Equal("10", Text(f, "lblVysledekTAC"));
-            Assert.Equal("30", Text(f, "lblVysledekTD"));
+            Assert.Equal("Drát 1", f.dgvOperace["col_Drat", 0].Value);
+            Assert.Equal("30", Text(f, "lblVysledekTAC"));
+            Assert.Equal("70", Text(f, "lblVysledekTD"));
             Assert.Equal("0,1", Text(f, "lblSpDratu"));
             Assert.Equal("0,2", Text(f, "lblSpDratuCelk"));
-            Assert.Equal("300", Text(f, "rb_TDCelk_K"));
+            Assert.Equal("700", Text(f, "rb_TDCelk_K"));
             f.Dispose();
         }
 
@@ -66,24 +70,23 @@ namespace Tpv.Tests
         [Fact]
         public void Resistance_welding_rows_take_their_times_through_the_row_dialog()
         {
-            Formular.Sql("INSERT INTO ZPUsobyUpinani VALUES (3, 6, 'Upínka')");
-            Formular.Sql("INSERT INTO Uzivatel (Id, Nazev, Id_DV, TBCSvarK) VALUES (10, 'Bod', 3, 2)");
-            Formular.Sql("INSERT INTO DavkovacSvaru VALUES (1, 'D1 200°C', 2)");
+            Formular.Sql("UPDATE ZPUsobyVypoctu SET Kc = 1.5 WHERE Id = 1");
             frmSvarovani4 f = new frmSvarovani4();
             f.Show();
             Formular.PriDialogu<VypocetSvarovani.RecordEditForm>(d =>
             {
                 d.SetInitialTab("BasicSvarec");
+                Assert.Equal("Upínání 1", d.itemComboBox.Text);
                 d.valueUpDown.Value = 3;
-                d.nameTextBox.Text = "10";
+                d.nameTextBox.Text = "1";
             });
             Formular.Zavolej(f, "Zadani", -1);
 
-            // TAC = TBCSvarK 2 × Kc 1 × Kv 1 × 3 pieces.
-            Assert.Equal("Upínka, 10", f.dgvOperace["col_Parametry", 0].Value);
-            Assert.Equal("6", Text(f, "lblVysledekTAC"));
+            // TAC = TBCSvarK 0,1 × Kc 1,5 × Kv 1 × 3 pieces.
+            Assert.Equal("Upínání 1, 1", f.dgvOperace["col_Parametry", 0].Value);
+            Assert.Equal("0,45", Text(f, "lblVysledekTAC"));
 
-            // The dispenser is found by its name: Cas 2 × 2.
+            // The dispenser is found by its name: Cas 0,1 × Kc 1,5 × 2.
             Formular.PriDialogu<VypocetSvarovani.RecordEditForm>(d =>
             {
                 d.SetInitialTab("Sovaojmizpripravku");
@@ -92,7 +95,7 @@ namespace Tpv.Tests
             });
             Formular.Zavolej(f, "Zadani", -1);
             Assert.Equal("", f.dgvOperace.Rows[1].ErrorText);
-            Assert.Equal("10", Text(f, "lblVysledekTAC"));
+            Assert.Equal("0,75", Text(f, "lblVysledekTAC"));
 
             Formular.PriDialogu<VypocetSvarovani.RecordEditForm>(d => d.nameTextBox.Text = "11");
             Formular.Zavolej(f, "Zadani", 0);
