@@ -14,7 +14,7 @@ CREATE TABLE PaleniDS1 (Id INTEGER PRIMARY KEY, id_Pal INTEGER, P_ZpPa TEXT, ID_
 CREATE TABLE paleni_vyteznost (Id_Stroje INTEGER PRIMARY KEY, nazev TEXT, celnisesit TEXT, Tl TEXT, TL_do REAL, TB REAL, useKc BOOLEAN, platnost BOOLEAN, String_PK BOOLEAN, cb REAL, kc REAL, kv REAL, ShearLimit REAL);
 CREATE TABLE Paleni_Vyteznost_Informace (Id INTEGER PRIMARY KEY, Id_Paleni_Vyteznost INTEGER, Id_MatZakalHistory INTEGER, Id_PlynyHistory INTEGER, Id_ZrizovaciHistoryLimit INTEGER, HistoryLiquidSteel REAL, HistoryCurFuel REAL);
 CREATE TABLE TabuleVypalku (Id INTEGER PRIMARY KEY, Id_Stroje INTEGER, TL_do REAL, Cena REAL, CenaZapich REAL);
--- Shipped rows: the torch counts 1 and 2, the density of steel, and one example of each of the user's own
+-- Shipped rows: the torch counts 1 and 2 (the cutting method has a row for each), the density of steel, and one example of each of the user's own
 -- data (cutting method with its coefficients, blasting, material with its price, yield machine).
 INSERT INTO PaleniHoraky VALUES (1, '1', 1);
 INSERT INTO PaleniHoraky VALUES (2, '2', 1);
@@ -25,5 +25,6 @@ INSERT INTO i_Ceny VALUES (1, 1, 'Kč', 10);
 INSERT INTO _PaleniDS VALUES (1, 'Způsob pálení 1', 1, 1, 1, 1, 1, 0, 1, 0, 0);
 INSERT INTO PaleniDS VALUES (1, 1);
 INSERT INTO PaleniDS1 (Id, id_Pal, P_ZpPa, ID_Material, id_Tryskani, Marg, Marg_Propal) VALUES (1, 1, '1', 1, 1, 1, 1);
+INSERT INTO PaleniDS1 (Id, id_Pal, P_ZpPa, ID_Material, id_Tryskani, Marg, Marg_Propal) VALUES (2, 1, '2', 1, 1, 1, 1);
 INSERT INTO paleni_vyteznost (Id_Stroje, nazev, Tl, TL_do, TB, useKc, platnost, String_PK, cb, kc, kv) VALUES (1, 'Stroj 1', '1', 50, 0, 1, 1, 1, 0, 1, 1);
 INSERT INTO TabuleVypalku VALUES (1, 1, 50, 10, 1);

@@ -1265,9 +1265,9 @@ namespace Paleni
             string[] Items = this.cboZpusobPal.SelectedValue.ToString().Split('|');
             frmZadaniPaleni f;
             if (row == -1)
-                f = new frmZadaniPaleni(this.cboPocHor.Text, this.txtTlPlechu.Text, int.Parse(Items[0]), this.viceHoraku, this.chkPropal.Checked);
+                f = new frmZadaniPaleni(this.cboPocHor.Text, this.txtTlPlechu.Text, int.Parse(Items[0]), this.viceHoraku, this.chkPropal.Checked, k.sModul);
             else
-                f = new frmZadaniPaleni(this.dgvOperace.Rows[row], this.cboPocHor.Text, this.txtTlPlechu.Text, int.Parse(Items[0]), this.viceHoraku, this.chkPropal.Checked);
+                f = new frmZadaniPaleni(this.dgvOperace.Rows[row], this.cboPocHor.Text, this.txtTlPlechu.Text, int.Parse(Items[0]), this.viceHoraku, this.chkPropal.Checked, k.sModul);
             f.NastavOperaci(this.sOperace);
             f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             DialogResult dr = f.ShowDialog();

@@ -31,7 +31,7 @@ namespace Paleni
         private readonly List<Control> nepovinne = new List<Control>();
         private int y;
 
-        public frmZadaniPaleni(string pocHor, string tl, int idPal, bool viceHor, bool propal)
+        public frmZadaniPaleni(string pocHor, string tl, int idPal, bool viceHor, bool propal, string sModul)
         {
             InitializeComponent();
             AdoSQLite ado = new AdoSQLite();
@@ -44,6 +44,8 @@ namespace Paleni
                 c.ValueMember = "id_PocHor";
                 c.SelectedIndex = Math.Max(c.FindStringExact(pocHor), c.Items.Count > 0 ? 0 : -1);
                 c.Enabled = viceHor;
+                // As in the form's own list, an unregistered module keeps the first torch count.
+                c.SelectedIndexChanged += (o, e) => { if (c.SelectedIndex > 0 && !fce.HlaskaONeregModuluPrekrPocet(sModul)) c.SelectedIndex = 0; };
             }
             foreach (MyTextBox t in new[] { txtTloustkaBlock, txtTloustkaExtr, txtTloustkaUProfil, txtTloustkaTrubka, txtTloustkaVlastni, txtTloustkaNcTrubka })
                 t.Text = tl;
@@ -52,8 +54,8 @@ namespace Paleni
         }
 
         /// <summary>Edits a row: its tab is chosen and filled from its cells.</summary>
-        public frmZadaniPaleni(DataGridViewRow row, string pocHor, string tl, int idPal, bool viceHor, bool propal)
-            : this(pocHor, tl, idPal, viceHor, propal)
+        public frmZadaniPaleni(DataGridViewRow row, string pocHor, string tl, int idPal, bool viceHor, bool propal, string sModul)
+            : this(pocHor, tl, idPal, viceHor, propal, sModul)
         {
             NastavOperaci(row.Cells["col_TypOperace"].FormattedValue.ToString());
             foreach (KeyValuePair<Control, string> p in sloupce)

@@ -426,6 +426,8 @@ namespace tpv
                 }
             }
             EnableRowStrikeOutDisable();
+            // The calculator's TAC, which a batch change reads, follows the loaded rows; the labels keep their loaded values.
+            SumaTAC();
         }
 
         #endregion

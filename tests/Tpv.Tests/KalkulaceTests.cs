@@ -162,15 +162,18 @@ namespace Tpv.Tests
                 new[] { "col_TAC", "col_TBC", "cisSk", "col_Sazba", "col_Cena" }.Select(c => radky[c, 0].Value));
 
             // Reopened by a double click, first as it is, then with the batch changed to 20.
+            alderel.frmTrObro4 kalkulator = null;
             Action<int> otevri = kusy =>
             {
-                using (Odpovidej(x => x is RowTypeDialog && Zavri(x, DialogResult.OK), x => Kalkulator(x, kusy, false)))
+                using (Odpovidej(x => x is RowTypeDialog && Zavri(x, DialogResult.OK), x => Kalkulator(kalkulator = x as alderel.frmTrObro4, kusy, false)))
                     typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(radky, new object[] { EventArgs.Empty });
             };
             otevri(10);
             Assert.Equal(new object[] { 10.0, 700.0 }, new[] { "col_TBC", "col_Cena" }.Select(c => radky[c, 0].Value));
             otevri(20);
             Assert.Equal(new object[] { 6.0, 10.0, 20, 1300.0 }, new[] { "col_TAC", "col_TBC", "col_Pocet", "col_Cena" }.Select(c => radky[c, 0].Value));
+            // The reopened calculator's own batch time and price: 6 · 20 + 10 min at 600 Kč/h.
+            Assert.Equal(new[] { 130.0.ToString("n3") + " Kč", 1300.0.ToString("n3") }, new[] { kalkulator.lblVysledekTD.Text, kalkulator.rb_TDCelk_K.Text });
             f.Dispose();
         }
 

@@ -35,6 +35,15 @@ namespace Tpv.Tests
 
         private static void Pridat(Form f) { Prvek<Button>(f, "btnNovyUkon").PerformClick(); }
 
+        /// <summary>A block of 10 × 1000 × 500 mm in the row dialog.</summary>
+        private static void Blok(frmZadaniPaleni d)
+        {
+            d.NastavOperaci("Block");
+            d.txtTloustkaBlock.Text = "10";
+            d.txtRozmABlock.Text = "1000";
+            d.txtRozmBBlock.Text = "500";
+        }
+
         [Fact]
         public void Plechy_row_entered_and_edited_gives_cut_length_weight_and_price()
         {
@@ -43,11 +52,8 @@ namespace Tpv.Tests
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
             SDialogy<frmZadaniPaleni>(() => Pridat(f), d =>
             {
-                d.NastavOperaci("Block");
+                Blok(d);
                 d.nudPocetBlock.Value = 2;
-                d.txtTloustkaBlock.Text = "10";
-                d.txtRozmABlock.Text = "1000";
-                d.txtRozmBBlock.Text = "500";
             });
             // The shipped rows: (1000 + 500) × 2 mm at rate 1 per 100 mm, plus 1 a piece; 10 × 1000 × 500 mm of steel
             // (7,85 kg/dm3) at 10 Kč/kg.
@@ -124,28 +130,45 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void Plechy_in_Demo_two_torches_are_refused_and_the_row_keeps_one_torch_and_its_time()
+        public void Plechy_two_torches_are_refused_in_Demo_by_the_form_and_the_row_dialog_and_computed_with_the_module_registered()
         {
+            SyroTroTests.Sql("UPDATE PaleniHoraky SET Koef = 1.5 WHERE PocHor = '2'");
             frmPlechy4 f = new frmPlechy4();
             f.Show();
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
-            SDialogy<frmZadaniPaleni>(() => Pridat(f), d =>
-            {
-                d.NastavOperaci("Block");
-                d.txtTloustkaBlock.Text = "10";
-                d.txtRozmABlock.Text = "1000";
-                d.txtRozmBBlock.Text = "500";
-            });
-            // The notice is answered Yes where it offers it.
+            // The notices are answered Yes where they offer it; the row dialog is filled with 2 torches.
             int zpravy = 0;
             Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Name == "MessageBoxForm").ToList()
-                .ForEach(x => { zpravy++; x.Controls.OfType<Button>().OrderBy(b => b.Text == "Yes" ? 0 : 1).First().PerformClick(); });
+            t.Tick += (s, e) =>
+            {
+                foreach (Form x in Application.OpenForms.Cast<Form>().Where(x => x.Visible).ToList())
+                    if (x.GetType().Name == "MessageBoxForm") { zpravy++; x.Controls.OfType<Button>().OrderBy(b => b.Text == "Yes" ? 0 : 1).First().PerformClick(); }
+                    else if (x is frmZadaniPaleni d && d.Tag == null)
+                    {
+                        d.Tag = d;
+                        Blok(d);
+                        d.BeginInvoke(new Action(() => { d.cboPocHorBlock.SelectedIndex = 1; d.AcceptButton.PerformClick(); }));
+                    }
+            };
             t.Start();
+            Pridat(f);
             Prvek<ComboBox>(f, "cboPocHor").SelectedIndex = 1;
             t.Dispose();
-            Assert.Equal(1, zpravy);
+            Assert.Equal(2, zpravy);
             Assert.Equal(new object[] { "1", "1", 4.0 }, new[] { Prvek<ComboBox>(f, "cboPocHor").Text, g["col_PocetHOraku", 0].Value, g["col_TAC", 0].Value });
+
+            App.eModuly = ModulyProg.ModulyProgramu.Paleni;
+            try
+            {
+                SDialogy<frmZadaniPaleni>(() => Pridat(f), d =>
+                {
+                    Blok(d);
+                    d.cboPocHorBlock.SelectedIndex = 1;
+                });
+            }
+            finally { App.eModuly = 0; }
+            // The rates of the shipped method's row for 2 torches, scaled by their coefficient 1,5.
+            Assert.Equal(new object[] { "2", 6.0 }, new[] { g["col_PocetHOraku", 1].Value, g["col_TAC", 1].Value });
             f.Dispose();
         }
 

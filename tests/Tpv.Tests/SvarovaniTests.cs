@@ -15,22 +15,29 @@ namespace Tpv.Tests
         public void Weld_time_and_wire_use_come_per_row_and_in_totals()
         {
             Formular.Sql("UPDATE v_CenaSvarovani1 SET svisly = 1.5 WHERE id = 1");
-            Formular.Sql("UPDATE v_CenaSvarovaniDrat SET Kd = 2 WHERE id = 1");
+            Formular.Sql("UPDATE v_CenaSvarovaniDrat SET id_d = 3, Kd = 2 WHERE id = 1");
             frmVypocetSvarovani4 f = new frmVypocetSvarovani4();
             f.Show();
             f.numPocKusuVDavce.Value = 2;
             Formular.PriDialogu<t>(d => { d.ho.Text = "100"; d.hs.Checked = true; });
             Formular.Zavolej(f, "Zadani", -1);
 
-            // TA = 100 mm × 0,1 × vertical 1,5 × wire Kd 2; wire = 100 × 0,001 kg; TD = 2 × 30 + TB 10;
-            // 70 min at 600 Kč/h.
+            // TA = 100 mm × 0,1 × vertical 1,5 × wire row 3 × wire Kd 2; wire = 100 × 0,001 kg; TD = 2 × 90 + TB 10;
+            // 190 min at 600 Kč/h.
             Assert.Equal("Poloha 1", f.dgvOperace["col_SvarPoloha", 0].Value);
             Assert.Equal("Drát 1", f.dgvOperace["col_Drat", 0].Value);
-            Assert.Equal("30", Text(f, "lblVysledekTAC"));
-            Assert.Equal("70", Text(f, "lblVysledekTD"));
+            Assert.Equal("90", Text(f, "lblVysledekTAC"));
+            Assert.Equal("190", Text(f, "lblVysledekTD"));
             Assert.Equal("0,1", Text(f, "lblSpDratu"));
             Assert.Equal("0,2", Text(f, "lblSpDratuCelk"));
-            Assert.Equal("700", Text(f, "rb_TDCelk_K"));
+            Assert.Equal("1900", Text(f, "rb_TDCelk_K"));
+
+            // Reopened from its XML, as the costing reopens it, a batch of 4 takes the loaded rows' time and wire.
+            frmVypocetSvarovani4 g = new frmVypocetSvarovani4(f.VratXML());
+            g.Show();
+            g.numPocKusuVDavce.Value = 4;
+            Assert.Equal(new[] { "370", "0,4" }, new[] { Text(g, "lblVysledekTD"), Text(g, "lblSpDratuCelk") });
+            g.Dispose();
             f.Dispose();
         }
 

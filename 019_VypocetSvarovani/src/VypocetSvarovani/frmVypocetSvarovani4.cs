@@ -342,7 +342,7 @@ namespace VypocetSvarovani
             // TA is the length times the time per unit from the position query, times every factor
             // that was switched on, divided by cas. For example, 100 mm × 0.02 × 1.2 for preheat,
             // with all other factors at 1, gives 2.4.
-            double val = d * double.Parse(dt.Rows[0]["SvarovaciDobaNaCM"].ToString()) * dplochy * chkkr * chks * chkpol * kr / cas;
+            double val = d * double.Parse(dt.Rows[0]["SvarovaciDobaNaCM"].ToString()) * dplochy * chkkr * chks * chkpol * kplochy * kr / cas;
 
 
             dgvOperace[col_TAC.Index, r].Value = val;
@@ -367,17 +367,7 @@ namespace VypocetSvarovani
             // never summed.
             if (bDontRunHandler)
                 return;
-            TAC = 0;
-            kg = 0;
-            for (int i = 0; i < dgvOperace.Rows.Count; i++)
-            {
-                // Rows whose "row" cell shows "new" are left out of all totals.
-                if (dgvOperace.Rows[i].Cells["row"].FormattedValue.ToString() != "new")
-                {
-                    TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells["col_TAC"].Value);
-                    kg += fce.IsDouble2(dgvOperace[col_SpDratu.Index, i].Value);
-                }
-            }
+            SumaTAC();
             lblVysledekTAC.SetValue(TAC, sFormat);
             lblVysledekTBC.SetValue(k.TB * k.Kc, sFormat);
             // The batch time is TAC × pieces + TB × Kc, and the per piece time adds TB × Kc /
@@ -447,6 +437,22 @@ namespace VypocetSvarovani
         private void numPocKusuVDavce_ValueChanged(object sender, EventArgs e)
         {
             lblSpDratuCelk.SetValue(kg * double.Parse(numPocKusuVDavce.Value.ToString("n0")), sFormat);
+        }
+
+        /// <summary>TAC and the wire use per piece kg, which the piece-count handlers read; no label is set.</summary>
+        protected override void SumaTAC()
+        {
+            TAC = 0;
+            kg = 0;
+            for (int i = 0; i < dgvOperace.Rows.Count; i++)
+            {
+                // Rows whose "row" cell shows "new" are left out of all totals.
+                if (dgvOperace.Rows[i].Cells["row"].FormattedValue.ToString() != "new")
+                {
+                    TAC += fce.IsDouble2(dgvOperace.Rows[i].Cells["col_TAC"].Value);
+                    kg += fce.IsDouble2(dgvOperace[col_SpDratu.Index, i].Value);
+                }
+            }
         }
 
         #endregion
