@@ -14,8 +14,8 @@ CREATE TABLE PaleniDS1 (Id INTEGER PRIMARY KEY, id_Pal INTEGER, P_ZpPa TEXT, ID_
 CREATE TABLE paleni_vyteznost (Id_Stroje INTEGER PRIMARY KEY, nazev TEXT, celnisesit TEXT, Tl TEXT, TL_do REAL, TB REAL, useKc BOOLEAN, platnost BOOLEAN, String_PK BOOLEAN, cb REAL, kc REAL, kv REAL, ShearLimit REAL);
 CREATE TABLE Paleni_Vyteznost_Informace (Id INTEGER PRIMARY KEY, Id_Paleni_Vyteznost INTEGER, Id_MatZakalHistory INTEGER, Id_PlynyHistory INTEGER, Id_ZrizovaciHistoryLimit INTEGER, HistoryLiquidSteel REAL, HistoryCurFuel REAL);
 CREATE TABLE TabuleVypalku (Id INTEGER PRIMARY KEY, Id_Stroje INTEGER, TL_do REAL, Cena REAL, CenaZapich REAL);
--- Shipped rows: the torch counts 1 and 2 (the cutting method has a row for each), the density of steel, and one example of each of the user's own
--- data (cutting method with its coefficients, blasting, material with its price, yield machine).
+-- Shipped rows: the torch counts 1 and 2, the density of steel, and one example of each of the user's own
+-- data (cutting method with its coefficients for each torch count, blasting, material with its price, yield machine).
 INSERT INTO PaleniHoraky VALUES (1, '1', 1);
 INSERT INTO PaleniHoraky VALUES (2, '2', 1);
 INSERT INTO PaleniHustoty VALUES (1, 'Ocel', 7.85);
