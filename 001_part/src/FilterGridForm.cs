@@ -400,7 +400,7 @@ public sealed class FilterGridForm : Form
         tpv.AdoSQLiteSaveDb db = new tpv.AdoSQLiteSaveDb();
         // Zero dates '0000-00-00' come back as empty text and other dates as dd.mm.yyyy text.
         // ORDER BY sorts on the raw datum column, not on the formatted text.
-        db.SetQuery = "SELECT id, CAST(num AS INTEGER) as NUM, (CASE datum WHEN '0000-00-00' THEN '' ELSE strftime('%d.%m.%Y',datum) END) AS DATUM, (CASE datum2 WHEN '0000-00-00' THEN '' ELSE strftime('%d.%m.%Y',datum2) END) AS DATUM2, `pocetHod` AS POCETHOD, `zkratPrac` AS ZKRATPRAC, purpose as POZNAMKA FROM pracdny WHERE idEmp=@id AND datum between @zacatek AND @konec AND stav>0 ORDER BY datum";
+        db.SetQuery = "SELECT id, CAST(num AS INTEGER) as NUM, (CASE datum WHEN '0000-00-00' THEN '' ELSE strftime('%d.%m.%Y',datum) END) AS DATUM, (CASE datum2 WHEN '0000-00-00' THEN '' ELSE strftime('%d.%m.%Y',datum2) END) AS DATUM2, `pocetHod` AS POCETHOD, `zkratPrac` AS ZKRATPRAC, purpose as POZNAMKA FROM pracdny WHERE idEmp=@id AND datum >= @zacatek AND datum < @konec AND stav>0 ORDER BY pracdny.datum";
         db.AddParameter("@id", this.mcbOsoba.SelectedValue);
         // The start of the range comes from mdtDo, with the time part dropped.
         zacDatum = this.mdtDo.Value.Date;

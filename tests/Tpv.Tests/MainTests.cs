@@ -187,5 +187,21 @@ namespace Tpv.Tests
                 Assert.Equal(new[] { "NEM" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ZKRAT"].FormattedValue.ToString()));
             }
         }
+
+        [Fact]
+        public void Absences_list_by_date_and_end_on_the_chosen_end_day()
+        {
+            AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
+            ado.SetQuery = "INSERT INTO pracdny (idEmp, num, datum, pocetHod, zkratPrac, stav) VALUES (1, 1, '2024-02-03', 1, 'DOV', 1), (1, 2, '2024-01-05', 1, 'DOV', 1), (1, 3, '2024-02-04', 1, 'DOV', 1)";
+            ado.ExecuteCommand();
+
+            using (FilterGridForm f = new FilterGridForm())
+            {
+                f.Show();
+                Ctl<DateTimePicker>(f, "mdtDo").Value = new DateTime(2024, 1, 1);
+                Ctl<DateTimePicker>(f, "mdtDatum").Value = new DateTime(2024, 2, 3);
+                Assert.Equal(new[] { "2", "1" }, Ctl<DataGridView>(f, "dgv").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Num"].FormattedValue.ToString()));
+            }
+        }
     }
 }
