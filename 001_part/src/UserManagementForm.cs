@@ -71,6 +71,8 @@ public sealed class UserManagementForm : Form
         this.checkBoxVerifyAd.Enabled = tpv.App.IsAdmin;
         this.buttonNew.Enabled = tpv.App.IsAdmin;
         this.buttonEdit.Enabled = tpv.App.IsAdmin;
+        this.buttonDelete.Enabled = tpv.App.IsAdmin;
+        this.buttonPassword.Enabled = tpv.App.IsAdmin;
     }
 
     //Novy uzivatel
