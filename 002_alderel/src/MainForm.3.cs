@@ -77,7 +77,7 @@ public sealed partial class MainForm : Form
 					AltModeRadio.Checked = bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
 					RadioButton01.Checked = ! bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
 					TextBox76.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
-					if (ComboBox05.SelectedValue.ToString() == (StringTable.GetText(538169699)))
+					if (((tpv.fce.NullSafeToString(ComboBox05.SelectedValue) != (string.Empty)) && (ComboBox05.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 					{
 						// Each of the three cells may hold one or two parts separated by '/'. For
 						// example, "12/15" puts 12 in the First box and 15 in the Selected box.
@@ -140,7 +140,7 @@ public sealed partial class MainForm : Form
 						RadioButton08.Checked = bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
 						RadioButton07.Checked = ! bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
 						SecondNoteTextBox.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
-						if (ComboBox43.SelectedValue.ToString() == (StringTable.GetText(538169699)))
+						if (((tpv.fce.NullSafeToString(ComboBox43.SelectedValue) != (string.Empty)) && (ComboBox43.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 						{
 							string[] valueParts = DataGridViewRow01.Cells[StringTable.GetText(538158971)].FormattedValue.ToString().Split((new char[] { '/' }));
 							string[] codeParts = DataGridViewRow01.Cells[StringTable.GetText(538165487)].FormattedValue.ToString().Split((new char[] { '/' }));
@@ -203,7 +203,7 @@ public sealed partial class MainForm : Form
 							bool imageChecked = DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString() == (string.Empty) || bool.Parse(DataGridViewRow01.Cells[StringTable.GetText(538157303)].FormattedValue.ToString());
 							RadioButton12.Checked = imageChecked;
 							RadioButton11.Checked = ! imageChecked;
-							if (ComboBox08.SelectedValue.ToString() == (StringTable.GetText(538169699)))
+							if (((tpv.fce.NullSafeToString(ComboBox08.SelectedValue) != (string.Empty)) && (ComboBox08.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 							{
 								string[] valueParts = DataGridViewRow01.Cells[StringTable.GetText(538158971)].FormattedValue.ToString().Split((new char[] { '/' }));
 								string[] codeParts = DataGridViewRow01.Cells[StringTable.GetText(538165487)].FormattedValue.ToString().Split((new char[] { '/' }));
@@ -414,7 +414,7 @@ public sealed partial class MainForm : Form
 																// must fit the current item order.
 																ComboBox27.SelectedIndex = int.Parse(DataGridViewRow01.Cells[StringTable.GetText(538165377)].Value.ToString());
 																TextBox85.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
-																if (ComboBox26.SelectedValue.ToString() == (StringTable.GetText(538169699)))
+																if (((tpv.fce.NullSafeToString(ComboBox26.SelectedValue) != (string.Empty)) && (ComboBox26.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 																{
 																	// The extra values are stored as XML in one cell and
 																	// read into a DataSet. ReadXml infers the schema, so
@@ -465,7 +465,7 @@ public sealed partial class MainForm : Form
 																	ComboBox29.SelectedValue = DataGridViewRow01.Cells[StringTable.GetText(538157092)].Value.ToString();
 																	ComboBox30.SelectedIndex = int.Parse(DataGridViewRow01.Cells[StringTable.GetText(538165377)].Value.ToString());
 																	TextBox86.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
-																	if (ComboBox29.SelectedValue.ToString() == (StringTable.GetText(538169699)))
+																	if (((tpv.fce.NullSafeToString(ComboBox29.SelectedValue) != (string.Empty)) && (ComboBox29.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 																	{
 																		// This block has the same XML rules as the one
 																		// above: DTDs are refused, nothing is resolved
@@ -503,7 +503,7 @@ public sealed partial class MainForm : Form
 																		ColorCombo.SelectedValue = DataGridViewRow01.Cells[StringTable.GetText(538157092)].Value.ToString();
 																		ComboBox33.SelectedIndex = int.Parse(DataGridViewRow01.Cells[StringTable.GetText(538165377)].Value.ToString());
 																		TextBox87.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
-																		if (ColorCombo.SelectedValue.ToString() == (StringTable.GetText(538169699)))
+																		if (((tpv.fce.NullSafeToString(ColorCombo.SelectedValue) != (string.Empty)) && (ColorCombo.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 																		{
 																			System.Data.DataSet dataSet = new System.Data.DataSet();
 																			System.Xml.XmlTextReader xmlReader = new System.Xml.XmlTextReader(new System.IO.StringReader(DataGridViewRow01.Cells[StringTable.GetText(538158133)].FormattedValue.ToString()));
@@ -538,7 +538,7 @@ public sealed partial class MainForm : Form
 																			AreaCombo.SelectedValue = DataGridViewRow01.Cells[StringTable.GetText(538157115)].Value.ToString();
 																			ComboBox57.SelectedIndex = int.Parse(DataGridViewRow01.Cells[StringTable.GetText(538165377)].Value.ToString());
 																			TextBox119.Text = DataGridViewRow01.Cells[StringTable.GetText(538158925)].Value.ToString();
-																			if (AltProfileTypeSelector.SelectedValue.ToString() == (StringTable.GetText(538169699)))
+																			if (((tpv.fce.NullSafeToString(AltProfileTypeSelector.SelectedValue) != (string.Empty)) && (AltProfileTypeSelector.SelectedValue.ToString() == (StringTable.GetText(538169699)))))
 																			{
 																				System.Data.DataSet dataSet = new System.Data.DataSet();
 																				System.Xml.XmlTextReader xmlReader = new System.Xml.XmlTextReader(new System.IO.StringReader(DataGridViewRow01.Cells[StringTable.GetText(538158133)].FormattedValue.ToString()));
