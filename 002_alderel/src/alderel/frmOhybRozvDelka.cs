@@ -187,6 +187,7 @@ namespace alderel
 
                 // Only the txtL_ fields are read here, whichever tab is selected, and the labels
                 // match the L layout in NaplnGrid.
+                myDataGridView1.Rows.Clear();
                 myDataGridView1.Rows.Add(7);
                 myDataGridView1[0, 0].Value = "Polomer";
                 myDataGridView1[0, 1].Value = "Polomer_Ohybu";
@@ -451,9 +452,30 @@ namespace alderel
 
                 dgv = NaplnGrid();
 
-                // The sketch comes from the L-tab picture boxes whatever the tab. A new Bitmap
+                // The sketch comes from the selected tab's picture box, as in Tisk. A new Bitmap
                 // gives the exporter a separate bitmap, independent of the picture box image.
-                if (pictureBox1.Visible == true)
+                string sTyp = myTabControl1.SelectedTab.Tag.ToString();
+                if (sTyp == "Z")
+                {
+                    E.picture = new System.Drawing.Bitmap(pictureBoxZ.Image);
+                }
+                else if (sTyp == "U")
+                {
+                    E.picture = new System.Drawing.Bitmap(pictureBoxU.Image);
+                }
+                else if (sTyp == "C")
+                {
+                    E.picture = new System.Drawing.Bitmap(pictureBoxC.Image);
+                }
+                else if (sTyp == "O")
+                {
+                    E.picture = new System.Drawing.Bitmap(pictureBoxO.Image);
+                }
+                else if (sTyp == "T")
+                {
+                    E.picture = new System.Drawing.Bitmap(pictureBoxT.Image);
+                }
+                else if (pictureBox1.Visible == true)
                 {
                     E.picture = new System.Drawing.Bitmap(pictureBox1.Image);
                 }
