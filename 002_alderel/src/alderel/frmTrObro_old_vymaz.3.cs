@@ -118,7 +118,7 @@ namespace alderel
 				if (druhotvary == Retezce.Text(333887421) && VrubaVystruz == Retezce.Text(333889397))
 				{
 					// Swapped diameters are written back into the grid cells. The local dR1 and
-					// dR2 keep the old order for the rest of this run. Writing the cells probably
+					// dR2 are swapped as well for the rest of this run. Writing the cells probably
 					// raises this handler again, and that run sees the corrected order.
 					if (dR1 < dR2)
 					{
@@ -128,6 +128,9 @@ namespace alderel
 						{
 							dgvOperace[col_R1.Index, r].Value = dR2;
 							dgvOperace[col_R2.Index, r].Value = dR1;
+							double prohozeni = dR1;
+							dR1 = dR2;
+							dR2 = prohozeni;
 						}
 						else
 						{
@@ -336,6 +339,9 @@ namespace alderel
 						{
 							dgvOperace[col_R1.Index, r].Value = dR2;
 							dgvOperace[col_R2.Index, r].Value = dR1;
+							double prohozeni = dR1;
+							dR1 = dR2;
+							dR2 = prohozeni;
 						}
 						else
 						{
@@ -1334,11 +1340,13 @@ namespace alderel
 					bool bBezVrtani = bool.Parse(dgvOperace[col_V1.Index, r].FormattedValue.ToString());
 					bool bNepruchozi = bool.Parse(dgvOperace[col_V2.Index, r].FormattedValue.ToString());
 
+					RR2 = dR2;
+
 					if (!bBezVrtani)
 					{
 						tA101 = pd.tA101Vrtani;
-						// RR2 is still 0 here in this branch, so RR1/RR2 is infinite and the
-						// correction term drops out.
+						// RR2 holds the depth from R2 here. A depth of 0 makes RR1/RR2 infinite
+						// and the correction term drops out.
 						tA101 = Math.Max(pd.tA101Vrtani, 0.16 * Math.Pow(RR1 / RR2, -1.3) * (Math.Pow(RR1, 0.1) - 0.35) - 0.65 + pd.tA101Vrtani);
 						tA101 *= pd.tA101;
 						tA101 += (pocetDilu - 1) * tA101 * pd.kCetn;
@@ -2514,10 +2522,11 @@ namespace alderel
 						tsHrub = hloubka / apHrub * (3.141592653589793 * prumerVnejsi) / posuvMinHrub;
 						tsHrub *= trHrub;
 
-						// The rough auxiliary time here is not scaled by Kv·Kc, unlike the
+						// The rough auxiliary time here is scaled by Kv·Kc, like the
 						// finishing one.
 						taHrub = trHrub * tNajezd;
 						taHrub += (pocetDilu - 1) * taHrub * pd.kCetn;
+						taHrub *= pd.Kv * pd.Kc;
 
 						tsHrub *= pocetDilu;
 
