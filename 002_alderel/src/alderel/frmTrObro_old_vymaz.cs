@@ -381,7 +381,7 @@ namespace alderel
             AdoSQLite adoProcess = new AdoSQLite();
 
             int prom = Int32.Parse(cboStroj.SelectedValue.ToString());
-            adoProcess.SetQuery = @"select * from dbo.view_Aps_sumace where DV.IdDv = @id_Dv";
+            adoProcess.SetQuery = @"select * from dbo.view_Aps_sumace where IdDv = @id_Dv";
             adoProcess.AddParameter("@id_Dv", prom);
 
             DataTable dt = adoProcess.ReturnDataTable();
