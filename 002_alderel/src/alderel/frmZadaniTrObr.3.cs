@@ -241,11 +241,11 @@ namespace alderel
                 // filter treats as threads.
                 if (chkVrz_VcJemnychZavitu.Checked)
                 {
-                    ado.SetQuery = "SELECT Prumer FROM [Závity a drážky]";
+                    ado.SetQuery = "SELECT ID, Prumer FROM [Závity a drážky]";
                 }
                 else
                 {
-                    ado.SetQuery = "SELECT Názey FROM [Závity a drážky] WHERE HrubkaDrazky = 0 OR Prumer <= 0";   // Vytahne jen závity
+                    ado.SetQuery = "SELECT ID, Prumer FROM [Závity a drážky] WHERE HrubkaDrazky = 0 OR Prumer <= 0";   // Vytahne jen závity
                 }
 
                 // DataSource is assigned before DisplayMember and ValueMember are set.
@@ -284,28 +284,28 @@ namespace alderel
             ado = new tpv.AdoSQLite();
             ado.SetQuery = "SELECT Frezy.ID, [Prum frezy] FROM [Prum frezy] " +
             "INNER JOIN Frezy ON Frezy.PrumerFrezy = [Prum frezy].ID WHERE Frezy.ID = ?";
-            ado.SetQuery = "SELECT Nazev FROM Frezy";
             ado.AddParameter("1", cboRovinaFreza.SelectedValue);
             DataTable dt = ado.ReturnDataTable();
             cboRovinaPrFrezy.DataSource = dt;
-            cboRovinaPrFrezy.DisplayMember = "Nazev";
+            cboRovinaPrFrezy.DisplayMember = "Prum frezy";
             cboRovinaPrFrezy.ValueMember = "ID";
             // Setting SelectedIndex to 0 throws ArgumentOutOfRangeException when the query returns
             // no rows.
             cboRovinaPrFrezy.SelectedIndex = 0;
 
             ado = new tpv.AdoSQLite();
-            ado.SetQuery = "SELECT Nazev FROM Frezy";
+            ado.SetQuery = "SELECT Frezy.ID, [Prum frezy] FROM [Prum frezy] " +
+            "INNER JOIN Frezy ON Frezy.PrumerFrezy = [Prum frezy].ID WHERE Frezy.ID = ?";
             ado.AddParameter("1", cboFrOtvFreza.SelectedValue);
             dt = ado.ReturnDataTable();
             cboFrOtvPrFrezy.DataSource = dt;
-            cboFrOtvPrFrezy.DisplayMember = "Nazev";
+            cboFrOtvPrFrezy.DisplayMember = "Prum frezy";
             cboFrOtvPrFrezy.ValueMember = "ID";
             cboFrOtvPrFrezy.SelectedIndex = 0;
 
             ado = new tpv.AdoSQLite();
             // This list is limited to the rows with HrRovina = 1.
-            ado.SetQuery = "SELECT Nazev FROM Frezy WHERE HrRovina =1";
+            ado.SetQuery = "SELECT ID, Nazev FROM Frezy WHERE HrRovina =1";
             ado.AddParameter("1", cboVhFreza.SelectedValue);
             dt = ado.ReturnDataTable();
             cboVhPrFrezy.DataSource = dt;
