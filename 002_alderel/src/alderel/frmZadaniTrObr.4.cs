@@ -385,7 +385,7 @@ namespace alderel
                                                         double size = 0;
                                                         AdoSQLite ado = new AdoSQLite();
                                                         ado.SetQuery = d.cr(333890753);
-                                                        ado.AddParameter(d.cr(333886577), this.cboVrtakVrtak.SelectedValue);
+                                                        ado.AddParameter(d.cr(333886577), this.cboVrzVrtak.SelectedValue);
                                                         ado.AddParameter(d.cr(333890679), this.cboVrz_Zavit_Rozmer.SelectedValue);
 
                                                         DataSet ds = ado.ReturnDataSet();
@@ -414,7 +414,7 @@ namespace alderel
                                                         }
                                                         if (size < min && (!chkVrzJenZavit.Checked))
                                                         {
-                                                            this.errorProvider1.SetError(this.cboVrz_Zavit_Rozmer, string.Format(d.cr(333890298), cboVrtakVrtak.Text, min));
+                                                            this.errorProvider1.SetError(this.cboVrz_Zavit_Rozmer, string.Format(d.cr(333890298), cboVrzVrtak.Text, min));
                                                             pocetChyb++;
                                                         }
 
