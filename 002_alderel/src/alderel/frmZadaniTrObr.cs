@@ -383,10 +383,10 @@ namespace alderel {
             // already follows the rescaled form font. A bold font is set on the control itself, so
             // it would otherwise keep its design size. A regular-weight control with its own
             // explicitly set font is left unscaled by this rule.
-            if (ctrl.Font.Bold) {
+            if (ctrl.Font.Bold && (ctrl.Parent == null || !ReferenceEquals(ctrl.Font, ctrl.Parent.Font))) {
                 // Uses the same 96 / DpiX factor as the form font and keeps the original style, so
                 // bold stays bold. Each bold control is scaled only once, even under a bold
-                // parent, because it is checked against its own font.
+                // parent, because a font inherited from the parent is skipped.
                 ctrl.Font = new Font(ctrl.Font.FontFamily, ctrl.Font.Size * 96f / dpi.DpiX, ctrl.Font.Style);
             }
             // Recursion happens whether or not this control was bold, because non-bold containers
