@@ -159,6 +159,7 @@ public sealed class ModuleGridForm : tpv.frmBaseFiltered
         this.dataGridView1.Columns.Add(this.OZNACENI_DOTU);
         this.dataGridView1.Columns.Add(this.ODDIL);
         this.dataGridView1.Columns.Add(this.LIST_NUMMER);
+        this.dataGridView1.Columns.Add(this.SeventhColumn);
         this.dataGridView1.Columns.Add(this.NAZOV_PROFILU_2);
         this.dataGridView1.Columns.Add(this.DELKA_PROFILU);
         this.dataGridView1.Columns.Add(this.POCET_KOTEVNICH);
