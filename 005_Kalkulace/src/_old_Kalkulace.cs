@@ -76,10 +76,12 @@ public sealed class SpanTextCell : System.Windows.Forms.DataGridViewTextBoxCell
             // each cell draws the same text at the same place. Example: columns 4..7 of width 50,
             // painting column 6 gives iSubWidth 100 and width 201.
             rect = new RectangleF((float)cellBounds.Left - iSubWidth + 2, (float)cellBounds.Top + 1, (float)(iSirka + 1), (float)cellBounds.Height);
-            // Only the cell in column 6 draws the text; other cells in the span only paint white,
-            // so the text is not drawn once per cell.
-            if (this.ColumnIndex == 6)
-                graphics.DrawString(smText, cellStyle.Font, SystemBrushes.ControlText, rect, StringFormat.GenericDefault);
+            // Every cell in the span draws the text clipped to its own bounds, so the pieces join
+            // into one text and no cell paints over a neighbouring one.
+            Region oldClip = graphics.Clip;
+            graphics.SetClip(cellBounds, System.Drawing.Drawing2D.CombineMode.Intersect);
+            graphics.DrawString(smText, cellStyle.Font, SystemBrushes.ControlText, rect, StringFormat.GenericDefault);
+            graphics.Clip = oldClip;
         }
         catch (Exception Err) { System.Diagnostics.Trace.WriteLine(Err.ToString()); }
 
