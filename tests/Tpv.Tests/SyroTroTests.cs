@@ -110,6 +110,16 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Ohybacky2_a_line_of_several_sheets_with_one_bend_each_takes_the_first_bend_time()
+        {
+            Sql("UPDATE ohybacky_casydelky SET TA = 0.3, TAJeden = 0.5; UPDATE OL_StrojeNastroje SET Kc = 1.2 WHERE Id_DV = 11");
+            frmOhybacky2 f = Prepocitat(new frmOhybacky2(Xml(new[] { "col_Id_Operace=KMZALOHA", "col_pocet=3", "col_Sirka=500",
+                "col_Delka=1000", "col_Tloustka=2", "col_PocOhyb=1", "col_PocLem=0" })));
+            // 3 sheets × 1 bend at the first-bend time 0.5, × Kc 1.2.
+            Assert.Equal(3 * 0.5 * 1.2, (double)Cell(f, "col_TAC", 0), 6);
+        }
+
+        [Fact]
         public void KlempDily_takes_the_catalogue_time_of_a_costing_record_and_flags_a_missing_labour_price()
         {
             string zaznam = Xml(new[] { "col_Id_Operace=TC", "col_Id_Kat=1", "kmit_min=4", "Tl=2", "col_Delka=1000" });

@@ -303,9 +303,9 @@ namespace SyroTro
                             MnoznostiKoef = double.Parse(dsWork.Tables[2].Rows[0][0].ToString());   // Z tabulky mnozstvi
                         if (iPocetOhybu > 0)
                         {
-                            // A single bend uses the first-bend time; two or more use the time for
-                            // further bends for every bend, including the first.
-                            if (iPocetOhybu == 1)
+                            // One bend per sheet uses the first-bend time; two or more use the time
+                            // for further bends for every bend, including the first.
+                            if (iPocetOhybu == iPocetListu)
                                 dCinnostOhyb = double.Parse(dsWork.Tables[0].Rows[0][s.tOpZakl_bod].ToString());
                             else
                                 dCinnostOhyb = double.Parse(dsWork.Tables[0].Rows[0][s.tOpZakl_dalsi].ToString());
