@@ -487,12 +487,15 @@ namespace SyroTro
 
                 
                 // Načtení seznamu materiálů
-                DataTable dt1 = ds.Tables[1];
-                cboHustota.DataSource = dt1;
-                cboHustota.DisplayMember = dt1.Columns["Název"].ToString();
-                cboHustota.ValueMember = dt1.Columns["Koef"].ToString();
+                if (ds.Tables.Count > 1)
+                {
+                    DataTable dt1 = ds.Tables[1];
+                    cboHustota.DataSource = dt1;
+                    cboHustota.DisplayMember = dt1.Columns["Název"].ToString();
+                    cboHustota.ValueMember = dt1.Columns["Koef"].ToString();
 
-                cboHustota.SelectedValue = cboStroj.SelectedValue;
+                    cboHustota.SelectedValue = cboStroj.SelectedValue;
+                }
 
 
                 Ulozeni = new ulozeni();
@@ -725,7 +728,7 @@ namespace SyroTro
                     if (ds.Tables[1].Rows.Count > 0)
                     {
                         double TBB = double.Parse(ds.Tables[1].Rows[0][0].ToString());
-                        bool bVety = bool.Parse(ds.Tables[1].Rows[0][1].ToString());
+                        bool bVety = ds.Tables[1].Rows[0][1].ToString() == "1";
                         if (bVety)
                         {
                             TB += TBB; 
@@ -770,6 +773,7 @@ namespace SyroTro
                     double TB_vypocet = double.Parse(dsCasB.Tables[0].Rows[0][0].ToString());
 
                     dgvOperace[col_TAC.Name, r].Value = dTA * k.Kc * k.Kv;
+                    dgvOperace[col_TBC.Name, r].Value = TB_vypocet * k.Kc * k.Kv;
                 }
 
                 this.SumaCasu();
