@@ -310,7 +310,7 @@ namespace OptDel
                 if (profil_data[0] == "Linie")
                 {
                     SQLite.SetQuery = "SELECT * FROM SerineMnoziProfilu WHERE TYP = @TYP AND PROFIL = @PROFIL AND VELIKOST = @VELIKOST";
-                    SQLite.AddParameter("@TYP", profil_data[4]);
+                    SQLite.AddParameter("@TYP", profil_data[3]);
                     SQLite.AddParameter("@PROFIL", profil_data[1]);
                     SQLite.AddParameter("@VELIKOST", profil_data[2]);
                 }
