@@ -158,6 +158,8 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         // so initialTabTag is used only when there is nothing to restore.
         if (!string.IsNullOrEmpty(tpPath))
         {
+            // Binds the work orders first, so PresentData can select the stored work order.
+            cboProfil_SelectedIndexChanged(null, null);
             PresentData();
         }
         else
@@ -182,10 +184,10 @@ public sealed class SelectionDialog : System.Windows.Forms.Form
         }
 
         SetProfilImage();
-        // Runs after PresentData, so the work order list is rebuilt for the restored profile; this
-        // resets profileItemCombo's DataSource, so the selection restored from arr[4] may not
-        // survive.
-        cboProfil_SelectedIndexChanged(null, null);
+        // Skipped when PresentData has run, so the work order selection restored from arr[4]
+        // is not reset by rebinding profileItemCombo's DataSource.
+        if (string.IsNullOrEmpty(tpPath))
+            cboProfil_SelectedIndexChanged(null, null);
     }
 
     #endregion
