@@ -346,7 +346,7 @@ namespace Paleni
             // with the message text. The method then returns before the database is touched.
             string sirkaRezu = txtSirkaRezu.Text;
             if (sirkaRezu.Length == 0)
-                sirkaRezu = "Nevím";
+                sirkaRezu = "0";
 
             if (!fce.IsDouble(txtTlPlechu.Text) ||
                 !fce.IsDouble(txtSirkaVypalku.Text) || !fce.IsDouble(txtDelkaVypalku.Text) ||
@@ -441,7 +441,7 @@ namespace Paleni
             pocetNaDelku = (int)Math.Floor(Ds / (Dv + Szr));
             pocetKs = pocetNaDelku * pocetNaSirku;
 
-            hmotnostTabule = Cs * Ds * Tl / 1000000.0 * double.Parse(dt.Rows[0][0].ToString());
+            hmotnostTabule = Cs * Ds * Tl / 1000000.0 * Mn;
             cistaHmotnost = Sv * Dv * Tl / 1000000.0 * pocetKs * Mn;
 
             dgvOperace[col_SirkaDelka2.Name, r].Value = Sv.ToString() + " x " + Dv.ToString();

@@ -100,7 +100,7 @@ namespace Tpv.Tests
         }
 
         [Fact]
-        public void Vyteznost_shows_the_message_for_an_empty_kerf_then_counts_pieces_both_ways_and_marks_the_best_plates()
+        public void Vyteznost_counts_pieces_both_ways_with_an_empty_kerf_and_marks_the_best_plates()
         {
             frmVyteznostPlechu f = new frmVyteznostPlechu();
             f.Show();
@@ -112,9 +112,6 @@ namespace Tpv.Tests
             Prvek<TextBox>(f, "txtDelkaVypalku").Text = "300";
             SDialogy<i>(() => Pridat(f), d => { d.mf.Text = "2000"; d.me.Text = "1000"; d.lz.Checked = true; }, d => { d.mf.Text = "1500"; d.me.Text = "1000"; });
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
-            // With no kerf typed, the rows and the labels show the message.
-            Assert.Equal(new object[] { Hlaska.hl[17].h, Hlaska.hl[17].h }, new[] { g["col_PocKs", 0].Value, Prvek<Label>(f, "lblPaleni").Text });
-            Prvek<TextBox>(f, "txtSirkaRezu").Text = "0";
             Prvek<TextBox>(f, "txtPocetZapichu").Text = "2";
             // 2000 × 1000: 5 × 3 pieces of 400 × 300 (90 %), turned 6 × 2 (72 %); 1500 × 1000: 3 × 3 (72 %), turned 5 × 2 (80 %).
             Assert.Equal(new object[] { 15, 12, 9, 10 }, new[] { g["col_PocKs", 0].Value, g["col_PocKs2", 0].Value, g["col_PocKs", 1].Value, g["col_PocKs2", 1].Value });
