@@ -75,6 +75,23 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Rezani4_opened_with_a_machine_parameter_takes_the_machine_chosen_next()
+        {
+            SyroTroTests.Sql("INSERT INTO Stroj VALUES (2, 'Stroj 2', 25, 1, 1, 1, 20, NULL, 1, 1); INSERT INTO ProstyRez (hhRez, id_Stroj, id_Obrob, d, hm, Magg) VALUES ('1', 2, 1, 0, 1, 1)");
+            using (frmRezani4 f = new frmRezani4(true, "STROJ:1"))
+            {
+                f.Show();
+                ((ComboBox)f.Controls.Find("cboStroj", true)[0]).SelectedValue = 2L;
+                Formular.PriDialogu<EntryEditForm>(d => d.ValueTextBox.Text = "1000");
+                ((Button)f.Controls.Find("btnNovyUkon", true)[0]).PerformClick();
+
+                // The set-up time of machine 2.
+                Assert.Equal(25, f.lblVysledekTBC.DblValue, 6);
+                f.Visible = false;
+            }
+        }
+
+        [Fact]
         public void Rezani4_computes_a_plain_cut_entered_in_its_dialog_on_a_new_database()
         {
             using (frmRezani4 f = new frmRezani4())

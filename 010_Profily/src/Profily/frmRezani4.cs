@@ -537,6 +537,7 @@ namespace Profily
                     }
 
           
+                    this.bDontRunHandler = false;
                     this.bZmena = false;
                     SumaCasu();
                 }
