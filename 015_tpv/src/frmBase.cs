@@ -26,6 +26,7 @@ namespace tpv
                 return;
             }
             AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
+            int idPuvodni = Ulozeni.Id;
             if (Novy)
             {
                 // Forcing the id to -1 makes the rest of the method take the insert path, so "save
@@ -485,6 +486,14 @@ namespace tpv
                 ado.RejectTransaction();
                 new ErrToLog(ex, Text, true, tpv.b.bm(198593728));
             }
+            finally
+            {
+                // A cancelled, refused or failed save as new leaves the form on the record it had.
+                if (Ulozeni.Id == -1)
+                {
+                    Ulozeni.Id = idPuvodni;
+                }
+            }
         }
         /// <summary>
         /// Opens a saved record into the form. idLastRecent -1 picks the record through the filter
@@ -534,10 +543,11 @@ namespace tpv
                     if (idLastRecent == -1)
                     {
                         int selectedrowindex = fce.SelectedRow(fl.dataGridView1);
-                        // An unselected list returns here after SuspendLayout and with the
-                        // stopwatch running; nothing has been loaded yet.
+                        // An unselected list returns here with the stopwatch running; nothing
+                        // has been loaded yet.
                         if (selectedrowindex == -1)
                         {
+                            ResumeLayout(false);
                             return;
                         }
                         // A set Id_ForLoad takes priority over the row picked in the dialog.
@@ -777,8 +787,9 @@ namespace tpv
             catch (Exception ex)
             {
                 // The handlers are turned back on after an error, otherwise later edits would be
-                // ignored; the layout is not resumed here.
+                // ignored; the layout is resumed here as well.
                 bDontRunHandler = false;
+                ResumeLayout(false);
                 new ErrToLog(ex, true, tpv.b.bm(198593728));
             }
         }

@@ -132,5 +132,19 @@ namespace Tpv.Tests
                 Assert.DoesNotContain("NaN", obsah);
             }
         }
+
+        [Fact]
+        public void A_cancelled_save_as_new_leaves_the_form_on_its_record()
+        {
+            using (frmBaseTABD f = new frmBaseTABD())
+            {
+                f.Show();
+                f.Ulozeni.Id = 7;
+                f.dgvOperace.Rows.Add();
+                ToolStripMenuItem soubor = (ToolStripMenuItem)f.Controls.OfType<MenuStrip>().Single().Items[0];
+                Assert.Equal(new[] { "frmSave" }, TestEnv.Closing(() => soubor.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Uložit jako").PerformClick(), f));
+                Assert.Equal(7, f.Ulozeni.Id);
+            }
+        }
     }
 }
