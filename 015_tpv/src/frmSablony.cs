@@ -367,7 +367,7 @@ namespace tpv
             this.btnEdit.Size = new System.Drawing.Size(101, 23);
             this.btnEdit.TabIndex = 20;
             this.btnEdit.Text = "&Seřadit";
-            this.btnEdit.Click += new System.EventHandler(this.btnDel_Click);
+            this.btnEdit.Click += new System.EventHandler(this.btnOrder_Click);
             // 
             // btnMoveDown
             // 
@@ -382,7 +382,7 @@ namespace tpv
             this.btnMoveDown.Size = new System.Drawing.Size(101, 23);
             this.btnMoveDown.TabIndex = 19;
             this.btnMoveDown.Text = "Dolů";
-            this.btnMoveDown.Click += new System.EventHandler(this.btnEdit_Click);
+            this.btnMoveDown.Click += new System.EventHandler(this.btnMoveDown_Click);
             // 
             // mylblGradient1
             // 
@@ -494,7 +494,7 @@ namespace tpv
             this.systemButton1.Size = new System.Drawing.Size(101, 23);
             this.systemButton1.TabIndex = 19;
             this.systemButton1.Text = "&Upravit";
-            this.systemButton1.Click += new System.EventHandler(this.btnOrder_Click);
+            this.systemButton1.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnDel
             // 
@@ -508,7 +508,7 @@ namespace tpv
             this.btnDel.Size = new System.Drawing.Size(101, 23);
             this.btnDel.TabIndex = 19;
             this.btnDel.Text = "Smazat";
-            this.btnDel.Click += new System.EventHandler(this.btnMoveDown_Click);
+            this.btnDel.Click += new System.EventHandler(this.btnDel_Click);
             // 
             // frmSablony
             // 
