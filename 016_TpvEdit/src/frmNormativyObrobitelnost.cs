@@ -103,13 +103,13 @@ namespace TpvEdit
                 if (dr == DialogResult.OK)
                 {
                     // LoadData rebinds the grid and resets scrolling, so the scroll offset is
-                    // saved first and restored afterwards. If the reload returns fewer rows, sel
-                    // or the offset can fall outside the new row range; the catch below logs that
+                    // saved first and restored afterwards. If the reload returns fewer rows, the
+                    // offset can fall outside the new row range; the catch below logs that
                     // case.
                     int FirstDisplayedScrollingRowIndex = this.dgwData.FirstDisplayedScrollingRowIndex;
                     LoadData();
                     this.dgwData.FirstDisplayedScrollingRowIndex = FirstDisplayedScrollingRowIndex;
-                    this.dgwData.Rows[sel].Selected = true;
+                    tpv.fce.SelectRowById(this.dgwData, OldId.ToString());
                 }
             }
             catch (Exception ex)
