@@ -111,6 +111,34 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void TrObro4_enters_an_outer_turning_whose_type_list_has_no_choice()
+        {
+            frmTrObro4 f = Kalkulator(3);
+            List<string> okna = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form o = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x != f);
+                if (o is MainForm d)
+                {
+                    TabControl tc = Pole<TabControl>(d, "TabControl01");
+                    tc.SelectedTab = tc.TabPages.Cast<TabPage>().Single(p => p.Tag.ToString() == StringTable.GetText(538161816));
+                    Pole<Control>(d, "TextBox03").Text = "50";
+                    Pole<Control>(d, "TextBoxTol02").Text = "40";
+                    Pole<Control>(d, "TextBox02").Text = "100";
+                    Pole<Button>(d, "Button01").PerformClick();
+                }
+                else if (o != null) { okna.Add(o.GetType().Name); o.Close(); }
+            };
+            t.Start();
+            Pole<Button>(f, "btnNovyUkon").PerformClick();
+            t.Dispose();
+            // No type chosen: the row is entered without an error box.
+            Assert.Empty(okna);
+            f.Dispose();
+        }
+
+        [Fact]
         public void TrObro4_notch_time_takes_the_table_time_crane_coefficients_and_pieces()
         {
             Sql("UPDATE stroje SET Ks = 1.2, Tj = 0.5, Kc = 1.5, Kv = 1.1, Kprepnuti = 0.1 WHERE id_stroje = 4");

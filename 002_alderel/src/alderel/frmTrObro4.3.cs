@@ -103,10 +103,9 @@ namespace alderel
           dgvOperace[col_DveHladici.Index, iakt].Value = frm.CheckBox04.Checked.ToString();
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538161886), frm.TextBox03.Text, tpv.fce.GetValueVithTol(frm.TextBoxTol02,String.Empty), frm.TextBox02.Text, frm.ComboBox06.Text);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox76.Text;
-          // SelectedValue.ToString() throws if nothing is selected, which sends control to the
-          // catch below. When this test fails, Vc, Ap and Posuv keep whatever the clearing loop
-          // left.
-          if(frm.ComboBox05.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          // Nothing selected counts as no product. When this test fails, Vc, Ap and Posuv keep
+          // whatever the clearing loop left.
+          if(tpv.fce.NullSafeToString(frm.ComboBox05.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
           {
             // The separator is added only when the second value is not empty. For example, "120"
             // with an empty second value stays "120", and "120" with "150" becomes "120",
@@ -141,7 +140,7 @@ namespace alderel
           else
             dgvOperace[col_Parametry.Index,iakt].Value = string.Format(StringTable.GetText(538161619), frm.TextBox06.Text, frm.TextBox04.Text, frm.TextBox05.Text, frm.ComboBox09.Text);
           dgvOperace[col_Poznamka.Index,iakt].Value = frm.TextBox77.Text;
-          if(frm.ComboBox08.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.ComboBox08.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
           {
             dgvOperace[col_Vc.Index, iakt].Value = frm.Group2SelectedValue.Text == string.Empty ? frm.Group2FirstValue.Text : frm.Group2FirstValue.Text + StringTable.GetText(538161499) + frm.Group2SelectedValue.Text;
             dgvOperace[col_Ap.Index, iakt].Value = frm.Group2SelectedNote.Text == string.Empty ? frm.Group2FirstNote.Text : frm.Group2FirstNote.Text + StringTable.GetText(538161499) + frm.Group2SelectedNote.Text;
@@ -208,7 +207,7 @@ namespace alderel
           dgvOperace[col_DveHladici.Index, iakt].Value = frm.CheckBox11.Checked.ToString();
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163180), frm.TextBox108.Text, frm.TextBox107.Text, frm.TextBox106.Text, frm.ComboBox44.Text);
           dgvOperace[col_Poznamka.Index,iakt].Value = frm.SecondNoteTextBox.Text;
-          if(frm.ComboBox43.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.ComboBox43.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
           {
             dgvOperace[col_Vc.Index, iakt].Value = frm.Group3SelectedValue.Text == string.Empty ? frm.Group3FirstValue.Text : frm.Group3FirstValue.Text + StringTable.GetText(538161499) + frm.Group3SelectedValue.Text;
             dgvOperace[col_Ap.Index, iakt].Value = frm.Group3SelectedNote.Text == string.Empty ? frm.Group3FirstNote.Text : frm.Group3FirstNote.Text + StringTable.GetText(538161499) + frm.Group3SelectedNote.Text;
@@ -251,7 +250,7 @@ namespace alderel
           dgvOperace[col_TextOperace.Index, iakt].Value = sText;
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538162884), tpv.fce.GetValueVithTol(frm.TextBoxTol01, String.Empty), frm.TextBox01.Text);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox79.Text;
-          if(frm.ComboBox01.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.ComboBox01.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
           {
             // This type writes only the first values and adds no separator.
             dgvOperace[col_Vc.Index, iakt].Value = frm.Group4Value.Text;
@@ -340,7 +339,7 @@ namespace alderel
           else
             dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538164207), frm.CategoryCombo.Text, frm.TextBox16.Text);
           dgvOperace[col_Poznamka.Index, iakt].Value = frm.TextBox84.Text;
-          if(frm.ComboBox21.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.ComboBox21.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
           {
             dgvOperace[col_Vc.Index, iakt].Value = frm.Group5Value.Text;
             dgvOperace[col_Posuv.Index, iakt].Value = frm.Group5Code.Text;
@@ -361,7 +360,7 @@ namespace alderel
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163714), frm.TextBox19.Text, frm.TextBox18.Text, frm.TextBox17.Text, frm.ComboBox27.Text);
           dgvOperace[col_Poznamka.Index,iakt].Value = frm.TextBox85.Text;
           // XML is built only in this case. Otherwise col_XML keeps what the clearing loop left.
-          if(frm.ComboBox26.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.ComboBox26.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
             dgvOperace[col_XML.Index, iakt].Value = frm.BuildFirstSectionXml();
         }
         else if( sVrtak == StringTable.GetText(538163797) )
@@ -379,7 +378,7 @@ namespace alderel
           // roughness text.
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163714), frm.TextBox22.Text, frm.TextBox21.Text, frm.TextBox20.Text, frm.ComboBox30.Text);
           dgvOperace[col_Poznamka.Index,iakt].Value = frm.TextBox86.Text;
-          if(frm.ComboBox29.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.ComboBox29.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
             dgvOperace[col_XML.Index, iakt].Value = frm.BuildSecondSectionXml();
         }
         else if( sVrtak == StringTable.GetText(538163803) )
@@ -395,7 +394,7 @@ namespace alderel
           dgvOperace[col_Drsnost.Index,iakt].Value = frm.ComboBox33.SelectedIndex;
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163714), frm.DiameterBox.Text, frm.TextBox24.Text, frm.TextBox23.Text, frm.ComboBox33.Text);
           dgvOperace[col_Poznamka.Index,iakt].Value = frm.TextBox87.Text;
-          if(frm.ColorCombo.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.ColorCombo.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
             dgvOperace[col_XML.Index, iakt].Value = frm.BuildThirdSectionXml();
         }
         else if( sVrtak == StringTable.GetText(538163822) )
@@ -412,7 +411,7 @@ namespace alderel
           dgvOperace[col_Drsnost.Index,iakt].Value = frm.ComboBox57.SelectedIndex;
           dgvOperace[col_Parametry.Index, iakt].Value = string.Format(StringTable.GetText(538163714), frm.TextBox122.Text, frm.TextBox121.Text, frm.TextBox120.Text, frm.ComboBox57.Text);
           dgvOperace[col_Poznamka.Index,iakt].Value = frm.TextBox119.Text;
-          if(frm.AltProfileTypeSelector.SelectedValue.ToString()==StringTable.GetText(538169699)) //pokud je vyrobek
+          if(tpv.fce.NullSafeToString(frm.AltProfileTypeSelector.SelectedValue)==StringTable.GetText(538169699)) //pokud je vyrobek
             dgvOperace[col_XML.Index, iakt].Value = frm.BuildFourthSectionXml();
         }
         else if( sVrtak == StringTable.GetText(538163838) )
