@@ -119,8 +119,8 @@ namespace alderel
                 if (sIdOperace == "9622" && sVV == "Zapichove")
                 {
                     // If the diameters are entered the wrong way round, they are swapped in the
-                    // grid. The swap only changes the cells; the local dOdR1 and dOdR2 keep the
-                    // entered order for the rest of this run.
+                    // grid, and the local dOdR1 and dOdR2 are swapped with them for the rest of
+                    // this run.
                     if (dOdR1 < dOdR2)
                     {
                         // If either diameter is zero, the product is zero. The row is then left
@@ -129,6 +129,9 @@ namespace alderel
                         {
                             dgvOperace[col_R1.Index, r].Value = dOdR2;
                             dgvOperace[col_R2.Index, r].Value = dOdR1;
+                            double dProhozeni = dOdR1;
+                            dOdR1 = dOdR2;
+                            dOdR2 = dProhozeni;
                         }
                         else
                         {
@@ -307,6 +310,9 @@ namespace alderel
                         {
                             dgvOperace[col_R1.Index, r].Value = dOdR2;
                             dgvOperace[col_R2.Index, r].Value = dOdR1;
+                            double dProhozeni = dOdR1;
+                            dOdR1 = dOdR2;
+                            dOdR2 = dProhozeni;
                         }
                         else
                         {
@@ -1923,10 +1929,9 @@ namespace alderel
                             dVfA = dOtackyA * dPosA * dZuby;
                         dCasA = dR3 / dApA * (Math.PI * dR2) / dVfA;
                         dCasA *= iPocA;
-                        // In this block the roughing handling time gets the piece factor but not
-                        // Kv * Kc.
                         dTrA = iPocA * dTNa;
                         dTrA += (iPocet - 1) * dTrA * k.kCetn;
+                        dTrA *= k.Kv * k.Kc;
                         dCasA *= iPocet;
                         if (dVykonA == 0)
                         {
