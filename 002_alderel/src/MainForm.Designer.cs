@@ -11,7 +11,7 @@ public sealed partial class MainForm : Form {
         }
     }
     public void ScaleBoldFonts(Control a) {
-        if (a.Font.Bold) {
+        if (a.Font.Bold && (a.Parent == null || !ReferenceEquals(a.Font, a.Parent.Font))) {
             a.Font = new System.Drawing.Font(a.Font.FontFamily, a.Font.Size * 96f / this.Graphics01.DpiX, a.Font.Style);
         }
         foreach (Control d in a.Controls) {
