@@ -55,6 +55,7 @@ namespace Kalkulace
 
             // Id -1 is the marker for "not yet in the database". All the branches below test
             // against it.
+            int idPuvodni = Ulozeni.Id;
             if (Novy) { Ulozeni.Id = -1; }
 
             frmSave frmNeco;
@@ -557,6 +558,11 @@ namespace Kalkulace
                 // Any failure before the commit discards all local writes from this save.
                 ConSave.RejectTransaction();
                 new ErrToLog(ex, Name, true, sModul);
+            }
+            finally
+            {
+                // A cancelled, refused or failed save as new leaves the form on the calculation it had.
+                if (Ulozeni.Id == -1) { Ulozeni.Id = idPuvodni; }
             }
         }
     }

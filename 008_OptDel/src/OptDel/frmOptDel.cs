@@ -49,6 +49,7 @@ namespace OptDel
             frmSave.StartPosition = FormStartPosition.CenterParent;
 
             DialogResult result = frmSave.ShowDialog();
+            int idPuvodni = Ulozeni.Id;
             try
             {
                 if (result == DialogResult.OK)
@@ -263,6 +264,14 @@ namespace OptDel
             catch (Exception ex)
             {
                 new ErrToLog(ex, this.Text, true, "OptDel");
+            }
+            finally
+            {
+                // A refused or failed save as new leaves the form on the record it had.
+                if (Ulozeni.Id == -1)
+                {
+                    Ulozeni.Id = idPuvodni;
+                }
             }
         }
 
