@@ -116,9 +116,7 @@ namespace TpvEdit
                     int iFDSRowIndex = this.dgrTable.FirstDisplayedScrollingRowIndex;
                     fillGrid();
                     this.dgrTable.FirstDisplayedScrollingRowIndex = iFDSRowIndex;
-                    // The row is reselected by its old index, not by id, so if the edit changed
-                    // the name and the sort order, a different record ends up selected.
-                    this.dgrTable.Rows[iCurRow].Selected = true;
+                    fce.SelectRowById(this.dgrTable, iId.ToString());
                 }
             }
             catch (Exception vyj)
