@@ -253,13 +253,13 @@ namespace Paleni
                if (!fce.HlaskaLiteVyberZpusobu(Hlaska.hl[63].h, cboStroj, false, errorProvider1))
                     return;
 
-               i okno;
+               frmZadaniTabule okno;
 
                // Row -1 means a new plate row. Any other value edits that row in place.
                if (row == -1)
-                    okno = new i();
+                    okno = new frmZadaniTabule();
                else
-                    okno = new i(dgvOperace.Rows[row]);
+                    okno = new frmZadaniTabule(dgvOperace.Rows[row]);
 
                okno.StartPosition = FormStartPosition.CenterParent;
 
@@ -285,9 +285,9 @@ namespace Paleni
                else
                     r = row;
 
-               dgvOperace[col_Sirka.Name, r].Value = okno.mf.Text;
-               dgvOperace[this.col_Delka.Name, r].Value = okno.me.Text;
-               dgvOperace[this.col_Poznamka.Name, r].Value = okno.mm.Text;
+               dgvOperace[col_Sirka.Name, r].Value = okno.txtSirka.Text;
+               dgvOperace[this.col_Delka.Name, r].Value = okno.txtDelka.Text;
+               dgvOperace[this.col_Poznamka.Name, r].Value = okno.txtPoznamka.Text;
 
                VypoctiCas(r);
 
@@ -298,7 +298,7 @@ namespace Paleni
 
                // When the dialog asks to continue, another new row is entered straight away, and
                // that later call returns on its own.
-               if (okno.lz.Checked)
+               if (okno.chkDalsi.Checked)
                {
                     Zadani(-1);
                     return;

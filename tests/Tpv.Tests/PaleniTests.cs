@@ -110,7 +110,7 @@ namespace Tpv.Tests
             Prvek<TextBox>(f, "txtTlPlechu").Text = "10";
             Prvek<TextBox>(f, "txtSirkaVypalku").Text = "400";
             Prvek<TextBox>(f, "txtDelkaVypalku").Text = "300";
-            SDialogy<i>(() => Pridat(f), d => { d.mf.Text = "2000"; d.me.Text = "1000"; d.lz.Checked = true; }, d => { d.mf.Text = "1500"; d.me.Text = "1000"; });
+            SDialogy<frmZadaniTabule>(() => Pridat(f), d => { d.txtSirka.Text = "2000"; d.txtDelka.Text = "1000"; d.chkDalsi.Checked = true; }, d => { d.txtSirka.Text = "1500"; d.txtDelka.Text = "1000"; });
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
             Prvek<TextBox>(f, "txtPocetZapichu").Text = "2";
             // 2000 × 1000: 5 × 3 pieces of 400 × 300 (90 %), turned 6 × 2 (72 %); 1500 × 1000: 3 × 3 (72 %), turned 5 × 2 (80 %).

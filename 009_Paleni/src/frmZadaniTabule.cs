@@ -7,25 +7,25 @@ using TpvControls;
 namespace Paleni
 {
     /// <summary>
-    /// Entry of one plate of the plate yield (frmVyteznostPlechu): width mf and length me of the
-    /// plate, note mm, and lz to enter another plate straight after.
+    /// Entry of one plate of the plate yield (frmVyteznostPlechu): the plate's width and length, a
+    /// note, and chkDalsi to enter another plate straight after.
     /// </summary>
-    public class i : Form
+    public class frmZadaniTabule : Form
     {
-        public MyTextBox mf, me, mm;
-        public CheckBox lz;
+        public MyTextBox txtSirka, txtDelka, txtPoznamka;
+        public CheckBox chkDalsi;
         private ErrorProvider errorProvider1 = new ErrorProvider();
 
-        public i()
+        public frmZadaniTabule()
         {
-            mf = Pole("Šířka tabule", 10, true);
-            me = Pole("Délka tabule", 40, true);
-            mm = Pole("Poznámka", 70, false);
-            lz = new CheckBox { Text = "Zadat další", Location = new Point(12, 108), AutoSize = true };
+            txtSirka = Pole("Šířka tabule", 10, true);
+            txtDelka = Pole("Délka tabule", 40, true);
+            txtPoznamka = Pole("Poznámka", 70, false);
+            chkDalsi = new CheckBox { Text = "Zadat další", Location = new Point(12, 108), AutoSize = true };
             Button btnOK = new Button { Text = "OK", Location = new Point(132, 104), Size = new Size(75, 23) };
             Button btnStorno = new Button { Text = "Storno", Location = new Point(213, 104), Size = new Size(75, 23), DialogResult = DialogResult.Cancel };
             btnOK.Click += btnOK_Click;
-            Controls.AddRange(new Control[] { lz, btnOK, btnStorno });
+            Controls.AddRange(new Control[] { chkDalsi, btnOK, btnStorno });
             AcceptButton = btnOK;
             CancelButton = btnStorno;
             ClientSize = new Size(300, 136);
@@ -35,11 +35,11 @@ namespace Paleni
         }
 
         /// <summary>Edits the plate of a grid row.</summary>
-        public i(DataGridViewRow row) : this()
+        public frmZadaniTabule(DataGridViewRow row) : this()
         {
-            mf.Text = row.Cells["col_Sirka"].FormattedValue.ToString();
-            me.Text = row.Cells["col_Delka"].FormattedValue.ToString();
-            mm.Text = row.Cells["col_Poznamka"].FormattedValue.ToString();
+            txtSirka.Text = row.Cells["col_Sirka"].FormattedValue.ToString();
+            txtDelka.Text = row.Cells["col_Delka"].FormattedValue.ToString();
+            txtPoznamka.Text = row.Cells["col_Poznamka"].FormattedValue.ToString();
         }
 
         private MyTextBox Pole(string popis, int y, bool cislo)
@@ -54,9 +54,9 @@ namespace Paleni
         private void btnOK_Click(object sender, EventArgs e)
         {
             errorProvider1.Clear();
-            foreach (MyTextBox t in new[] { mf, me })
+            foreach (MyTextBox t in new[] { txtSirka, txtDelka })
                 if (!fce.IsDouble(t.Text)) errorProvider1.SetError(t, "Zadejte číslo.");
-            if (fce.IsDouble(mf.Text) && fce.IsDouble(me.Text)) DialogResult = DialogResult.OK;
+            if (fce.IsDouble(txtSirka.Text) && fce.IsDouble(txtDelka.Text)) DialogResult = DialogResult.OK;
         }
     }
 }
