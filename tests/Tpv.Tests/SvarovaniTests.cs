@@ -19,7 +19,7 @@ namespace Tpv.Tests
             frmVypocetSvarovani4 f = new frmVypocetSvarovani4();
             f.Show();
             f.numPocKusuVDavce.Value = 2;
-            Formular.PriDialogu<t>(d => { d.ho.Text = "100"; d.hs.Checked = true; });
+            Formular.PriDialogu<frmZadaniSvaru>(d => { d.txtDelka.Text = "100"; d.chkSvisly.Checked = true; });
             Formular.Zavolej(f, "Zadani", -1);
 
             // TA = 100 mm × 0,1 × vertical 1,5 × wire row 3 × wire Kd 2; wire = 100 × 0,001 kg; TD = 2 × 90 + TB 10;
@@ -46,7 +46,7 @@ namespace Tpv.Tests
         {
             frmVypocetSvarovani4 f = new frmVypocetSvarovani4();
             f.Show();
-            Formular.PriDialogu<t>(d => d.ho.Text = "100");
+            Formular.PriDialogu<frmZadaniSvaru>(d => d.txtDelka.Text = "100");
             Formular.Zavolej(f, "Zadani", -1);
             DataGridViewCellEventArgs kopie = new DataGridViewCellEventArgs(f.dgvOperace.Columns["colCopy"].Index, 0);
             TestEnv.Answering(() => { for (int i = 0; i < 5; i++) Formular.Zavolej(f, "dgvOperace_CellClick", f.dgvOperace, kopie); }, "OK");

@@ -207,15 +207,15 @@ namespace VypocetSvarovani
                 return;
             }
 
-            t t;
+            frmZadaniSvaru okno;
 
             if (row == -1)
-                t = new t(k);
+                okno = new frmZadaniSvaru(k);
             else
-                t = new t(dgvOperace.Rows[row], k);
+                okno = new frmZadaniSvaru(dgvOperace.Rows[row], k);
 
-            t.StartPosition = FormStartPosition.CenterParent;
-            DialogResult result = t.ShowDialog();
+            okno.StartPosition = FormStartPosition.CenterParent;
+            DialogResult result = okno.ShowDialog();
 
             if (result != DialogResult.OK)
                 return;
@@ -236,20 +236,20 @@ namespace VypocetSvarovani
                 rW = row;
 
             // id_tabulkySPojmenovanymisloupci
-            dgvOperace[col_idSvar.Name, rW].Value = t.hn.SelectedValue.ToString();
+            dgvOperace[col_idSvar.Name, rW].Value = okno.cboTypSvaru.SelectedValue.ToString();
 
-            dgvOperace[col_TypSvaru.Name, rW].Value = t.hn.Text;
-            dgvOperace[col_DelkaS.Name, rW].Value = t.ho.Text;
-            dgvOperace[col_Poznamka.Name, rW].Value = t.hv.Text;
-            dgvOperace[col_chkPlochy.Name, rW].Value = t.hp.Checked.ToString();
-            dgvOperace[col_chkPredehrev.Name, rW].Value = t.hq.Checked.ToString();
-            dgvOperace[col_SvarKratky.Name, rW].Value = t.ht.Checked;
-            dgvOperace[col_Svisly.Name, rW].Value = t.hs.Checked;
-            dgvOperace[col_Polohovadlo.Name, rW].Value = t.ia.Checked;
-            if (t.ij.Enabled)
+            dgvOperace[col_TypSvaru.Name, rW].Value = okno.cboTypSvaru.Text;
+            dgvOperace[col_DelkaS.Name, rW].Value = okno.txtDelka.Text;
+            dgvOperace[col_Poznamka.Name, rW].Value = okno.txtPoznamka.Text;
+            dgvOperace[col_chkPlochy.Name, rW].Value = okno.chkPlochy.Checked.ToString();
+            dgvOperace[col_chkPredehrev.Name, rW].Value = okno.chkPredehrev.Checked.ToString();
+            dgvOperace[col_SvarKratky.Name, rW].Value = okno.chkSvarKratky.Checked;
+            dgvOperace[col_Svisly.Name, rW].Value = okno.chkSvisly.Checked;
+            dgvOperace[col_Polohovadlo.Name, rW].Value = okno.chkPolohovadlo.Checked;
+            if (okno.cboPoloha.Enabled)
             {
-                dgvOperace[col_IdPoloha.Name, rW].Value = t.ij.SelectedValue.ToString();
-                dgvOperace[col_SvarPoloha.Name, rW].Value = t.ij.Text;
+                dgvOperace[col_IdPoloha.Name, rW].Value = okno.cboPoloha.SelectedValue.ToString();
+                dgvOperace[col_SvarPoloha.Name, rW].Value = okno.cboPoloha.Text;
             }
             else
             {
@@ -258,10 +258,10 @@ namespace VypocetSvarovani
                 dgvOperace[col_IdPoloha.Name, rW].Value = "0";
                 dgvOperace[col_SvarPoloha.Name, rW].Value = string.Empty;
             }
-            if (t.ii.Enabled)
+            if (okno.cboDrat.Enabled)
             {
-                dgvOperace[col_IdDrat.Name, rW].Value = t.ii.SelectedValue.ToString();
-                dgvOperace[col_Drat.Name, rW].Value = t.ii.Text;
+                dgvOperace[col_IdDrat.Name, rW].Value = okno.cboDrat.SelectedValue.ToString();
+                dgvOperace[col_Drat.Name, rW].Value = okno.cboDrat.Text;
             }
             else
             {
@@ -276,7 +276,7 @@ namespace VypocetSvarovani
             SumaCasu();
             // If the checkbox is ticked, the dialog opens again for a new row, once for each row
             // added.
-            if (t.id.Checked)
+            if (okno.chkDalsi.Checked)
                 Zadani(-1);
             else
                 sOperace = "";

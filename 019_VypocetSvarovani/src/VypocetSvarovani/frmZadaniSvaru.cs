@@ -8,44 +8,43 @@ using TpvControls;
 namespace VypocetSvarovani
 {
     /// <summary>
-    /// Entry of one weld of frmVypocetSvarovani4: the weld type (hn) of the welding method k.id,
-    /// its length (ho), position (ij) and wire (ii), the flags plochy (hp), předehřev (hq),
-    /// krátký (ht), svislý (hs) and polohovadlo (ia), a note (hv) and "next" (id). The choices
-    /// come from the tables that the form computes from.
+    /// Entry of one weld of frmVypocetSvarovani4: the weld type of the welding method k.id, its
+    /// length, position and wire, the flags plochy, předehřev, krátký, svislý and polohovadlo, a
+    /// note and "next" (chkDalsi). The choices come from the tables that the form computes from.
     /// </summary>
-    public class t : Form
+    public class frmZadaniSvaru : Form
     {
-        public MyComboBox hn, ij, ii;
-        public MyTextBox ho, hv;
-        public CheckBox hp, hq, ht, hs, ia, id;
+        public MyComboBox cboTypSvaru, cboPoloha, cboDrat;
+        public MyTextBox txtDelka, txtPoznamka;
+        public CheckBox chkPlochy, chkPredehrev, chkSvarKratky, chkSvisly, chkPolohovadlo, chkDalsi;
         private readonly ErrorProvider errorProvider1 = new ErrorProvider();
         private readonly konstanty k;
 
-        public t(konstanty k)
+        public frmZadaniSvaru(konstanty k)
         {
             this.k = k;
             InitializeComponent();
             AdoSQLite ado = new AdoSQLite();
             ado.SetQuery = "SELECT DISTINCT id_svar, svar FROM v_CenaSvarovaniPolohaAPoziceSinhro WHERE id_zs = @id_zs ORDER BY svar";
             ado.AddParameter("@id_zs", k.id);
-            Svazat(hn, ado.ReturnDataTable());
-            hn.SelectedIndexChanged += (s, e) => NactiPolohyADraty();
+            Svazat(cboTypSvaru, ado.ReturnDataTable());
+            cboTypSvaru.SelectedIndexChanged += (s, e) => NactiPolohyADraty();
             NactiPolohyADraty();
         }
 
         /// <summary>Edits a weld: the dialog takes the values of the row.</summary>
-        public t(DataGridViewRow row, konstanty k) : this(k)
+        public frmZadaniSvaru(DataGridViewRow row, konstanty k) : this(k)
         {
-            fce.VyberHodnotu(hn, Hodnota(row, "col_idSvar"));
-            ho.Text = Hodnota(row, "col_DelkaS");
-            hv.Text = Hodnota(row, "col_Poznamka");
-            hp.Checked = fce.ReturnBoolean(Hodnota(row, "col_chkPlochy"), false);
-            hq.Checked = fce.ReturnBoolean(Hodnota(row, "col_chkPredehrev"), false);
-            ht.Checked = fce.ReturnBoolean(Hodnota(row, "col_SvarKratky"), false);
-            hs.Checked = fce.ReturnBoolean(Hodnota(row, "col_Svisly"), false);
-            ia.Checked = fce.ReturnBoolean(Hodnota(row, "col_Polohovadlo"), false);
-            fce.VyberHodnotu(ij, Hodnota(row, "col_IdPoloha"));
-            fce.VyberHodnotu(ii, Hodnota(row, "col_IdDrat"));
+            fce.VyberHodnotu(cboTypSvaru, Hodnota(row, "col_idSvar"));
+            txtDelka.Text = Hodnota(row, "col_DelkaS");
+            txtPoznamka.Text = Hodnota(row, "col_Poznamka");
+            chkPlochy.Checked = fce.ReturnBoolean(Hodnota(row, "col_chkPlochy"), false);
+            chkPredehrev.Checked = fce.ReturnBoolean(Hodnota(row, "col_chkPredehrev"), false);
+            chkSvarKratky.Checked = fce.ReturnBoolean(Hodnota(row, "col_SvarKratky"), false);
+            chkSvisly.Checked = fce.ReturnBoolean(Hodnota(row, "col_Svisly"), false);
+            chkPolohovadlo.Checked = fce.ReturnBoolean(Hodnota(row, "col_Polohovadlo"), false);
+            fce.VyberHodnotu(cboPoloha, Hodnota(row, "col_IdPoloha"));
+            fce.VyberHodnotu(cboDrat, Hodnota(row, "col_IdDrat"));
         }
 
         private static string Hodnota(DataGridViewRow row, string col)
@@ -56,16 +55,16 @@ namespace VypocetSvarovani
         /// <summary>The positions and wires of the chosen weld type; an empty list is switched off.</summary>
         private void NactiPolohyADraty()
         {
-            string svar = hn.SelectedValue == null ? string.Empty : hn.SelectedValue.ToString();
+            string svar = cboTypSvaru.SelectedValue == null ? string.Empty : cboTypSvaru.SelectedValue.ToString();
             AdoSQLite ado = new AdoSQLite();
             ado.SetQuery = "SELECT id_PolohaSvar, svarpoloha FROM v_CenaSvarovaniPolohaAPoziceSinhro WHERE id_svar = @id_svar AND id_zs = @id_zs ORDER BY svarpoloha";
             ado.AddParameter("@id_svar", svar);
             ado.AddParameter("@id_zs", k.id);
-            Svazat(ij, ado.ReturnDataTable());
+            Svazat(cboPoloha, ado.ReturnDataTable());
             ado.SetQuery = "SELECT id_Drat, drat FROM v_CenaSvarovaniDrat WHERE id_Svar = @id_svar AND svarovaci_proces = @typ ORDER BY drat";
             ado.AddParameter("@id_svar", svar);
             ado.AddParameter("@typ", k.typ);
-            Svazat(ii, ado.ReturnDataTable());
+            Svazat(cboDrat, ado.ReturnDataTable());
         }
 
         private static void Svazat(ComboBox cb, DataTable dt)
@@ -88,27 +87,27 @@ namespace VypocetSvarovani
                 y += 28;
                 return c;
             };
-            hn = (MyComboBox)radek("Typ svaru", new MyComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
-            ho = (MyTextBox)radek("Délka svaru [mm]", new MyTextBox { UseAsNumericTextBox = true });
-            ij = (MyComboBox)radek("Svařovací poloha", new MyComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
-            ii = (MyComboBox)radek("Drát", new MyComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
-            hv = (MyTextBox)radek("Poznámka", new MyTextBox());
+            cboTypSvaru = (MyComboBox)radek("Typ svaru", new MyComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
+            txtDelka = (MyTextBox)radek("Délka svaru [mm]", new MyTextBox { UseAsNumericTextBox = true });
+            cboPoloha = (MyComboBox)radek("Svařovací poloha", new MyComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
+            cboDrat = (MyComboBox)radek("Drát", new MyComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
+            txtPoznamka = (MyTextBox)radek("Poznámka", new MyTextBox());
             Func<string, int, CheckBox> volba = (text, i) =>
             {
                 CheckBox c = new CheckBox { Text = text, AutoSize = true, Location = new Point(10 + i % 3 * 115, y + i / 3 * 24) };
                 Controls.Add(c);
                 return c;
             };
-            hp = volba("Plochy", 0);
-            hq = volba("Předehřev", 1);
-            ht = volba("Svar krátký", 2);
-            hs = volba("Svislý", 3);
-            ia = volba("Polohovadlo", 4);
-            id = new CheckBox { Text = "Zadat další", AutoSize = true, Location = new Point(10, y + 64) };
+            chkPlochy = volba("Plochy", 0);
+            chkPredehrev = volba("Předehřev", 1);
+            chkSvarKratky = volba("Svar krátký", 2);
+            chkSvisly = volba("Svislý", 3);
+            chkPolohovadlo = volba("Polohovadlo", 4);
+            chkDalsi = new CheckBox { Text = "Zadat další", AutoSize = true, Location = new Point(10, y + 64) };
             Button ok = new MyButton { Text = "OK", Location = new Point(184, y + 60), Size = new Size(80, 23), BackColor = Color.Gainsboro };
             Button zrusit = new MyButton { Text = "Zrušit", Location = new Point(270, y + 60), Size = new Size(80, 23), BackColor = Color.Gainsboro, DialogResult = DialogResult.Cancel };
             ok.Click += new EventHandler(btnOK_Click);
-            Controls.AddRange(new Control[] { id, ok, zrusit });
+            Controls.AddRange(new Control[] { chkDalsi, ok, zrusit });
             AcceptButton = ok;
             CancelButton = zrusit;
             ClientSize = new Size(362, y + 94);
@@ -121,10 +120,10 @@ namespace VypocetSvarovani
         private void btnOK_Click(object sender, EventArgs e)
         {
             errorProvider1.Clear();
-            if (hn.SelectedIndex < 0)
-                errorProvider1.SetError(hn, "Vyberte typ svaru.");
-            else if (fce.IsDouble2(ho.Text, 0) <= 0)
-                errorProvider1.SetError(ho, "Zadejte délku svaru.");
+            if (cboTypSvaru.SelectedIndex < 0)
+                errorProvider1.SetError(cboTypSvaru, "Vyberte typ svaru.");
+            else if (fce.IsDouble2(txtDelka.Text, 0) <= 0)
+                errorProvider1.SetError(txtDelka, "Zadejte délku svaru.");
             else
                 DialogResult = DialogResult.OK;
         }
