@@ -165,14 +165,14 @@ namespace Tpv.Tests
             Action<string> klik = polozka => typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F<ToolStripMenuItem>(f, polozka), new object[] { EventArgs.Empty });
             List<string> okna = TestEnv.Closing(() =>
             {
-                foreach (string polozka in new[] { "toolStripMenuItemTisk", "toolStripMenuItemNahled", "toolStripMenuItemExcel", "toolStripMenuItemExportOpenOffice", "toolStripMenuItemExportCvs" })
+                foreach (string polozka in new[] { "toolStripMenuItemTisk", "toolStripMenuItemNahled", "toolStripMenuItemExcel", "toolStripMenuItemExportOpenOffice", "toolStripMenuItemExportCsv" })
                     klik(polozka);
             }, f);
             Assert.Equal(Enumerable.Repeat("Modul OptDel není registrován. Pro jeho použití kontaktujte dodavatele programu.", 5), okna);
 
             string csv = Path.Combine(TestEnv.Folder, "protokol.csv");
             App.eModuly = ModulyProg.ModulyProgramu.OptDel;
-            try { TestEnv.Answering(() => klik("toolStripMenuItemExportCvs"), csv, "No"); }
+            try { TestEnv.Answering(() => klik("toolStripMenuItemExportCsv"), csv, "No"); }
             finally { App.eModuly = 0; }
             Assert.True(File.Exists(csv));
             f.Dispose();

@@ -51,7 +51,7 @@ namespace alderel
             this.toolStripMenuItemExport = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportOpenOffice = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemExportCvs = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExportCsv = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemNapoveda = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemZavrit = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemRestoration = new System.Windows.Forms.ToolStripMenuItem();
@@ -234,7 +234,7 @@ namespace alderel
             this.toolStripMenuItemExport.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItemExcel,
             this.toolStripMenuItemExportOpenOffice,
-            this.toolStripMenuItemExportCvs});
+            this.toolStripMenuItemExportCsv});
             this.toolStripMenuItemExport.Image = global::alderel_vs_8.Properties.Resources.Imgs16x16.Excel_icon;
             this.toolStripMenuItemExport.Name = "toolStripMenuItemExport";
             this.toolStripMenuItemExport.Size = new System.Drawing.Size(68, 20);
@@ -256,13 +256,13 @@ namespace alderel
             this.toolStripMenuItemExportOpenOffice.Text = "Export formát (Open Office)";
             this.toolStripMenuItemExportOpenOffice.Click += new System.EventHandler(this.toolStripMenuItemExportOpenOffice_Click);
             // 
-            // toolStripMenuItemExportCvs
+            // toolStripMenuItemExportCsv
             // 
-            this.toolStripMenuItemExportCvs.Image = global::alderel_vs_8.Properties.Resources.Imgs16x16.csv_file_address;
-            this.toolStripMenuItemExportCvs.Name = "toolStripMenuItemExportCvs";
-            this.toolStripMenuItemExportCvs.Size = new System.Drawing.Size(218, 22);
-            this.toolStripMenuItemExportCvs.Text = "Export CVS formát";
-            this.toolStripMenuItemExportCvs.Click += new System.EventHandler(this.toolStripMenuItemExportCvs_Click);
+            this.toolStripMenuItemExportCsv.Image = global::alderel_vs_8.Properties.Resources.Imgs16x16.csv_file_address;
+            this.toolStripMenuItemExportCsv.Name = "toolStripMenuItemExportCsv";
+            this.toolStripMenuItemExportCsv.Size = new System.Drawing.Size(218, 22);
+            this.toolStripMenuItemExportCsv.Text = "Export CVS formát";
+            this.toolStripMenuItemExportCsv.Click += new System.EventHandler(this.toolStripMenuItemExportCsv_Click);
             // 
             // ToolStripMenuItemNapoveda
             // 
@@ -374,6 +374,6 @@ namespace alderel
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExport;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExcel;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportOpenOffice;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCvs;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCsv;
     }
 }

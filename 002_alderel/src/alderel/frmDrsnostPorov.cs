@@ -312,11 +312,11 @@ namespace alderel
         }
 
         /// <summary>
-        /// export data to cvs
+        /// export data to csv
         /// </summary>
         /// <param name="sender">.</param>
         /// <param name="e">.</param>
-        private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
+        private void toolStripMenuItemExportCsv_Click(object sender, EventArgs e)
         {
             if (fce.IsRegistryModule2(string.Empty) == 0)
             {

@@ -528,7 +528,7 @@ namespace alderel
             }
         }
 
-        private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e) {
+        private void toolStripMenuItemExportCsv_Click(object sender, EventArgs e) {
             if (AppSettings.App_TypeOfLicence == tpv.clsVersion.Verze.Demo.ToString())
             {
                 frmHlaska hlas = new frmHlaska();

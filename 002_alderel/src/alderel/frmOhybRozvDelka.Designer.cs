@@ -57,7 +57,7 @@ namespace alderel
             this.toolStripMenuItemExport = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportOpenOffice = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemExportCvs = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExportCsv = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.myDataGridView1)).BeginInit();
@@ -492,7 +492,7 @@ namespace alderel
             this.toolStripMenuItemExport.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItemExcel,
             this.toolStripMenuItemExportOpenOffice,
-            this.toolStripMenuItemExportCvs});
+            this.toolStripMenuItemExportCsv});
             this.toolStripMenuItemExport.Image = global::alderel.Properties.Resources.export;
             this.toolStripMenuItemExport.Name = "toolStripMenuItemExport";
             this.toolStripMenuItemExport.Size = new System.Drawing.Size(68, 20);
@@ -514,13 +514,13 @@ namespace alderel
             this.toolStripMenuItemExportOpenOffice.Text = "";
             this.toolStripMenuItemExportOpenOffice.Click += new System.EventHandler(this.toolStripMenuItemExportOpenOffice_Click);
             // 
-            // toolStripMenuItemExportCvs
+            // toolStripMenuItemExportCsv
             // 
-            this.toolStripMenuItemExportCvs.Image = global::alderel.Properties.Resources.csv;
-            this.toolStripMenuItemExportCvs.Name = "toolStripMenuItemExportCvs";
-            this.toolStripMenuItemExportCvs.Size = new System.Drawing.Size(218, 22);
-            this.toolStripMenuItemExportCvs.Text = "";
-            this.toolStripMenuItemExportCvs.Click += new System.EventHandler(this.toolStripMenuItemExportCvs_Click);
+            this.toolStripMenuItemExportCsv.Image = global::alderel.Properties.Resources.csv;
+            this.toolStripMenuItemExportCsv.Name = "toolStripMenuItemExportCsv";
+            this.toolStripMenuItemExportCsv.Size = new System.Drawing.Size(218, 22);
+            this.toolStripMenuItemExportCsv.Text = "";
+            this.toolStripMenuItemExportCsv.Click += new System.EventHandler(this.toolStripMenuItemExportCsv_Click);
             // 
             // frmOhybRozvDelka
             // 
@@ -611,6 +611,6 @@ namespace alderel
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExport;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExcel;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportOpenOffice;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCvs;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCsv;
     }
 }

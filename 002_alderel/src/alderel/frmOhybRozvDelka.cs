@@ -536,7 +536,7 @@ namespace alderel
                 return;
             }
         }
-        private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
+        private void toolStripMenuItemExportCsv_Click(object sender, EventArgs e)
         {
             ExportToCsv E;
             DataGridView dgv;

@@ -15,7 +15,7 @@ namespace alderel
     private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExcel;
     private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportXlsx;
     private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportOpenOffice;
-    private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCvs;
+    private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCsv;
     private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemNapoveda;
     private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemZavrit;
     private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemRestoration;
@@ -105,7 +105,7 @@ namespace alderel
             this.toolStripMenuItemExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportXlsx = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportOpenOffice = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemExportCvs = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExportCsv = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemNapoveda = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemZavrit = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemRestoration = new System.Windows.Forms.ToolStripMenuItem();
@@ -228,7 +228,7 @@ namespace alderel
             this.toolStripMenuItemExcel,
             this.toolStripMenuItemExportXlsx,
             this.toolStripMenuItemExportOpenOffice,
-            this.toolStripMenuItemExportCvs});
+            this.toolStripMenuItemExportCsv});
             this.toolStripMenuItemExport.Image = ((System.Drawing.Image)(ImageResources.ResourceBitmap12()));
             this.toolStripMenuItemExport.Name = StringTable.GetText(538175413);
             this.toolStripMenuItemExport.Size = new System.Drawing.Size(68, 20);
@@ -258,13 +258,13 @@ namespace alderel
             this.toolStripMenuItemExportOpenOffice.Text = StringTable.GetText(538175106);
             this.toolStripMenuItemExportOpenOffice.Visible = false;
             // 
-            // toolStripMenuItemExportCvs
+            // toolStripMenuItemExportCsv
             // 
-            this.toolStripMenuItemExportCvs.Image = ((System.Drawing.Image)(ImageResources.ResourceBitmap10()));
-            this.toolStripMenuItemExportCvs.Name = StringTable.GetText(538175137);
-            this.toolStripMenuItemExportCvs.Size = new System.Drawing.Size(249, 22);
-            this.toolStripMenuItemExportCvs.Text = StringTable.GetText(538175168);
-            this.toolStripMenuItemExportCvs.Click += new System.EventHandler(this.toolStripMenuItemExportCvs_Click);
+            this.toolStripMenuItemExportCsv.Image = ((System.Drawing.Image)(ImageResources.ResourceBitmap10()));
+            this.toolStripMenuItemExportCsv.Name = StringTable.GetText(538175137);
+            this.toolStripMenuItemExportCsv.Size = new System.Drawing.Size(249, 22);
+            this.toolStripMenuItemExportCsv.Text = StringTable.GetText(538175168);
+            this.toolStripMenuItemExportCsv.Click += new System.EventHandler(this.toolStripMenuItemExportCsv_Click);
             // 
             // ToolStripMenuItemNapoveda
             // 

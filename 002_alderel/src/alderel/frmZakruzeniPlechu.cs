@@ -275,7 +275,7 @@ namespace alderel
       }
     }
 
-    private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
+    private void toolStripMenuItemExportCsv_Click(object sender, EventArgs e)
     {
       if (tpv.fce.IsRegistryModule2(string.Empty) == 0)
       {

@@ -491,7 +491,7 @@ namespace alderel
         private ToolStripMenuItem toolStripMenuItemExport;
         private ToolStripMenuItem toolStripMenuItemExcel;
         private ToolStripMenuItem toolStripMenuItemExportOpenOffice;
-        private ToolStripMenuItem toolStripMenuItemExportCvs;
+        private ToolStripMenuItem toolStripMenuItemExportCsv;
         private ToolStripMenuItem toolStripMenuItemExportXlsx;
         private MyTabControl myTabControl1;
         private TabPage tabPage1;

@@ -476,7 +476,7 @@ namespace OptDel
             oo.Exportuj(dgvV);
         }
 
-        private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
+        private void toolStripMenuItemExportCsv_Click(object sender, EventArgs e)
         {
             if (!fce.HlaskaONeregModulu(sModul))
                 return;
@@ -651,7 +651,7 @@ namespace OptDel
         private ToolStripMenuItem toolStripMenuItemExcel;
         private ToolStripMenuItem toolStripMenuItemExportXlsx;
         private ToolStripMenuItem toolStripMenuItemExportOpenOffice;
-        private ToolStripMenuItem toolStripMenuItemExportCvs;
+        private ToolStripMenuItem toolStripMenuItemExportCsv;
         private ToolStripMenuItem toolStripMenuItemExportReznyPlan;
         private ToolStripMenuItem toolStripMenuItemKumulace;
         private ToolStripMenuItem toolStripMenuItemNapoveda;

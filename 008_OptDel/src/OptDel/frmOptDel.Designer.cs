@@ -198,7 +198,7 @@ namespace OptDel
             this.toolStripMenuItemExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportXlsx = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportOpenOffice = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemExportCvs = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExportCsv = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportReznyPlan = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemKumulace = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemNapoveda = new System.Windows.Forms.ToolStripMenuItem();
@@ -1948,7 +1948,7 @@ namespace OptDel
             this.toolStripMenuItemExcel,
             this.toolStripMenuItemExportXlsx,
             this.toolStripMenuItemExportOpenOffice,
-            this.toolStripMenuItemExportCvs,
+            this.toolStripMenuItemExportCsv,
             this.toolStripMenuItemExportReznyPlan});
             this.toolStripMenuItemExport.Image = global::OptDel.ImageResources.GetBitmap07();
             this.toolStripMenuItemExport.Name = "toolStripMenuItemExport";
@@ -1981,14 +1981,14 @@ namespace OptDel
             this.toolStripMenuItemExportOpenOffice.Visible = false;
             this.toolStripMenuItemExportOpenOffice.Click += new System.EventHandler(this.toolStripMenuItemExportOpenOffice_Click);
             // 
-            // toolStripMenuItemExportCvs
+            // toolStripMenuItemExportCsv
             // 
-            this.toolStripMenuItemExportCvs.Image = global::OptDel.ImageResources.GetBitmap05();
-            this.toolStripMenuItemExportCvs.Name = "toolStripMenuItemExportCvs";
-            this.toolStripMenuItemExportCvs.Size = new System.Drawing.Size(249, 22);
-            this.toolStripMenuItemExportCvs.Text = "Export protokolu do csv formátu";
-            this.toolStripMenuItemExportCvs.Visible = false;
-            this.toolStripMenuItemExportCvs.Click += new System.EventHandler(this.toolStripMenuItemExportCvs_Click);
+            this.toolStripMenuItemExportCsv.Image = global::OptDel.ImageResources.GetBitmap05();
+            this.toolStripMenuItemExportCsv.Name = "toolStripMenuItemExportCsv";
+            this.toolStripMenuItemExportCsv.Size = new System.Drawing.Size(249, 22);
+            this.toolStripMenuItemExportCsv.Text = "Export protokolu do csv formátu";
+            this.toolStripMenuItemExportCsv.Visible = false;
+            this.toolStripMenuItemExportCsv.Click += new System.EventHandler(this.toolStripMenuItemExportCsv_Click);
             // 
             // toolStripMenuItemExportReznyPlan
             // 

@@ -46,7 +46,7 @@ namespace Tolerance
             this.toolStripMenuItemExcel = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportXlsx = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExportOpenOffice = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemExportCvs = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExportCsv = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemHist = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.zavřítToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -139,7 +139,7 @@ namespace Tolerance
             this.toolStripMenuItemExcel,
             this.toolStripMenuItemExportXlsx,
             this.toolStripMenuItemExportOpenOffice,
-            this.toolStripMenuItemExportCvs});
+            this.toolStripMenuItemExportCsv});
             this.toolStripMenuItemExport.Image = ((System.Drawing.Image)(global::Images.GetBitmap06()));
             this.toolStripMenuItemExport.Name = "toolStripMenuItemExport";
             this.toolStripMenuItemExport.Size = new System.Drawing.Size(68, 20);
@@ -171,13 +171,13 @@ namespace Tolerance
             this.toolStripMenuItemExportOpenOffice.Visible = false;
             this.toolStripMenuItemExportOpenOffice.Click += new System.EventHandler(this.toolStripMenuItemExportOpenOffice_Click);
             // 
-            // toolStripMenuItemExportCvs
+            // toolStripMenuItemExportCsv
             // 
-            this.toolStripMenuItemExportCvs.Image = ((System.Drawing.Image)(global::Images.GetBitmap04()));
-            this.toolStripMenuItemExportCvs.Name = "toolStripMenuItemExportCvs";
-            this.toolStripMenuItemExportCvs.Size = new System.Drawing.Size(249, 22);
-            this.toolStripMenuItemExportCvs.Text = "Export do .txt souboru...";
-            this.toolStripMenuItemExportCvs.Click += new System.EventHandler(this.toolStripMenuItemExportCvs_Click);
+            this.toolStripMenuItemExportCsv.Image = ((System.Drawing.Image)(global::Images.GetBitmap04()));
+            this.toolStripMenuItemExportCsv.Name = "toolStripMenuItemExportCsv";
+            this.toolStripMenuItemExportCsv.Size = new System.Drawing.Size(249, 22);
+            this.toolStripMenuItemExportCsv.Text = "Export do .txt souboru...";
+            this.toolStripMenuItemExportCsv.Click += new System.EventHandler(this.toolStripMenuItemExportCsv_Click);
             // 
             // toolStripMenuItemHist
             // 
@@ -381,7 +381,7 @@ namespace Tolerance
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExport;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExcel;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportOpenOffice;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCvs;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExportCsv;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemHist;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemHelp;
         private System.Windows.Forms.ToolStripMenuItem zavřítToolStripMenuItem;

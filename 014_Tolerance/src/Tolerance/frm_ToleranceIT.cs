@@ -157,7 +157,7 @@ namespace Tolerance
             }
         }
 
-        private void toolStripMenuItemExportCvs_Click(object sender, EventArgs e)
+        private void toolStripMenuItemExportCsv_Click(object sender, EventArgs e)
         {
             if (!fce.HlaskaONeregModulu(sModul)) return;
             try
