@@ -735,7 +735,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.mainRibbon.OrbDropDown.OptionItems.Add(this.orbOptionButton);
         this.mainRibbon.OrbDropDown.Size = new System.Drawing.Size(200, 483);
         this.mainRibbon.OrbDropDown.TabIndex = 0;
-        this.mainRibbon.OrbImage = ((System.Drawing.Image)(BackgroundImages.ji()));
+        this.mainRibbon.OrbImage = BackgroundImages.ji();
         this.mainRibbon.OrbStyle = System.Windows.Forms.RibbonOrbStyle.Office_2013;
         this.mainRibbon.OrbText = "Hlavní";
         // 
@@ -774,9 +774,9 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         this.ribbonOrbMenuItem8.DropDownArrowDirection = System.Windows.Forms.RibbonArrowDirection.Left;
         this.ribbonOrbMenuItem8.DropDownResizable = true;
-        this.ribbonOrbMenuItem8.Image = ((System.Drawing.Image)(BackgroundImages.id()));
+        this.ribbonOrbMenuItem8.Image = BackgroundImages.id();
         this.ribbonOrbMenuItem8.MinimumSize = new System.Drawing.Size(230, 0);
-        this.ribbonOrbMenuItem8.SmallImage = ((System.Drawing.Image)(BackgroundImages.id()));
+        this.ribbonOrbMenuItem8.SmallImage = BackgroundImages.id();
         this.ribbonOrbMenuItem8.Text = "Databáze TPV";
         this.ribbonOrbMenuItem8.ToolTip = "Výběry řezných podmínek a prvků";
         this.ribbonOrbMenuItem8.ToolTipTitle = "Databáze TPV";
@@ -823,8 +823,8 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // ribbonOrbMenuItem9
         // 
         this.ribbonOrbMenuItem9.DropDownArrowDirection = System.Windows.Forms.RibbonArrowDirection.Left;
-        this.ribbonOrbMenuItem9.Image = ((System.Drawing.Image)(BackgroundImages.jk()));
-        this.ribbonOrbMenuItem9.SmallImage = ((System.Drawing.Image)(BackgroundImages.jk()));
+        this.ribbonOrbMenuItem9.Image = BackgroundImages.jk();
+        this.ribbonOrbMenuItem9.SmallImage = BackgroundImages.jk();
         this.ribbonOrbMenuItem9.Text = "Nápověda";
         this.ribbonOrbMenuItem9.ToolTip = "Načtení databáze (mdb) nastavené v konfiguraci programu. K otvírání databáze a s" +
             "okam pro uživatele slouží symboly";
@@ -863,17 +863,17 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // orbOptionButton
         // 
-        this.orbOptionButton.Image = ((System.Drawing.Image)(BackgroundImages.jo()));
-        this.orbOptionButton.SmallImage = ((System.Drawing.Image)(BackgroundImages.jo()));
+        this.orbOptionButton.Image = BackgroundImages.jo();
+        this.orbOptionButton.SmallImage = BackgroundImages.jo();
         this.orbOptionButton.Text = "Konec";
         this.orbOptionButton.ToolTip = "Ukončení programu";
         this.orbOptionButton.Click += new System.EventHandler((sender, e) => this.Close());
         // 
         // ribbonButton86
         // 
-        this.ribbonButton86.Image = ((System.Drawing.Image)(BackgroundImages.ie()));
+        this.ribbonButton86.Image = BackgroundImages.ie();
         this.ribbonButton86.MaxSizeMode = System.Windows.Forms.RibbonElementSizeMode.Compact;
-        this.ribbonButton86.SmallImage = ((System.Drawing.Image)(BackgroundImages.ie()));
+        this.ribbonButton86.SmallImage = BackgroundImages.ie();
         this.ribbonButton86.Text = "Databáze";
         this.ribbonButton86.ToolTip = "Výběry řezných podmínek a prvků";
         this.ribbonButton86.ToolTipTitle = "Databáze TPV";
@@ -912,7 +912,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         this.ribbonButton88.Image = ((System.Drawing.Image)(resources.GetObject("yc.Image")));
         this.ribbonButton88.MaxSizeMode = System.Windows.Forms.RibbonElementSizeMode.Compact;
-        this.ribbonButton88.SmallImage = ((System.Drawing.Image)(BackgroundImages.ji()));
+        this.ribbonButton88.SmallImage = BackgroundImages.ji();
         this.ribbonButton88.Text = "Nápověda";
         this.ribbonButton88.ToolTip = "Načtení databáze (mdb) nastavené v konfiguraci programu. K otvírání databáze a s" +
             "okam pro uživatele slouží symboly";
@@ -948,9 +948,9 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton111
         // 
-        this.ribbonButton111.Image = ((System.Drawing.Image)(BackgroundImages.hg()));
+        this.ribbonButton111.Image = BackgroundImages.hg();
         this.ribbonButton111.MaxSizeMode = System.Windows.Forms.RibbonElementSizeMode.Compact;
-        this.ribbonButton111.SmallImage = ((System.Drawing.Image)(BackgroundImages.hg()));
+        this.ribbonButton111.SmallImage = BackgroundImages.hg();
         this.ribbonButton111.Text = "";
         this.ribbonButton111.ToolTip = "Nepomáhají Vám zde zadané kalkulační vzorce? Ukončete program a napište nám ! ";
         this.ribbonButton111.Click += new System.EventHandler(this.OnMinimizeRibbonClick);
@@ -1055,7 +1055,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton92
         // 
-        this.ribbonButton92.Image = ((System.Drawing.Image)(BackgroundImages.hy()));
+        this.ribbonButton92.Image = BackgroundImages.hy();
         this.ribbonButton92.SmallImage = ((System.Drawing.Image)(resources.GetObject("yo.SmallImage")));
         this.ribbonButton92.Tag = "M";
         this.ribbonButton92.Text = "Rezné destičky";
@@ -1086,7 +1086,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton93
         // 
-        this.ribbonButton93.Image = ((System.Drawing.Image)(BackgroundImages.he()));
+        this.ribbonButton93.Image = BackgroundImages.he();
         this.ribbonButton93.SmallImage = ((System.Drawing.Image)(resources.GetObject("yp.SmallImage")));
         this.ribbonButton93.Tag = "O";
         this.ribbonButton93.Text = "Normohodiny";
@@ -1157,7 +1157,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton95
         // 
-        this.ribbonButton95.Image = ((System.Drawing.Image)(BackgroundImages.ih()));
+        this.ribbonButton95.Image = BackgroundImages.ih();
         this.ribbonButton95.SmallImage = ((System.Drawing.Image)(resources.GetObject("ys.SmallImage")));
         this.ribbonButton95.Tag = "W";
         this.ribbonButton95.Text = "Spojovací materiál";
@@ -1182,7 +1182,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton94
         // 
-        this.ribbonButton94.Image = ((System.Drawing.Image)(BackgroundImages.ik()));
+        this.ribbonButton94.Image = BackgroundImages.ik();
         this.ribbonButton94.SmallImage = ((System.Drawing.Image)(resources.GetObject("yq.SmallImage")));
         this.ribbonButton94.Tag = "V";
         this.ribbonButton94.Text = "Plechy totalizátor";
@@ -1217,7 +1217,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton102
         // 
-        this.ribbonButton102.Image = ((System.Drawing.Image)(BackgroundImages.ia()));
+        this.ribbonButton102.Image = BackgroundImages.ia();
         this.ribbonButton102.SmallImage = ((System.Drawing.Image)(resources.GetObject("ze.SmallImage")));
         this.ribbonButton102.Tag = "Z";
         this.ribbonButton102.Text = "Určení H";
@@ -1232,7 +1232,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton110
         // 
-        this.ribbonButton110.Image = ((System.Drawing.Image)(BackgroundImages.ig()));
+        this.ribbonButton110.Image = BackgroundImages.ig();
         this.ribbonButton110.SmallImage = ((System.Drawing.Image)(resources.GetObject("zu.SmallImage")));
         this.ribbonButton110.Tag = "AX";
         this.ribbonButton110.Text = "Posunové ohýbací lišty";
@@ -1242,7 +1242,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton121
         // 
-        this.ribbonButton121.Image = ((System.Drawing.Image)(BackgroundImages.iu()));
+        this.ribbonButton121.Image = BackgroundImages.iu();
         this.ribbonButton121.SmallImage = ((System.Drawing.Image)(resources.GetObject("aaf.SmallImage")));
         this.ribbonButton121.Tag = StringLookup.nk(717629495);
         this.ribbonButton121.Text = "Natavení připojení DB";
@@ -1252,7 +1252,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton128
         // 
-        this.ribbonButton128.Image = ((System.Drawing.Image)(BackgroundImages.hw()));
+        this.ribbonButton128.Image = BackgroundImages.hw();
         this.ribbonButton128.SmallImage = ((System.Drawing.Image)(resources.GetObject("aam.SmallImage")));
         this.ribbonButton128.Tag = StringLookup.nk(717629592);
         this.ribbonButton128.Text = "Brousky";
@@ -1269,7 +1269,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton156
         // 
-        this.ribbonButton156.Image = ((System.Drawing.Image)(BackgroundImages.hc()));
+        this.ribbonButton156.Image = BackgroundImages.hc();
         this.ribbonButton156.SmallImage = ((System.Drawing.Image)(resources.GetObject("abq.SmallImage")));
         this.ribbonButton156.Tag = StringLookup.nk(717629784);
         this.ribbonButton156.Text = "B a G";
@@ -1289,7 +1289,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton159
         // 
-        this.ribbonButton159.Image = ((System.Drawing.Image)(BackgroundImages.ii()));
+        this.ribbonButton159.Image = BackgroundImages.ii();
         this.ribbonButton159.SmallImage = ((System.Drawing.Image)(resources.GetObject("abt.SmallImage")));
         this.ribbonButton159.Tag = StringLookup.nk(717629935);
         this.ribbonButton159.Text = "Struktura pro servisování";
@@ -1297,7 +1297,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton161
         // 
-        this.ribbonButton161.Image = ((System.Drawing.Image)(BackgroundImages.hl()));
+        this.ribbonButton161.Image = BackgroundImages.hl();
         this.ribbonButton161.SmallImage = ((System.Drawing.Image)(resources.GetObject("abv.SmallImage")));
         this.ribbonButton161.Tag = StringLookup.nk(717630976);
         this.ribbonButton161.Text = "Tolerance";
@@ -1310,7 +1310,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton162
         // 
-        this.ribbonButton162.Image = ((System.Drawing.Image)(BackgroundImages.jp()));
+        this.ribbonButton162.Image = BackgroundImages.jp();
         this.ribbonButton162.SmallImage = ((System.Drawing.Image)(resources.GetObject("aby.SmallImage")));
         this.ribbonButton162.Tag = StringLookup.nk(717631157);
         this.ribbonButton162.Text = "Profily";
@@ -1318,7 +1318,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton172
         // 
-        this.ribbonButton172.Image = ((System.Drawing.Image)(BackgroundImages.gz()));
+        this.ribbonButton172.Image = BackgroundImages.gz();
         this.ribbonButton172.SmallImage = ((System.Drawing.Image)(resources.GetObject("acm.SmallImage")));
         this.ribbonButton172.Tag = StringLookup.nk(717631193);
         this.ribbonButton172.Text = "Průchody - pracoviště";
@@ -1333,7 +1333,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton173
         // 
-        this.ribbonButton173.Image = ((System.Drawing.Image)(BackgroundImages.ha()));
+        this.ribbonButton173.Image = BackgroundImages.ha();
         this.ribbonButton173.SmallImage = ((System.Drawing.Image)(resources.GetObject("acn.SmallImage")));
         this.ribbonButton173.Tag = StringLookup.nk(717631358);
         this.ribbonButton173.Text = "Natavení připojení DB";
@@ -1341,7 +1341,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton174
         // 
-        this.ribbonButton174.Image = ((System.Drawing.Image)(BackgroundImages.gy()));
+        this.ribbonButton174.Image = BackgroundImages.gy();
         this.ribbonButton174.SmallImage = ((System.Drawing.Image)(resources.GetObject("aco.SmallImage")));
         this.ribbonButton174.Tag = StringLookup.nk(717631389);
         this.ribbonButton174.Text = "Samostatné průchody";
@@ -1356,7 +1356,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton179
         // 
-        this.ribbonButton179.Image = ((System.Drawing.Image)(BackgroundImages.ho()));
+        this.ribbonButton179.Image = BackgroundImages.ho();
         this.ribbonButton179.SmallImage = ((System.Drawing.Image)(resources.GetObject("act.SmallImage")));
         this.ribbonButton179.Text = "Téměř žádná řada mm";
         this.ribbonButton179.Tag = "U";
@@ -1364,7 +1364,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton183
         // 
-        this.ribbonButton183.Image = ((System.Drawing.Image)(BackgroundImages.je()));
+        this.ribbonButton183.Image = BackgroundImages.je();
         this.ribbonButton183.SmallImage = ((System.Drawing.Image)(resources.GetObject("acy.SmallImage")));
         this.ribbonButton183.Tag = "U";
         this.ribbonButton183.Text = "Výsekaváky";
@@ -1377,7 +1377,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton190
         // 
-        this.ribbonButton190.Image = ((System.Drawing.Image)(BackgroundImages.ic()));
+        this.ribbonButton190.Image = BackgroundImages.ic();
         this.ribbonButton190.SmallImage = ((System.Drawing.Image)(resources.GetObject("adi.SmallImage")));
         this.ribbonButton190.Tag = StringLookup.nk(717630596);
         this.ribbonButton190.Text = "Profily";
@@ -1385,7 +1385,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton191
         // 
-        this.ribbonButton191.Image = ((System.Drawing.Image)(BackgroundImages.ij()));
+        this.ribbonButton191.Image = BackgroundImages.ij();
         this.ribbonButton191.SmallImage = ((System.Drawing.Image)(resources.GetObject("adj.SmallImage")));
         this.ribbonButton191.Tag = StringLookup.nk(717630754);
         this.ribbonButton191.Text = "Ostatní";
@@ -1393,7 +1393,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton192
         // 
-        this.ribbonButton192.Image = ((System.Drawing.Image)(BackgroundImages.hm()));
+        this.ribbonButton192.Image = BackgroundImages.hm();
         this.ribbonButton192.SmallImage = ((System.Drawing.Image)(resources.GetObject("adm.SmallImage")));
         this.ribbonButton192.Tag = StringLookup.nk(717630806);
         this.ribbonButton192.Text = "Dokumenty";
@@ -1401,7 +1401,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton205
         // 
-        this.ribbonButton205.Image = ((System.Drawing.Image)(BackgroundImages.jm()));
+        this.ribbonButton205.Image = BackgroundImages.jm();
         this.ribbonButton205.SmallImage = ((System.Drawing.Image)(resources.GetObject("aea.SmallImage")));
         this.ribbonButton205.Tag = StringLookup.nk(717630851);
         this.ribbonButton205.Text = "Zákružení plechu dle normy";
@@ -1414,7 +1414,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton212
         // 
-        this.ribbonButton212.Image = ((System.Drawing.Image)(BackgroundImages.hs()));
+        this.ribbonButton212.Image = BackgroundImages.hs();
         this.ribbonButton212.SmallImage = ((System.Drawing.Image)(resources.GetObject("aei.SmallImage")));
         this.ribbonButton212.Tag = "U";
         this.ribbonButton212.Text = "Měřící protokol OŘ";
@@ -1716,7 +1716,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton142,
         this.ribbonButton143,
         this.ribbonButton145});
-        this.ribbonButton139.Image = ((System.Drawing.Image)(BackgroundImages.ia()));
+        this.ribbonButton139.Image = BackgroundImages.ia();
         this.ribbonButton139.SmallImage = ((System.Drawing.Image)(resources.GetObject("aaz.SmallImage")));
         this.ribbonButton139.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton139.Text = "Určení H";
@@ -1768,7 +1768,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton203,
         this.ribbonButton204,
         this.ribbonButton215});
-        this.ribbonButton197.Image = ((System.Drawing.Image)(BackgroundImages.ic()));
+        this.ribbonButton197.Image = BackgroundImages.ic();
         this.ribbonButton197.SmallImage = ((System.Drawing.Image)(resources.GetObject("ads.SmallImage")));
         this.ribbonButton197.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton197.Text = "Ohýbačky";
@@ -1803,7 +1803,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton200,
         this.ribbonButton201,
         this.ribbonButton202});
-        this.ribbonButton199.Image = ((System.Drawing.Image)(BackgroundImages.ij()));
+        this.ribbonButton199.Image = BackgroundImages.ij();
         this.ribbonButton199.SmallImage = ((System.Drawing.Image)(resources.GetObject("adu.SmallImage")));
         this.ribbonButton199.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton199.Text = "Ostatní";
@@ -1839,7 +1839,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton123,
         this.ribbonButton124,
         this.ribbonButton126});
-        this.ribbonButton122.Image = ((System.Drawing.Image)(BackgroundImages.ig()));
+        this.ribbonButton122.Image = BackgroundImages.ig();
         this.ribbonButton122.SmallImage = ((System.Drawing.Image)(resources.GetObject("aag.SmallImage")));
         this.ribbonButton122.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton122.Text = "Posunové ohýbací lišty";
@@ -1883,7 +1883,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton186,
         this.ribbonButton187,
         this.ribbonButton188});
-        this.ribbonButton184.Image = ((System.Drawing.Image)(BackgroundImages.je()));
+        this.ribbonButton184.Image = BackgroundImages.je();
         this.ribbonButton184.SmallImage = ((System.Drawing.Image)(resources.GetObject("ada.SmallImage")));
         this.ribbonButton184.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton184.Text = "Výsekaváky";
@@ -1927,7 +1927,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton195,
         this.ribbonButton196,
         this.ribbonButton206});
-        this.ribbonButton193.Image = ((System.Drawing.Image)(BackgroundImages.hm()));
+        this.ribbonButton193.Image = BackgroundImages.hm();
         this.ribbonButton193.SmallImage = ((System.Drawing.Image)(resources.GetObject("ado.SmallImage")));
         this.ribbonButton193.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton193.Text = "Ostatní";
@@ -2278,7 +2278,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton119,
         this.ribbonButton151,
         this.ribbonButton170});
-        this.ribbonButton112.Image = ((System.Drawing.Image)(BackgroundImages.hk()));
+        this.ribbonButton112.Image = BackgroundImages.hk();
         this.ribbonButton112.SmallImage = ((System.Drawing.Image)(resources.GetObject("zw.SmallImage")));
         this.ribbonButton112.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton112.Text = "Brousky";
@@ -2368,7 +2368,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton136,
         this.ribbonButton152,
         this.ribbonButton171});
-        this.ribbonButton129.Image = ((System.Drawing.Image)(BackgroundImages.hw()));
+        this.ribbonButton129.Image = BackgroundImages.hw();
         this.ribbonButton129.SmallImage = ((System.Drawing.Image)(resources.GetObject("aan.SmallImage")));
         this.ribbonButton129.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton129.Text = "Brousky";
@@ -2461,7 +2461,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         this.ribbonButton209,
         this.ribbonSeparator22,
         this.ribbonButton214});
-        this.ribbonButton175.Image = ((System.Drawing.Image)(BackgroundImages.gz()));
+        this.ribbonButton175.Image = BackgroundImages.gz();
         this.ribbonButton175.SmallImage = ((System.Drawing.Image)(resources.GetObject("acp.SmallImage")));
         this.ribbonButton175.Style = System.Windows.Forms.RibbonButtonStyle.SplitDropDown;
         this.ribbonButton175.Text = "Brousky";
@@ -2557,7 +2557,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton163
         // 
-        this.ribbonButton163.Image = ((System.Drawing.Image)(BackgroundImages.jl()));
+        this.ribbonButton163.Image = BackgroundImages.jl();
         this.ribbonButton163.SmallImage = ((System.Drawing.Image)(resources.GetObject("acb.SmallImage")));
         this.ribbonButton163.Text = "Zadání připojení k databázi";
         this.ribbonButton163.Click += new System.EventHandler(this.LaunchExternalLink);
@@ -2573,7 +2573,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton90
         // 
-        this.ribbonButton90.Image = ((System.Drawing.Image)(BackgroundImages.iz()));
+        this.ribbonButton90.Image = BackgroundImages.iz();
         this.ribbonButton90.SmallImage = ((System.Drawing.Image)(resources.GetObject("yi.SmallImage")));
         this.ribbonButton90.Text = "Spojení s DB";
         this.ribbonButton90.ToolTip = "Pokud dojde ke ztrátě spojní s DB, tak mám zakládat novou DB a pak s kormidelníke" +
@@ -2584,28 +2584,28 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton98
         // 
-        this.ribbonButton98.Image = ((System.Drawing.Image)(BackgroundImages.ja()));
+        this.ribbonButton98.Image = BackgroundImages.ja();
         this.ribbonButton98.SmallImage = ((System.Drawing.Image)(resources.GetObject("yx.SmallImage")));
         this.ribbonButton98.Text = "Najdi na webu";
         this.ribbonButton98.Click += new System.EventHandler(this.LaunchTertiaryLink);
         // 
         // ribbonButton99
         // 
-        this.ribbonButton99.Image = ((System.Drawing.Image)(BackgroundImages.gx()));
+        this.ribbonButton99.Image = BackgroundImages.gx();
         this.ribbonButton99.SmallImage = ((System.Drawing.Image)(resources.GetObject("yy.SmallImage")));
         this.ribbonButton99.Text = "Záznam na web";
         this.ribbonButton99.Click += new System.EventHandler((sender, e) => Process.Start(StringLookup.nk(717681630)));
         // 
         // ribbonButton100
         // 
-        this.ribbonButton100.Image = ((System.Drawing.Image)(BackgroundImages.hq()));
+        this.ribbonButton100.Image = BackgroundImages.hq();
         this.ribbonButton100.SmallImage = ((System.Drawing.Image)(resources.GetObject("zb.SmallImage")));
         this.ribbonButton100.Text = "Zpětná vazba !";
         this.ribbonButton100.Click += new System.EventHandler((sender, e) => Process.Start(StringLookup.nk(717680690)));
         // 
         // ribbonButton210
         // 
-        this.ribbonButton210.Image = ((System.Drawing.Image)(BackgroundImages.hr()));
+        this.ribbonButton210.Image = BackgroundImages.hr();
         this.ribbonButton210.SmallImage = ((System.Drawing.Image)(resources.GetObject("aeg.SmallImage")));
         this.ribbonButton210.Text = "Chyba programu";
         this.ribbonButton210.ToolTip = "Chyba programu";
@@ -2626,7 +2626,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton189
         // 
-        this.ribbonButton189.Image = ((System.Drawing.Image)(BackgroundImages.hv()));
+        this.ribbonButton189.Image = BackgroundImages.hv();
         this.ribbonButton189.SmallImage = ((System.Drawing.Image)(resources.GetObject("adg.SmallImage")));
         this.ribbonButton189.Text = "Aktualizace programu";
         this.ribbonButton189.Click += new System.EventHandler((sender, e) =>
@@ -2673,7 +2673,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton97
         // 
-        this.ribbonButton97.Image = ((System.Drawing.Image)(BackgroundImages.jg()));
+        this.ribbonButton97.Image = BackgroundImages.jg();
         this.ribbonButton97.SmallImage = ((System.Drawing.Image)(resources.GetObject("yw.SmallImage")));
         this.ribbonButton97.Text = "O programu";
         this.ribbonButton97.Click += new System.EventHandler((sender, e) =>
@@ -2716,7 +2716,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton165
         // 
-        this.ribbonButton165.Image = ((System.Drawing.Image)(BackgroundImages.ht()));
+        this.ribbonButton165.Image = BackgroundImages.ht();
         this.ribbonButton165.SmallImage = ((System.Drawing.Image)(resources.GetObject("ace.SmallImage")));
         this.ribbonButton165.Text = "CMD editor";
         this.ribbonButton165.Click += new System.EventHandler(this.MinimizeAllChildren);
@@ -2732,7 +2732,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton103
         // 
-        this.ribbonButton103.Image = ((System.Drawing.Image)(BackgroundImages.hi()));
+        this.ribbonButton103.Image = BackgroundImages.hi();
         this.ribbonButton103.SmallImage = ((System.Drawing.Image)(resources.GetObject("zh.SmallImage")));
         this.ribbonButton103.Tag = "P";
         this.ribbonButton103.Text = "Dokumenty TPV";
@@ -2747,7 +2747,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton104
         // 
-        this.ribbonButton104.Image = ((System.Drawing.Image)(BackgroundImages.iv()));
+        this.ribbonButton104.Image = BackgroundImages.iv();
         this.ribbonButton104.SmallImage = ((System.Drawing.Image)(resources.GetObject("zi.SmallImage")));
         this.ribbonButton104.Tag = "Q";
         this.ribbonButton104.Text = "Svařovací technologie";
@@ -2762,7 +2762,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton105
         // 
-        this.ribbonButton105.Image = ((System.Drawing.Image)(BackgroundImages.iw()));
+        this.ribbonButton105.Image = BackgroundImages.iw();
         this.ribbonButton105.SmallImage = ((System.Drawing.Image)(resources.GetObject("zj.SmallImage")));
         this.ribbonButton105.Tag = "R";
         this.ribbonButton105.Text = "Standardní délky polotovarů";
@@ -2772,7 +2772,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton106
         // 
-        this.ribbonButton106.Image = ((System.Drawing.Image)(BackgroundImages.jn()));
+        this.ribbonButton106.Image = BackgroundImages.jn();
         this.ribbonButton106.SmallImage = ((System.Drawing.Image)(resources.GetObject("zk.SmallImage")));
         this.ribbonButton106.Tag = "S";
         this.ribbonButton106.Text = "Měrné hmotnosti materiálů";
@@ -2782,7 +2782,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton107
         // 
-        this.ribbonButton107.Image = ((System.Drawing.Image)(BackgroundImages.hf()));
+        this.ribbonButton107.Image = BackgroundImages.hf();
         this.ribbonButton107.SmallImage = ((System.Drawing.Image)(resources.GetObject("zl.SmallImage")));
         this.ribbonButton107.Tag = "T";
         this.ribbonButton107.Text = "Hmotnosti materiálů";
@@ -2792,7 +2792,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton108
         // 
-        this.ribbonButton108.Image = ((System.Drawing.Image)(BackgroundImages.ib()));
+        this.ribbonButton108.Image = BackgroundImages.ib();
         this.ribbonButton108.SmallImage = ((System.Drawing.Image)(resources.GetObject("zm.SmallImage")));
         this.ribbonButton108.Tag = "U";
         this.ribbonButton108.Text = "Výpočty ohýbaných trubek";
@@ -2807,7 +2807,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton109
         // 
-        this.ribbonButton109.Image = ((System.Drawing.Image)(BackgroundImages.hk()));
+        this.ribbonButton109.Image = BackgroundImages.hk();
         this.ribbonButton109.SmallImage = ((System.Drawing.Image)(resources.GetObject("zn.SmallImage")));
         this.ribbonButton109.Tag = "V";
         this.ribbonButton109.Text = "Brousky";
@@ -2818,7 +2818,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // ribbonButton87
         // 
         this.ribbonButton87.AltKey = "P";
-        this.ribbonButton87.Image = ((System.Drawing.Image)(BackgroundImages.id()));
+        this.ribbonButton87.Image = BackgroundImages.id();
         this.ribbonButton87.SmallImage = ((System.Drawing.Image)(resources.GetObject("yb.SmallImage")));
         this.ribbonButton87.Text = "Databáze";
         this.ribbonButton87.ToolTip = "Výběry řezných podmínek a prvků";
@@ -2827,7 +2827,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton160
         // 
-        this.ribbonButton160.Image = ((System.Drawing.Image)(BackgroundImages.it()));
+        this.ribbonButton160.Image = BackgroundImages.it();
         this.ribbonButton160.SmallImage = ((System.Drawing.Image)(resources.GetObject("abu.SmallImage")));
         this.ribbonButton160.Text = "Dokumenty M2";
         this.ribbonButton160.Click += new System.EventHandler((sender, e) =>
@@ -2866,7 +2866,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton211
         // 
-        this.ribbonButton211.Image = ((System.Drawing.Image)(BackgroundImages.im()));
+        this.ribbonButton211.Image = BackgroundImages.im();
         this.ribbonButton211.SmallImage = ((System.Drawing.Image)(resources.GetObject("aeh.SmallImage")));
         this.ribbonButton211.Text = "Spuštěné instance";
         this.ribbonButton211.Click += new System.EventHandler((sender, e) =>
@@ -2891,7 +2891,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton89
         // 
-        this.ribbonButton89.Image = ((System.Drawing.Image)(BackgroundImages.jj()));
+        this.ribbonButton89.Image = BackgroundImages.jj();
         this.ribbonButton89.SmallImage = ((System.Drawing.Image)(resources.GetObject("yd.SmallImage")));
         this.ribbonButton89.Text = "Nápověda";
         this.ribbonButton89.ToolTip = "Načtení databáze (mdb) nastavené v konfiguraci programu. K otvírání databáze a s" +
@@ -2901,21 +2901,21 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         // 
         // ribbonButton127
         // 
-        this.ribbonButton127.Image = ((System.Drawing.Image)(BackgroundImages.hp()));
+        this.ribbonButton127.Image = BackgroundImages.hp();
         this.ribbonButton127.SmallImage = ((System.Drawing.Image)(resources.GetObject("aal.SmallImage")));
         this.ribbonButton127.Text = "Tepelné zpracování";
         this.ribbonButton127.Click += new System.EventHandler(this.OnUserAdminClick);
         // 
         // ribbonButton144
         // 
-        this.ribbonButton144.Image = ((System.Drawing.Image)(BackgroundImages.hd()));
+        this.ribbonButton144.Image = BackgroundImages.hd();
         this.ribbonButton144.SmallImage = ((System.Drawing.Image)(resources.GetObject("abe.SmallImage")));
         this.ribbonButton144.Text = "Natavení připojení DB";
         this.ribbonButton144.Click += new System.EventHandler(this.OnBackupClick);
         // 
         // adminButton
         // 
-        this.adminButton.Image = ((System.Drawing.Image)(BackgroundImages.iq()));
+        this.adminButton.Image = BackgroundImages.iq();
         this.adminButton.SmallImage = ((System.Drawing.Image)(resources.GetObject("aej.SmallImage")));
         this.adminButton.Text = "Zavěšení PDF dokumentu";
         this.adminButton.Visible = false;

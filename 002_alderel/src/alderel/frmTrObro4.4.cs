@@ -23,19 +23,19 @@ namespace alderel
             if (bDontRunHandler) return;
             TAC = 0;
 
-            double tb = (double)k.TB;
+            double tb = k.TB;
 
             // The else branches bind to the inner index test, so TB2 to TB5 are chosen by index 1
             // to 4 only when k.typ is "CNC". Any other type or index keeps k.TB.
             if (k.typ == "CNC")//optimalizovaný výrobní výkres
                 if (cboProgramovani.SelectedIndex == 1)
-                    tb = (double)k.TB2;
+                    tb = k.TB2;
              else if (cboProgramovani.SelectedIndex == 2)
-                    tb = (double)k.TB3;
+                    tb = k.TB3;
             else if (cboProgramovani.SelectedIndex == 3)
-                    tb = (double)k.TB4;
+                    tb = k.TB4;
             else if (cboProgramovani.SelectedIndex == 4)
-                    tb = (double)k.TB5;
+                    tb = k.TB5;
 
 
             double TB_dotp = 0;
@@ -136,7 +136,7 @@ namespace alderel
         {
             if (bDontRunHandler) return;
 
-            double tb = (double)k.TB;//optimalizovaný technický
+            double tb = k.TB;//optimalizovaný technický
             double TB_dotp = 0;
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
                 if (this.dgvOperace.Rows[i].Cells[col_Naradi.Index].FormattedValue.ToString() != "")
@@ -151,13 +151,13 @@ namespace alderel
 
             if (k.typ == "CNC")//optimalizovaný výrobní výkres
                 if (cboProgramovani.SelectedIndex == 1)
-                    tb = (double)k.TB2;
+                    tb = k.TB2;
                 else if (cboProgramovani.SelectedIndex == 2)
-                    tb = (double)k.TB3;
+                    tb = k.TB3;
                 else if (cboProgramovani.SelectedIndex == 3)
-                    tb = (double)k.TB4;
+                    tb = k.TB4;
                 else if (cboProgramovani.SelectedIndex == 4)
-                    tb = (double)k.TB5;
+                    tb = k.TB5;
 
 
             lblVysledekTBC.Text = string.Format("{0:" + sFormat + "} Kč", (tb * k.Kc + TB_dotp));

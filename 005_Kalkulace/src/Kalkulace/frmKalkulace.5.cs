@@ -453,7 +453,7 @@ namespace Kalkulace
            
             foreach (DataGridViewColumn coll in dgv.Columns)
             {
-                DataGridViewColumn col = (DataGridViewColumn)coll;
+                DataGridViewColumn col = coll;
                 if (col.Visible == false)
                     continue;
                 if (col.GetType() == typeof(DataGridViewTextBoxColumn) || col.GetType() == typeof(DataGridViewCheckBoxColumn))

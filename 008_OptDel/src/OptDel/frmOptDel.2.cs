@@ -101,7 +101,7 @@ namespace OptDel
                             // ratio. For example, a 400x200 image gives fDivide 2 and a width of
                             // 250 px.
                             double fDivide = (double)OriginalPhoto.Width / (double)OriginalPhoto.Height;
-                            int iWidth = (int)(((int)125) * fDivide);
+                            int iWidth = (int)(125 * fDivide);
                             int iOffsetX = 5; //odsazení foto od leva v px
                             excelImage.SetSize(iWidth, 125);
                             // The photo is anchored at row index 1, column index 0, shifted right

@@ -375,7 +375,7 @@ namespace Profily
         {
             VytvorSloupceEditCopyDelete();
             k.id_Typ = (int)Moduly.Id_Typ.PasekPriameHrany;
-            k.NazevModulu = Moduly.ToStringEnums((Moduly.Id_Typ)Moduly.Id_Typ.PasekPriameHrany);
+            k.NazevModulu = Moduly.ToStringEnums(Moduly.Id_Typ.PasekPriameHrany);
             ToolStripMenuItemNazevModulu.Text = k.NazevModulu;
             dgvOperace.Tag = "30087";
             k.sModul = ModulyProg.ModulyProgramu.OrizOperaceProfil.ToString();
@@ -390,7 +390,7 @@ namespace Profily
         {
             try
             {
-                this.Text = Moduly.ToStringEnums((Moduly.Id_Typ)Moduly.Id_Typ.PasekPriameHrany);
+                this.Text = Moduly.ToStringEnums(Moduly.Id_Typ.PasekPriameHrany);
                 // Must run before the log is created, because the log reads k.id_Typ.
                 InitializeVar();
                 log log = new log(this.Text, k.id_Typ, (int)Moduly.modulAplikace.kalkulator4);

@@ -63,7 +63,7 @@ namespace Tolerance
             {
                 TabPage p = new TabPage(text[i]) { Tag = tag[i], UseVisualStyleBackColor = true };
                 top[i] = Pole(p, "Pořadové číslo", 12, new TextBox());
-                tol[i] = (MyTextBoxTol)Pole(p, i == 6 ? "Jmenovitý rozměr" : i == 7 ? "Rozměr" : "Rozměr s tolerancí (např. 50 h7)", 40, new MyTextBoxTol { InputTypeTolerance = typ[i] });
+                tol[i] = Pole(p, i == 6 ? "Jmenovitý rozměr" : i == 7 ? "Rozměr" : "Rozměr s tolerancí (např. 50 h7)", 40, new MyTextBoxTol { InputTypeTolerance = typ[i] });
                 memo[i] = Pole(p, "Poznámka", 124, new TextBox());
                 MainTabs.TabPages.Add(p);
             }
