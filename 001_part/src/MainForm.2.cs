@@ -572,7 +572,7 @@ public sealed partial class MainForm : RibbonForm
         frmTrObro4 item = new frmTrObro4();
         // frmTrObro4 is used by two handlers. Only id_Typ and Tag differ, and the differing Tag
         // keeps the two from being treated as the same open window.
-        item.id_Typ = 4;
+        item.id_Typ = (int)Moduly.Id_Typ.Obrob4;
         item.Tag = Moduly.ToStringEnums(Moduly.Id_Typ.Obrob4);
         item.Text = item.Tag.ToString();
         this.OpenChildForm(item, true);
@@ -727,7 +727,7 @@ public sealed partial class MainForm : RibbonForm
     private void OpenTransformation4b(object sender, EventArgs e)
     {
         frmTrObro4 item = new frmTrObro4();
-        item.id_Typ = 0xF;
+        item.id_Typ = (int)Moduly.Id_Typ.TrObro4;
         item.Tag = Moduly.ToStringEnums(Moduly.Id_Typ.TrObro4);
         item.Text = item.Tag.ToString();
         this.OpenChildForm(item, true);

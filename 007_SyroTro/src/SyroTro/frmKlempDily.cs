@@ -44,8 +44,8 @@ namespace SyroTro
         protected virtual void InitializeVar()
         {
             base.VytvorSloupceEditCopyDelete();
-            this.k.id_Typ = 0x2d;
-            this.k.NazevModulu = Moduly.ToStringEnums((Moduly.Id_Typ)0x2d);
+            this.k.id_Typ = (int)Moduly.Id_Typ.KlempDily;
+            this.k.NazevModulu = Moduly.ToStringEnums(Moduly.Id_Typ.KlempDily);
             this.ToolStripMenuItemNazevModulu.Text = this.k.NazevModulu;
             this.dgvOperace.Tag = "lblPocetKusuVDavce";
             this.k.sModul = ModulyProg.ModulyProgramu.OhranleLisyProg.ToString();
@@ -69,7 +69,7 @@ namespace SyroTro
         {
             try
             {
-                base.Text = Moduly.ToStringEnums((Moduly.Id_Typ)0x2d);
+                base.Text = Moduly.ToStringEnums(Moduly.Id_Typ.KlempDily);
                 this.InitializeVar();
 
                 log log = new log(base.Text, this.k.id_Typ, 1);

@@ -387,7 +387,7 @@ namespace SyroTro
             base.VytvorSloupceEditCopyDelete();
             // k.id_Typ must be set before nactiSkryteSloupce and the log entry, which both read
             // it.
-            k.id_Typ = 43;
+            k.id_Typ = (int)Moduly.Id_Typ.OhybaniAVymazavani;
             k.NazevModulu = Moduly.ToStringEnums(Moduly.Id_Typ.OhybaniAVymazavani);
             ToolStripMenuItemNazevModulu.Text = k.NazevModulu;
             dgvOperace.Tag = "ZAVORKA";

@@ -41,7 +41,7 @@ namespace SyroTro
         {
             VytvorSloupceEditCopyDelete();
 
-            k.id_Typ = 14;
+            k.id_Typ = (int)Moduly.Id_Typ.SyroTro;
             k.NazevModulu = Moduly.ToStringEnums(Moduly.Id_Typ.SyroTro);
             ToolStripMenuItemNazevModulu.Text = k.NazevModulu;
 

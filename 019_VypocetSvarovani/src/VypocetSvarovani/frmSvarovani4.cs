@@ -506,7 +506,7 @@ namespace VypocetSvarovani
         protected virtual void InitializeVar()
         {
             base.VytvorSloupceEditCopyDelete();
-            this.k.id_Typ = 18;
+            this.k.id_Typ = (int)Moduly.Id_Typ.Svarovani4;
             NazevModulu = Moduly.ToStringEnums(Moduly.Id_Typ.Svarovani4);
             ToolStripMenuItemNazevModulu.Text = NazevModulu;
             this.Text = NazevModulu;
