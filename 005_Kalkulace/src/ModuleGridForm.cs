@@ -18,7 +18,7 @@ public sealed class ModuleGridForm : tpv.frmBaseFiltered
     private System.Windows.Forms.DataGridViewTextBoxColumn TYP_VARIANTY;
     private System.Windows.Forms.DataGridViewTextBoxColumn LIST_NUMMER;
     private System.Windows.Forms.DataGridViewTextBoxColumn OZNACENI_DOTU;
-    protected System.Windows.Forms.DataGridViewTextBoxColumn SeventhColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn NAZOV_PROFILU_1;
     private System.Windows.Forms.DataGridViewTextBoxColumn NAZOV_PROFILU_2;
     private System.Windows.Forms.DataGridViewTextBoxColumn DELKA_PROFILU;
     private System.Windows.Forms.DataGridViewTextBoxColumn NAZOV_KOTEVNIHO_PRVKU;
@@ -137,7 +137,7 @@ public sealed class ModuleGridForm : tpv.frmBaseFiltered
         this.ID_ODDIL_D = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.LIST_NUMMER = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.OZNACENI_DOTU = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.SeventhColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.NAZOV_PROFILU_1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.ODDIL = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.POPIS = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.NAZOV_PROFILU_2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -159,7 +159,7 @@ public sealed class ModuleGridForm : tpv.frmBaseFiltered
         this.dataGridView1.Columns.Add(this.OZNACENI_DOTU);
         this.dataGridView1.Columns.Add(this.ODDIL);
         this.dataGridView1.Columns.Add(this.LIST_NUMMER);
-        this.dataGridView1.Columns.Add(this.SeventhColumn);
+        this.dataGridView1.Columns.Add(this.NAZOV_PROFILU_1);
         this.dataGridView1.Columns.Add(this.NAZOV_PROFILU_2);
         this.dataGridView1.Columns.Add(this.DELKA_PROFILU);
         this.dataGridView1.Columns.Add(this.POCET_KOTEVNICH);
@@ -206,11 +206,11 @@ public sealed class ModuleGridForm : tpv.frmBaseFiltered
         this.ZPRAC.ReadOnly = true;
 
         deleniStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-        this.SeventhColumn.DefaultCellStyle = deleniStyle;
-        this.SeventhColumn.HeaderText = "Sortiment";
-        this.SeventhColumn.DataPropertyName = "NAZOV_PROFILU_1";
-        this.SeventhColumn.Name = "NAZOV_PROFILU_1";
-        this.SeventhColumn.ReadOnly = true;
+        this.NAZOV_PROFILU_1.DefaultCellStyle = deleniStyle;
+        this.NAZOV_PROFILU_1.HeaderText = "Sortiment";
+        this.NAZOV_PROFILU_1.DataPropertyName = "NAZOV_PROFILU_1";
+        this.NAZOV_PROFILU_1.Name = "NAZOV_PROFILU_1";
+        this.NAZOV_PROFILU_1.ReadOnly = true;
 
         this.NAZOV_PROFILU_2.HeaderText = "Sortiment 2";
         this.NAZOV_PROFILU_2.DataPropertyName = "NAZOV_PROFILU_2";
