@@ -59,7 +59,7 @@ namespace SyroTro
             ToolStripMenuItemNazevModulu.Text = k.NazevModulu;
             // The grid tag carries the query that stores the description in the table as the
             // operation id.
-            dgvOperace.Tag = s.q; // V mojí tabulce nebudu tento kód ukládat, proto popisek v tabulce budu ukládat jako id
+            dgvOperace.Tag = OhybackyDotazy.PopisTabulky; // V mojí tabulce nebudu tento kód ukládat, proto popisek v tabulce budu ukládat jako id
             k.sModul = ModulyProg.ModulyProgramu.Ohranicky_lisy.ToString();
             nactiSkryteSloupce(k.id_Typ);
             NactiNaposledyOtevrene();
@@ -71,7 +71,7 @@ namespace SyroTro
             if (bDontRunHandler)
                 return;
             AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = s.VybratHustotu;
+            ado.SetQuery = OhybackyDotazy.VybratHustotu;
             ado.AddParameter("@TpMe", k.tMo);
             // Throws if the query returns no value or a value that is not a number.
             hustota = double.Parse(ado.ReturnOneValue());
@@ -114,7 +114,7 @@ namespace SyroTro
             }
 
             AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = s.VybratDV;
+            ado.SetQuery = OhybackyDotazy.VybratDV;
             ado.AddParameter("@Id_Typ", k.id_Typ);
             DataSet ds = ado.ReturnDataSet();
             DataTable dt = ds.Tables[0];
@@ -171,7 +171,7 @@ namespace SyroTro
             DialogResult dr = ohDlg.ShowDialog();
             if (dr != DialogResult.OK)
                 return;
-            UlozKrokZpet(s.VlozitOperaciPosledni);
+            UlozKrokZpet(OhybackyDotazy.VlozitOperaciPosledni);
             bZmena = true;
             int iRow;
             if (row == -1)
@@ -188,7 +188,7 @@ namespace SyroTro
                 iRow = row;    // nebo přímo daný bod
             string sTag = ohDlg.MainTabs.SelectedTab.Tag.ToString();
             dgvOperace[col_Id_Operace.Name, iRow].Value = sTag;
-            if (sTag == s.OP_LISTEK || sTag == string.Empty)
+            if (sTag == OhybackyDotazy.OP_LISTEK || sTag == string.Empty)
             {
                 dgvOperace[col_pocet.Index, iRow].Value = ohDlg.FirstCountSpin.Value;
                 dgvOperace[col_Delka.Index, iRow].Value = ohDlg.ThirdValueBox.Text;
@@ -197,9 +197,9 @@ namespace SyroTro
                 dgvOperace[col_PocOhyb.Index, iRow].Value = ohDlg.SecondCountSpin.Value;
                 dgvOperace[col_PocLem.Index, iRow].Value = ohDlg.ThirdCountSpin.Value;
                 dgvOperace[col_Poznamka.Index, iRow].Value = ohDlg.NoteBox.Text;
-                dgvOperace[col_popis.Index, iRow].Value = string.Format(s.Ohyb_txt, ohDlg.FirstValueBox.Text, ohDlg.SecondValueBox.Text, ohDlg.ThirdValueBox.Text);
+                dgvOperace[col_popis.Index, iRow].Value = string.Format(OhybackyDotazy.Ohyb_txt, ohDlg.FirstValueBox.Text, ohDlg.SecondValueBox.Text, ohDlg.ThirdValueBox.Text);
             }
-            else if (sTag == s.OP_RUCNIPRACE)
+            else if (sTag == OhybackyDotazy.OP_RUCNIPRACE)
             {
                 dgvOperace[col_pocet.Index, iRow].Value = Convert.ToInt32(ohDlg.CalcQuantitySpin.Value);
                 dgvOperace[col_popis.Index, iRow].Value = ohDlg.ReferenceBox.Text;
@@ -246,8 +246,8 @@ namespace SyroTro
             lblVysledekTBC.SetValue(k.TB * k.Kc + dTBC, sFormat);
             // Batch total = unit cost × pieces in batch + setup cost. Example: TAC 10, 20 pieces,
             // setup 50 gives 250; per piece 10 + 50 / 20 = 12.5.
-            lblVysledekTD.SetValue(TAC * double.Parse(numPocKusuVDavce.Value.ToString(s.f2)) + (k.TB * k.Kc + dTBC), sFormat);
-            lblVysledekTD_kus.SetValue(TAC + ((k.TB * k.Kc + dTBC) / double.Parse(numPocKusuVDavce.Value.ToString(s.f2))), sFormat);
+            lblVysledekTD.SetValue(TAC * double.Parse(numPocKusuVDavce.Value.ToString(OhybackyDotazy.FormatF2)) + (k.TB * k.Kc + dTBC), sFormat);
+            lblVysledekTD_kus.SetValue(TAC + ((k.TB * k.Kc + dTBC) / double.Parse(numPocKusuVDavce.Value.ToString(OhybackyDotazy.FormatF2))), sFormat);
             VypoctiCenu();
             NactiStatistiku();
             bZmena = true;
@@ -263,7 +263,7 @@ namespace SyroTro
                 // here; manual-work lines keep the TAC stored when they were entered.
                 switch (sLastCol1)
                 {
-                    case s.OP_LISTEK:
+                    case OhybackyDotazy.OP_LISTEK:
                     case "":
                         int iPocetListu = int.Parse(dgvOperace[col_pocet.Index, r].Value.ToString());
                         double dSirka = double.Parse(dgvOperace[col_Sirka.Index, r].Value.ToString());
@@ -284,13 +284,13 @@ namespace SyroTro
                         // exceeded only the last one (length over thickness and width) is shown. A
                         // limit of zero means no limit for that machine.
                         if (dTlouska > k.MaxPrS && k.MaxPrS != 0f)
-                            dgvOperace.Rows[r].ErrorText = string.Format(s.n_MaxPrS, k.MaxPrS);
+                            dgvOperace.Rows[r].ErrorText = string.Format(OhybackyDotazy.n_MaxPrS, k.MaxPrS);
                         if (dSirka > k.MaxSirka && k.MaxSirka != 0f)
-                            dgvOperace.Rows[r].ErrorText = string.Format(s.n_MaxSirka, k.MaxSirka);
+                            dgvOperace.Rows[r].ErrorText = string.Format(OhybackyDotazy.n_MaxSirka, k.MaxSirka);
                         if (dDelka > k.MaxDelka && k.MaxDelka != 0f)
-                            dgvOperace.Rows[r].ErrorText = string.Format(s.n_MaxDelka, k.MaxDelka);
+                            dgvOperace.Rows[r].ErrorText = string.Format(OhybackyDotazy.n_MaxDelka, k.MaxDelka);
                         AdoSQLite ado = new AdoSQLite();
-                        ado.SetQuery = s.VybratCasyHodOhyb;
+                        ado.SetQuery = OhybackyDotazy.VybratCasyHodOhyb;
                         ado.AddParameter("@Hloubka", dDelka);
                         ado.AddParameter("@Tloustka", dMnozstvi);
                         ado.AddParameter("@PrS", dTlouska);
@@ -306,9 +306,9 @@ namespace SyroTro
                             // One bend per sheet uses the first-bend time; two or more use the time
                             // for further bends for every bend, including the first.
                             if (iPocetOhybu == iPocetListu)
-                                dCinnostOhyb = double.Parse(dsWork.Tables[0].Rows[0][s.tOpZakl_bod].ToString());
+                                dCinnostOhyb = double.Parse(dsWork.Tables[0].Rows[0][OhybackyDotazy.tOpZakl_bod].ToString());
                             else
-                                dCinnostOhyb = double.Parse(dsWork.Tables[0].Rows[0][s.tOpZakl_dalsi].ToString());
+                                dCinnostOhyb = double.Parse(dsWork.Tables[0].Rows[0][OhybackyDotazy.tOpZakl_dalsi].ToString());
                             dCinnostOhyb = dCinnostOhyb * MnoznostiKoef;
                             if (dsWork.Tables[1].Rows.Count > 0)
                             {
@@ -327,12 +327,12 @@ namespace SyroTro
                         }
                         // Hem time is counted even when there are no bends; with zero hems it adds
                         // nothing.
-                        double dCinnostLem = double.Parse(dsWork.Tables[0].Rows[0][s.tOpZakl_PocLem].ToString()) * iPocLem * MnoznostiKoef;   // Lemování
+                        double dCinnostLem = double.Parse(dsWork.Tables[0].Rows[0][OhybackyDotazy.tOpZakl_PocLem].ToString()) * iPocLem * MnoznostiKoef;   // Lemování
                         dCinnostOhyb += dCinnostLem;
                         // The line cost uses Kv × Kc; the same product scales the setup cost in
                         // TBC.
                         dgvOperace[col_TAC.Name, r].Value = dCinnostOhyb * k.Kv * k.Kc;
-                        dgvOperace[col_TBC.Name, r].Value = double.Parse(dsWork.Tables[0].Rows[0][s.tOpZakl_ManBCmin].ToString()) * k.Kc * k.Kv;
+                        dgvOperace[col_TBC.Name, r].Value = double.Parse(dsWork.Tables[0].Rows[0][OhybackyDotazy.tOpZakl_ManBCmin].ToString()) * k.Kc * k.Kv;
                         break;
                 }
                 // Totals are recomputed even when this row is not a sheet line. Any parse or
@@ -349,21 +349,21 @@ namespace SyroTro
         {
             AdoSQLite ado = new AdoSQLite();
             int id_DV = int.Parse(cboStroj.SelectedValue.ToString());
-            ado.SetQuery = s.VypocitatKoef;
+            ado.SetQuery = OhybackyDotazy.VypocitatKoef;
             ado.AddParameter("@Id_Typ", id_DV);
             DataTable dt = ado.ReturnDataTable();
             // Only the first row is read; the query is expected to return exactly one machine
             // record.
-            k.id_Dv = int.Parse(dt.Rows[0][s.tDataDV_Id_DV].ToString());
-            k.typ = dt.Rows[0][s.tDataDV_Typ].ToString();
-            k.TB = double.Parse(dt.Rows[0][s.tDataDV_TB].ToString());
-            k.Kc = double.Parse(dt.Rows[0][s.tDataDV_Kc].ToString());
-            k.Kv = double.Parse(dt.Rows[0][s.tDataDV_Kv].ToString());
-            k.tMo = double.Parse(dt.Rows[0][s.tMaterialovySystem_mo_Tp_Me].ToString());
-            k.MaxPrS = double.Parse(dt.Rows[0][s.tDataDV_MaxPS].ToString());
-            k.MaxSirka = double.Parse(dt.Rows[0][s.tDataDV_MaxSirka].ToString());
-            k.MaxDelka = double.Parse(dt.Rows[0][s.tDataDV_MaxDelka].ToString());
-            k.Poznamka = dt.Rows[0][s.tDataDV_Poznamka].ToString();
+            k.id_Dv = int.Parse(dt.Rows[0][OhybackyDotazy.tDataDV_Id_DV].ToString());
+            k.typ = dt.Rows[0][OhybackyDotazy.tDataDV_Typ].ToString();
+            k.TB = double.Parse(dt.Rows[0][OhybackyDotazy.tDataDV_TB].ToString());
+            k.Kc = double.Parse(dt.Rows[0][OhybackyDotazy.tDataDV_Kc].ToString());
+            k.Kv = double.Parse(dt.Rows[0][OhybackyDotazy.tDataDV_Kv].ToString());
+            k.tMo = double.Parse(dt.Rows[0][OhybackyDotazy.tMaterialovySystem_mo_Tp_Me].ToString());
+            k.MaxPrS = double.Parse(dt.Rows[0][OhybackyDotazy.tDataDV_MaxPS].ToString());
+            k.MaxSirka = double.Parse(dt.Rows[0][OhybackyDotazy.tDataDV_MaxSirka].ToString());
+            k.MaxDelka = double.Parse(dt.Rows[0][OhybackyDotazy.tDataDV_MaxDelka].ToString());
+            k.Poznamka = dt.Rows[0][OhybackyDotazy.tDataDV_Poznamka].ToString();
             toolTip1.SetToolTip(cboStroj, k.Poznamka);
             // Density depends on k.tMo, so it must be loaded after the coefficients above.
             NactiHustotu();
@@ -392,7 +392,7 @@ namespace SyroTro
 
         protected override void ToolStripMenuItemNapoveda_Click(object sender, EventArgs e)
         {
-            new Napoveda(s.UrlOhranicniLisy);
+            new Napoveda(OhybackyDotazy.UrlOhranicniLisy);
         }
 
         protected override void numPocKusuVDavce_ValueChanged(object sender, EventArgs e)

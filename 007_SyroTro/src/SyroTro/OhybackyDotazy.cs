@@ -5,13 +5,13 @@ namespace SyroTro
     /// work centres (DV) whose press-brake data and limits stand in OL_StrojeNastroje; the times
     /// of a bend by the sheet length in ohybacky_casydelky.
     /// </summary>
-    internal static class s
+    internal static class OhybackyDotazy
     {
         // Tab tags of ItemEditForm2: a sheet row, or manual work.
         internal const string OP_LISTEK = "KMZALOHA";
         internal const string OP_RUCNIPRACE = "NAPOJOVY_LISTOK";
 
-        internal const string q = "kalkulační tabulka ohraňovacích lisů";
+        internal const string PopisTabulky = "kalkulační tabulka ohraňovacích lisů";
         internal const string VybratDV = "SELECT Id_DV, Nazev FROM DV WHERE Aktivni = 1 AND id_Typ = @Id_Typ ORDER BY Nazev";
         internal const string VypocitatKoef = "SELECT Id_DV, Typ, TB, Kc, Kv, MaxPS, MaxSirka, MaxDelka, Poznamka, Id_Mat_OL FROM OL_StrojeNastroje WHERE Id_DV = @Id_Typ";
         internal const string VybratHustotu = "SELECT hustota FROM Materialy WHERE Id_Material = @TpMe";
@@ -27,7 +27,7 @@ namespace SyroTro
             tDataDV_MaxPS = "MaxPS", tDataDV_MaxSirka = "MaxSirka", tDataDV_MaxDelka = "MaxDelka", tDataDV_Poznamka = "Poznamka";
         internal const string tMaterialovySystem_mo_Tp_Me = "Id_Mat_OL";
 
-        internal const string f2 = "F2";
+        internal const string FormatF2 = "F2";
         internal const string VlozitOperaciPosledni = "Vložení operace";
         internal const string Ohyb_txt = "T = {0}, š = {1}, l = {2}";
         internal const string n_MaxPrS = "Tloušťka plechu je větší než největší tloušťka stroje ({0} mm)";
