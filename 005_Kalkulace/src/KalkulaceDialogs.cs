@@ -98,12 +98,12 @@ public sealed class ExportOptionsForm : KalkulaceDialog
     }
 }
 
-/// <summary>The picker of a record of the given type: its module is not in this program; aax gives the picked id, -1 for none.</summary>
-public sealed class ax : KalkulaceDialog
+/// <summary>The picker of a record of the given type: its module is not in this program; SelectedId gives the picked id, -1 for none.</summary>
+public sealed class RecordPickerDialog : KalkulaceDialog
 {
-    public ax(string typ, string mena) : base(typ, 280, 80, DialogResult.OK) { }
+    public RecordPickerDialog(string typ, string mena) : base(typ, 280, 80, DialogResult.OK) { }
 
-    public int aax()
+    public int SelectedId()
     {
         return -1;
     }

@@ -2451,13 +2451,13 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		this.bEdit.TabIndex = 132;
 		this.bEdit.TabStop = false;
 		this.bEdit.Click += new System.EventHandler((object a, System.EventArgs e) => {
-			ax ddd = new ax(StringResources.ws(-1021178969), currency);
-			DialogResult dr = ddd.ShowDialog();
+			RecordPickerDialog picker = new RecordPickerDialog(StringResources.ws(-1021178969), currency);
+			DialogResult dr = picker.ShowDialog();
 			if (dr == System.Windows.Forms.DialogResult.OK)
 			{
-				if (ddd.aax() > -1)
+				if (picker.SelectedId() > -1)
 				{
-					ComboLinksCategory.SelectedValue = ddd.aax();
+					ComboLinksCategory.SelectedValue = picker.SelectedId();
 				}
 			}
 		});
