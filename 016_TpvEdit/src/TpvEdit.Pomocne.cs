@@ -5,7 +5,7 @@ using tpv;
 namespace TpvEdit
 {
     /// <summary>Prefix of the table names (a schema in a server database; none in SQLite) and the application name of the messages.</summary>
-    public static class Y
+    public static class Aplikace
     {
         public static string SchemaAccess = string.Empty;
 

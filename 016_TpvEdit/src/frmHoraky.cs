@@ -35,7 +35,7 @@ namespace TpvEdit
             AdoSQLite ado = new AdoSQLite();
             // Rows are sorted by quantity, largest first, so a new entry's position depends on its
             // value and not on insert order.
-            ado.SetQuery = "SELECT * FROM "+Y.SchemaAccess+"HORAKY WHERE Storno = 0 ORDER BY MNOZSTVI DESC";
+            ado.SetQuery = "SELECT * FROM "+Aplikace.SchemaAccess+"HORAKY WHERE Storno = 0 ORDER BY MNOZSTVI DESC";
             tableView.DataSource = ado.ReturnDataTable();
         }
         #region "ovládací prvky"
@@ -95,7 +95,7 @@ namespace TpvEdit
             if (row == -1)
                 return;
             int id = int.Parse(tableView["id", row].Value.ToString());
-            if (MessageBox.Show("TpvEdit.OtazkaOpravduSmazat", Y.NazevAplikace, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
+            if (MessageBox.Show("TpvEdit.OtazkaOpravduSmazat", Aplikace.NazevAplikace, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
                 return;
             try
             {
@@ -103,13 +103,13 @@ namespace TpvEdit
                 // user has confirmed.
                 if(id==1)
                 {
-                    MessageBox.Show("TpvEdit.HorakyMaxRozsahNelzeSmazat", Y.NazevAplikace, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("TpvEdit.HorakyMaxRozsahNelzeSmazat", Aplikace.NazevAplikace, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 AdoSQLiteSaveDb ado = new AdoSQLiteSaveDb();
                 // Counts goods assignments of this entry. Rows with both CISLOKLADU 7 and
                 // KATEGORIE 12 are ignored, so only assignments outside that pair block voiding.
-                ado.SetQuery = "SELECT * FROM " + Y.SchemaAccess + "SKLADKAHORAKY WHERE HORAKY=@HORAKY AND (CISLOKLADU<>@CISLOKLADU1 OR KATEGORIE<>@CISLOKLADU2) ORDER BY ZBOZINUMBERCARD";
+                ado.SetQuery = "SELECT * FROM " + Aplikace.SchemaAccess + "SKLADKAHORAKY WHERE HORAKY=@HORAKY AND (CISLOKLADU<>@CISLOKLADU1 OR KATEGORIE<>@CISLOKLADU2) ORDER BY ZBOZINUMBERCARD";
                 ado.AddParameter("@HORAKY", id);
                 ado.AddParameter("@CISLOKLADU1", 7);
                 ado.AddParameter("@CISLOKLADU2", 12);
@@ -123,7 +123,7 @@ namespace TpvEdit
                 }
                 if(pocet>0)
                 {
-                    MessageBox.Show("TpvEdit.HorakyVSeznamuZbozi", Y.NazevAplikace, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("TpvEdit.HorakyVSeznamuZbozi", Aplikace.NazevAplikace, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 // The entry is voided, not deleted, so it stays in the table. The list is reloaded
@@ -132,11 +132,11 @@ namespace TpvEdit
                 ZobrazHoraky();
                 log frm = new log(this.Text, -1, (int)typZalohyLog.Stornovano, id);
                 frm.UlozitLog();                
-                MessageBox.Show("TpvEdit.HorakyJeStornovan", Y.NazevAplikace, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("TpvEdit.HorakyJeStornovan", Aplikace.NazevAplikace, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {
-                ErrToLog ch = new ErrToLog(ex, this.Text, true, Y.NazevAplikace);
+                ErrToLog ch = new ErrToLog(ex, this.Text, true, Aplikace.NazevAplikace);
             }
 
         }

@@ -231,7 +231,7 @@ namespace TpvEdit
             {
                 // A new quantity must be unique. For example, adding 10 when 10 already exists
                 // gives a count of 1 and is rejected.
-                ado.SetQuery = "SELECT COUNT(ID) FROM "+Y.SchemaAccess+"HORAKY WHERE MNOZSTVI=@MNOZSTVI";
+                ado.SetQuery = "SELECT COUNT(ID) FROM "+Aplikace.SchemaAccess+"HORAKY WHERE MNOZSTVI=@MNOZSTVI";
                 ado.AddParameter("@MNOZSTVI", txtPocet.Value.ToString());
                 int del = ado.ReturnIntOneValue();
                 if (del>0)
@@ -249,7 +249,7 @@ namespace TpvEdit
             {
                 try
                 {
-                    ado.SetQuery = "INSERT INTO "+Y.SchemaAccess+"HORAKY(ID,MNOZSTVI,KOEFICIENT,SYSTIMESTAMP,NAME_COMPUTER,NAME_USER,NAME_PROGRAM_USER) VALUES(@ID,@MNOZSTVI,@KOEFICIENT,@SYSTIMESTAMP,@NAME_COMPUTER,@NAME_USER,@NAME_PROGRAM_USER)";
+                    ado.SetQuery = "INSERT INTO "+Aplikace.SchemaAccess+"HORAKY(ID,MNOZSTVI,KOEFICIENT,SYSTIMESTAMP,NAME_COMPUTER,NAME_USER,NAME_PROGRAM_USER) VALUES(@ID,@MNOZSTVI,@KOEFICIENT,@SYSTIMESTAMP,@NAME_COMPUTER,@NAME_USER,@NAME_PROGRAM_USER)";
                     ado.AddParameter("@ID", DBNull.Value);
                     ado.AddParameter("@MNOZSTVI", txtPocet.Value.ToString());
                     ado.AddParameterAsDouble("@KOEFICIENT", txtKoeficient.Text);
@@ -267,7 +267,7 @@ namespace TpvEdit
                 }
                 catch (Exception ex)
                 {
-                    ErrToLog ch = new ErrToLog(ex, this.Text, true, Y.NazevAplikace);
+                    ErrToLog ch = new ErrToLog(ex, this.Text, true, Aplikace.NazevAplikace);
                 }
 
             }
@@ -277,10 +277,10 @@ namespace TpvEdit
                {
                     // A history copy of the current row is written inside the same transaction as
                     // the update, so the copy and the change are committed or dropped together.
-                    ado.SetQuery = fce.GetQueryForSaveHistory(Y.SchemaAccess+"HORAKY", "ID");
+                    ado.SetQuery = fce.GetQueryForSaveHistory(Aplikace.SchemaAccess+"HORAKY", "ID");
                     ado.AddParameter("@ID", _Id);
                     ado.ExcecuteCommandTransaction();
-                    ado.SetQuery = "UPDATE "+Y.SchemaAccess+"HORAKY SET MNOZSTVI=@MNOZSTVI,KOEFICIENT=@KOEFICIENT,SYSTIMESTAMP=@SYSTIMESTAMP,NAME_COMPUTER=@NAME_COMPUTER,NAME_USER=@NAME_USER,NAME_PROGRAM_USER=@NAME_PROGRAM_USER WHERE ID=@ID";
+                    ado.SetQuery = "UPDATE "+Aplikace.SchemaAccess+"HORAKY SET MNOZSTVI=@MNOZSTVI,KOEFICIENT=@KOEFICIENT,SYSTIMESTAMP=@SYSTIMESTAMP,NAME_COMPUTER=@NAME_COMPUTER,NAME_USER=@NAME_USER,NAME_PROGRAM_USER=@NAME_PROGRAM_USER WHERE ID=@ID";
                     ado.AddParameter("@ID", _Id);
                     ado.AddParameter("@MNOZSTVI", txtPocet.Value.ToString());
                     ado.AddParameterAsDouble("@KOEFICIENT", txtKoeficient.Text);
@@ -301,7 +301,7 @@ namespace TpvEdit
                     // On any failure both steps are rolled back. DialogResult stays unset, so the
                     // dialog stays open and the list is not reloaded.
                     ado.RejectTransaction();
-                    ErrToLog ch = new ErrToLog(ex, this.Text, true, Y.NazevAplikace);
+                    ErrToLog ch = new ErrToLog(ex, this.Text, true, Aplikace.NazevAplikace);
                 }
             }
 
