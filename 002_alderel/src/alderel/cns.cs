@@ -12,7 +12,7 @@ namespace alderel
     }
 
     /// <summary>Number formats that do not follow the user's regional settings.</summary>
-    public static class Plate
+    public static class Formaty
     {
         public static readonly System.IFormatProvider en_US = System.Globalization.CultureInfo.GetCultureInfo("en-US");
     }

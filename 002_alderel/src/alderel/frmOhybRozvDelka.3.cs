@@ -134,7 +134,7 @@ namespace alderel
                 dVysl += dPrida;
                 // The result is formatted with a fixed culture, so the decimal separator does not
                 // depend on the user's regional settings.
-                txtVysledek.Text = dVysl.ToString(Plate.en_US);
+                txtVysledek.Text = dVysl.ToString(Formaty.en_US);
                 // History is written only after a successful calculation. The stored values are
                 // the texts of the input boxes as they stand now.
                 UlozDoHistorie();
