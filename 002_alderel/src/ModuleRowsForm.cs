@@ -231,7 +231,7 @@ public sealed class ModuleRowsForm : tpv.frmBaseFiltered
 		// Column 0 is the hidden crId column, so the id to delete depends on that column staying
 		// first in the grid.
 		string textToDel = dataGridView1[0, row].FormattedValue.ToString();
-		DialogResult answer = MessageBox.Show(Resource.t.MsgToDelete1, Resource.t.MsgCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+		DialogResult answer = MessageBox.Show(Resource.Texty.MsgToDelete1, Resource.Texty.MsgCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 		if (answer == DialogResult.No)
 			return;
 		// Filters are saved and switched off first because PrepareData replaces the table and the

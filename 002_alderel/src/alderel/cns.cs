@@ -20,7 +20,7 @@ namespace alderel
     /// <summary>Texts of the delete question of ModuleRowsForm.</summary>
     public static class Resource
     {
-        public static class t
+        public static class Texty
         {
             public const string MsgToDelete1 = "Opravdu chcete odstranit vybraný záznam?";
             public const string MsgCaption = "Odstranit záznam";
