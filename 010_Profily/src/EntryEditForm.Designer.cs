@@ -468,7 +468,7 @@ partial class EntryEditForm
         // 
         // VariantPicture3
         // 
-        this.VariantPicture3.Image = global::ImageResources.kb();
+        this.VariantPicture3.Image = global::ImageResources.Tvar3();
         this.VariantPicture3.Location = new System.Drawing.Point(141, 222);
         this.VariantPicture3.Name = "pboxSklo";
         this.VariantPicture3.Size = new System.Drawing.Size(168, 118);
@@ -478,7 +478,7 @@ partial class EntryEditForm
         // 
         // VariantPicture0
         // 
-        this.VariantPicture0.Image = global::ImageResources.km();
+        this.VariantPicture0.Image = global::ImageResources.Tvar0();
         this.VariantPicture0.Location = new System.Drawing.Point(141, 222);
         this.VariantPicture0.Name = "pboxSklo";
         this.VariantPicture0.Size = new System.Drawing.Size(168, 95);
@@ -488,7 +488,7 @@ partial class EntryEditForm
         // 
         // VariantPicture1
         // 
-        this.VariantPicture1.Image = global::ImageResources.kr();
+        this.VariantPicture1.Image = global::ImageResources.Tvar1();
         this.VariantPicture1.Location = new System.Drawing.Point(141, 222);
         this.VariantPicture1.Name = "pboxSklo";
         this.VariantPicture1.Size = new System.Drawing.Size(168, 95);
@@ -689,7 +689,7 @@ partial class EntryEditForm
         // 
         // VariantPicture2
         // 
-        this.VariantPicture2.Image = global::ImageResources.ki();
+        this.VariantPicture2.Image = global::ImageResources.Tvar2();
         this.VariantPicture2.Location = new System.Drawing.Point(141, 222);
         this.VariantPicture2.Name = "pboxSklo";
         this.VariantPicture2.Size = new System.Drawing.Size(168, 95);
@@ -970,7 +970,7 @@ partial class EntryEditForm
         // 
         // VariantPicture4
         // 
-        this.VariantPicture4.Image = global::ImageResources.ka();
+        this.VariantPicture4.Image = global::ImageResources.TvarOstatni();
         this.VariantPicture4.Location = new System.Drawing.Point(141, 222);
         this.VariantPicture4.Name = "pboxSklo";
         this.VariantPicture4.Size = new System.Drawing.Size(168, 95);
