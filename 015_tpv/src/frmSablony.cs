@@ -295,12 +295,12 @@ namespace tpv
         private System.ComponentModel.IContainer components;
         private ImageList imageList1;
         private MyButton btnClose;
-        private MyButton btnEdit;
+        private MyButton btnOrder;
         private MyButton btnMoveDown;
         private MylblGradient mylblGradient1;
         private MyDataGridView myDgv;
         private CheckBox chkStorno;
-        private MyButton systemButton1;
+        private MyButton btnEdit;
         private DataGridViewTextBoxColumn colID;
         private DataGridViewTextBoxColumn colName;
         private DataGridViewCheckBoxColumn colx;
@@ -314,7 +314,7 @@ namespace tpv
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.btnClose = new TpvControls.MyButton();
-            this.btnEdit = new TpvControls.MyButton();
+            this.btnOrder = new TpvControls.MyButton();
             this.btnMoveDown = new TpvControls.MyButton();
             this.mylblGradient1 = new TpvControls.MylblGradient();
             this.myDgv = new TpvControls.MyDataGridView();
@@ -322,7 +322,7 @@ namespace tpv
             this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colx = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.chkStorno = new System.Windows.Forms.CheckBox();
-            this.systemButton1 = new TpvControls.MyButton();
+            this.btnEdit = new TpvControls.MyButton();
             this.btnDel = new TpvControls.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.myDgv)).BeginInit();
             this.SuspendLayout();
@@ -354,20 +354,20 @@ namespace tpv
             this.btnClose.Text = "&Zavřít";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // btnEdit
+            // btnOrder
             // 
-            this.btnEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnEdit.BackColor = System.Drawing.Color.Gainsboro;
-            this.btnEdit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnEdit.ImageIndex = 2;
-            this.btnEdit.ImageList = this.imageList1;
-            this.btnEdit.Location = new System.Drawing.Point(353, 144);
-            this.btnEdit.Name = "btnEdit";
-            this.btnEdit.RoundCorners = TpvControls.Corners.All;
-            this.btnEdit.Size = new System.Drawing.Size(101, 23);
-            this.btnEdit.TabIndex = 20;
-            this.btnEdit.Text = "&Seřadit";
-            this.btnEdit.Click += new System.EventHandler(this.btnOrder_Click);
+            this.btnOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOrder.BackColor = System.Drawing.Color.Gainsboro;
+            this.btnOrder.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnOrder.ImageIndex = 2;
+            this.btnOrder.ImageList = this.imageList1;
+            this.btnOrder.Location = new System.Drawing.Point(353, 144);
+            this.btnOrder.Name = "btnOrder";
+            this.btnOrder.RoundCorners = TpvControls.Corners.All;
+            this.btnOrder.Size = new System.Drawing.Size(101, 23);
+            this.btnOrder.TabIndex = 20;
+            this.btnOrder.Text = "&Seřadit";
+            this.btnOrder.Click += new System.EventHandler(this.btnOrder_Click);
             // 
             // btnMoveDown
             // 
@@ -482,19 +482,19 @@ namespace tpv
             this.chkStorno.UseVisualStyleBackColor = true;
             this.chkStorno.CheckedChanged += new System.EventHandler(this.chkStorno_CheckedChanged);
             // 
-            // systemButton1
+            // btnEdit
             // 
-            this.systemButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.systemButton1.BackColor = System.Drawing.Color.Gainsboro;
-            this.systemButton1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.systemButton1.ImageIndex = 3;
-            this.systemButton1.Location = new System.Drawing.Point(353, 86);
-            this.systemButton1.Name = "systemButton1";
-            this.systemButton1.RoundCorners = TpvControls.Corners.All;
-            this.systemButton1.Size = new System.Drawing.Size(101, 23);
-            this.systemButton1.TabIndex = 19;
-            this.systemButton1.Text = "&Upravit";
-            this.systemButton1.Click += new System.EventHandler(this.btnEdit_Click);
+            this.btnEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnEdit.BackColor = System.Drawing.Color.Gainsboro;
+            this.btnEdit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnEdit.ImageIndex = 3;
+            this.btnEdit.Location = new System.Drawing.Point(353, 86);
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.RoundCorners = TpvControls.Corners.All;
+            this.btnEdit.Size = new System.Drawing.Size(101, 23);
+            this.btnEdit.TabIndex = 19;
+            this.btnEdit.Text = "&Upravit";
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnDel
             // 
@@ -517,9 +517,9 @@ namespace tpv
             this.ClientSize = new System.Drawing.Size(462, 321);
             this.Controls.Add(this.chkStorno);
             this.Controls.Add(this.btnClose);
-            this.Controls.Add(this.btnEdit);
+            this.Controls.Add(this.btnOrder);
             this.Controls.Add(this.btnDel);
-            this.Controls.Add(this.systemButton1);
+            this.Controls.Add(this.btnEdit);
             this.Controls.Add(this.btnMoveDown);
             this.Controls.Add(this.mylblGradient1);
             this.Controls.Add(this.myDgv);
