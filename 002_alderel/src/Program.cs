@@ -31,6 +31,8 @@ static class Program
 
                 else if (!AppSettings.App_IsUltimate)
                 {
+                    Application.EnableVisualStyles();
+                    Application.SetCompatibleTextRenderingDefault(false);
                     // Without Ultimate, the program stops if fce.RunOnNetwork returns true.
                     bool jeSpusteno = fce.RunOnNetwork();
                     if (jeSpusteno)
@@ -42,6 +44,9 @@ static class Program
 
                 else if (AppSettings.App_IsUltimate)
                 {
+                    // Before the first window of this path: the login form below is one.
+                    Application.EnableVisualStyles();
+                    Application.SetCompatibleTextRenderingDefault(false);
                     // A licence count of zero or less skips the instance check.
                     if (AppSettings.App_PocetLicenci > 0)
                     {
@@ -90,8 +95,6 @@ static class Program
                     return;
                 }
 
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
                 // ToUpper makes the match independent of case. Only the first argument is used.
                 if (Parameter[0].ToUpper() == "DRSNOSTVROVANI")
                 {

@@ -37,6 +37,10 @@ static class AppStartup
                 Application.Run(hlaska);
                 return;
             }
+            // Before the first window of the path that opens the main window (the login form
+            // below); the demo message above is shown without them.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
             if (!AppSettings.App_IsUltimate)
             {
                 netRezim = fce.RunOnNetwork();
@@ -90,10 +94,6 @@ static class AppStartup
                 // The timer starts only after the licence count and the login have both passed.
                 cri.SpustCasovac();
             }
-            // Only the path that opens the main window reaches these calls; the demo message and
-            // earlier boxes are shown before them.
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Kalkulace.frmKalkulace());
         }
         catch (Exception ex)

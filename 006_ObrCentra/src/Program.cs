@@ -28,6 +28,9 @@ namespace ObrCentra
                 }
                 else if (TypLicenceProgramu == clsVersion.Verze.Ultimate.ToString())
                 {
+                    // These calls must come before the first window: the login form below is one.
+                    Application.EnableVisualStyles();
+                    Application.SetCompatibleTextRenderingDefault(false);
                     // With an Ultimate licence type but App_IsUltimate false, the seat check,
                     // login and timer are all skipped and the module opens directly.
                     if (AppSettings.App_IsUltimate)
@@ -68,6 +71,8 @@ namespace ObrCentra
                 }
                 else
                 {
+                    Application.EnableVisualStyles();
+                    Application.SetCompatibleTextRenderingDefault(false);
                     // Editions other than Student and Ultimate may run only locally.
                     if (fce.RunOnNetwork())
                     {
@@ -75,10 +80,6 @@ namespace ObrCentra
                         return;
                     }
                 }
-
-                // These calls must come before the main form is created.
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
 
                 frmTrObro4 mf = new frmTrObro4();
                 // Tag holds the module name, which is reused as the window title.

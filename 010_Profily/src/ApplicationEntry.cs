@@ -17,12 +17,18 @@ internal static class ApplicationEntry
                 Application.Run(frmHlaska);
                 return;
             } else if (!AppSettings.App_IsUltimate) {
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
                 bool flag = fce.RunOnNetwork();
                 if (flag) {
                     MessageBox.Show(StringLookup.ik(-104281152), StringLookup.ik(-104272148), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
             } else if (AppSettings.App_IsUltimate) {
+                // Visual styles must be enabled before any form is created on this thread, the
+                // login form below included; the trial notice above runs without them.
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
                 if (AppSettings.App_PocetLicenci > 0) {
                     DataTable dLastInstances = countRunInstances.TabulkaSpustenychInstanci();
                     // Rows counts the other running instances; the +1 adds this one, so with 3
@@ -55,10 +61,6 @@ internal static class ApplicationEntry
                 // non-Ultimate path never starts it.
                 countRunInstances.SpustCasovac();
             }
-            // Visual styles must be enabled before any form is created on this thread; the trial
-            // notice above runs before this and without them.
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             if (A_0.Length == 0) {
                 Application.Run(new frmProfily4());
             } else if (A_0[0].ToUpper() == StringLookup.ik(-104282734)) {

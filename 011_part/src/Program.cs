@@ -37,6 +37,9 @@ static class Startup
                 Application.Run(ffDemo);
                 return;
             }
+            // Before the first window of this path: the login form below is one.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
             // Only non-premium licences are refused on a network drive; premium ones skip that
             // check.
             if (!AppSettings.App_IsUltimate)
@@ -112,8 +115,6 @@ static class Startup
             }
 
             /* Klasicky start formulare */
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new frmSouradnice());
         }
         catch (Exception x)

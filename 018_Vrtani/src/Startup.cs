@@ -39,6 +39,9 @@ internal static class Startup
                 }
                 else
                 {
+                    // Before the first window of this path: the login form below is one.
+                    System.Windows.Forms.Application.EnableVisualStyles();
+                    System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
                     if (tpv.AppSettings.App_IsUltimate)
                     {
                         System.Data.DataTable dataTable = fCountRunInstances.TabulkaSpustenychInstanci();
@@ -75,8 +78,6 @@ internal static class Startup
                         // Started only after the limit and login checks have passed.
                         fCountRunInstances.SpustCasovac();
                     }
-                    System.Windows.Forms.Application.EnableVisualStyles();
-                    System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
                     alderel.frmTrObro4 frmTrObro2 = new alderel.frmTrObro4();
                     frmTrObro2.Tag = TextResources.cd(-1218697114);
                     frmTrObro2.Text = frmTrObro2.Tag.ToString();
