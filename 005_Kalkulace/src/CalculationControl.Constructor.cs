@@ -94,23 +94,27 @@
                     {
                         TabPage tpf = (TabPage)Parent;
                         mainTabs = (TabControl)tpf.Parent;
-                        mainTabs.AllowDrop = true;
                         // While a row is dragged over the main tab strip, the tab under the
                         // pointer is selected. This lets the drag reach a grid on another
                         // calculation's sheet. Mouse position is used because DragEventArgs gives
-                        // screen coordinates.
-                        mainTabs.DragOver += new DragEventHandler((s1, e1) =>
+                        // screen coordinates. The strip gets this handler once, on the first drag
+                        // (which also allows drops on it).
+                        if (!mainTabs.AllowDrop)
                         {
-                            Point screenPoint = mainTabs.PointToClient(Control.MousePosition);
-                            for (int i = 0; i < mainTabs.TabCount; i++)
+                            mainTabs.DragOver += new DragEventHandler((s1, e1) =>
                             {
-                                if (mainTabs.GetTabRect(i).Contains(screenPoint))
+                                Point screenPoint = mainTabs.PointToClient(Control.MousePosition);
+                                for (int i = 0; i < mainTabs.TabCount; i++)
                                 {
-                                    mainTabs.SelectedIndex = i;
-                                    break;
+                                    if (mainTabs.GetTabRect(i).Contains(screenPoint))
+                                    {
+                                        mainTabs.SelectedIndex = i;
+                                        break;
+                                    }
                                 }
-                            }
-                        });
+                            });
+                            mainTabs.AllowDrop = true;
+                        }
                         if ((e0.Button & MouseButtons.Left) == MouseButtons.Left)
                         {
                             // pageIndex below zero means no row was picked on mouse down, so there
