@@ -94,8 +94,9 @@ public sealed partial class CalculationControl : UserControl
             AdoSQLite Odernac = new AdoSQLite();
 
             string Query = "select * from Ukony "; Query += " where idMEC = @idMEC and Ukon = 1";
-            // The ID_Mer filter is only added when the scale combo holds a number above 0.
-            if (fce.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID is null";
+            // With a number above 0 in the scale combo the operations of that scale are taken, else those
+            // of no scale.
+            if (fce.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID_Mer is null";
 
             Odernac.SetQuery = Query;
             Odernac.AddParameter("@idMEC", idMERec);
@@ -184,7 +185,7 @@ public sealed partial class CalculationControl : UserControl
 
             string Query = "select * from Ukony ";
             Query += " where idMEC = @idMEC and Ukon = 1";
-            if (fce.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID is null";
+            if (fce.IsDouble2(Meritko.SelectedValue, 0) > 0) Query += " and ID_Mer=@ID_Mer"; else Query += " and ID_Mer is null";
 
             Odernac.SetQuery = Query;
             Odernac.AddParameter("@idMEC", idMERec);

@@ -1,11 +1,14 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Kalkulace;
 using OfficeOpenXml;
 using tpv;
+using TpvControls;
 using Xunit;
 
 namespace Tpv.Tests
@@ -239,6 +242,37 @@ namespace Tpv.Tests
                 ExcelWorksheet list = p.Workbook.Worksheets["Postup 1"];
                 Assert.Equal(new object[] { "Cena", 420.0 }, new[] { list.Cells[3, 9].Value, list.Cells[4, 9].Value });
             }
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Dragging_readies_the_tab_strip_once_and_a_table_row_without_scale_takes_its_operation()
+        {
+            AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = "INSERT INTO Ukony (idMEC, Ukon, ID_Mer, idModuly, Poradi, Jednotka, Sazba) VALUES (1, 1, NULL, 7, 1, 'min', 300)";
+            ado.ExecuteCommand();
+            frmKalkulace f = new frmKalkulace();
+            f.Show();
+            Klik(f, "NovyPostuptoolStripMenuItem");
+            DataGridView radky = Najdi<DataGridView>(f, "dgvPopis");
+            for (int i = 0; i < 3; i++)
+                typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(radky, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 5, 5, 0) });
+            object dragOver = typeof(Control).GetField("DragOverEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            EventHandlerList udalosti = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Najdi<TabControl>(f, "tabControl1"));
+            Assert.Single(udalosti[dragOver].GetInvocationList());
+
+            // A row of a table grid (8 min for 2 pieces) with the scale left empty: the operation of no scale, 300 Kč/h.
+            frmBase zdroj = new frmBase();
+            MyComboBox stoly = new MyComboBox { Name = "cbStoly", DisplayMember = "Text", ValueMember = "Id" };
+            DataGridView g = new DataGridView { Tag = "StojDelkaProud", AllowUserToAddRows = false };
+            foreach (string c in new[] { "OdernacSel", "PredmetOd", "PredmetOd2", "PocetKoleci", "TAC_Presun", "Poznamka" }) g.Columns.Add(c, c);
+            zdroj.Controls.AddRange(new Control[] { new MyComboBox { Name = "Meritko" }, stoly, g });
+            zdroj.Show();
+            stoly.DataSource = new[] { new { Id = 1, Text = "Stůl 1" } };
+            g.Rows.Add(true, "Řez", string.Empty, 2, 8, string.Empty);
+            Najdi<CalculationControl>(f, "uc_Souradnice1").AddOperationRows(g.Rows[0], -1, false);
+            Assert.Equal(new object[] { 4.0, 300.0, 40.0 }, new[] { "col_TAC", "col_Sazba", "col_Cena" }.Select(c => radky[c, 0].Value));
+            zdroj.Dispose();
             f.Dispose();
         }
     }
