@@ -138,6 +138,21 @@ namespace Tpv.Tests
                 Klik(g, "toolStripMenuItemUlozit");
             Assert.Equal(new object[] { 1L, 2L, 42L }, new[] { "Kalkulace", "Kalkulace_Postup", "Kalkulace_Celkem" }.Select(v => Sql("SELECT COUNT(*) FROM " + v).Rows[0][0]));
             g.Dispose();
+
+            // A record that fails to load (no value stored for showing the set-up times) is reported, and the
+            // window still lays out when resized.
+            Sql("UPDATE Tab_Mod_Kalk SET Zobrazit_TPZ = NULL");
+            frmKalkulace h = new frmKalkulace(lf);
+            using (Odpovidej(x => Zavri(x, DialogResult.OK)))
+            {
+                h.Show();
+                Application.DoEvents();
+            }
+            TabControl vadna = Najdi<TabControl>(h, "tabControl1");
+            int sirka = vadna.Width;
+            h.Width += 100;
+            Assert.Equal(sirka + 100, vadna.Width);
+            h.Dispose();
         }
 
         /// <summary>The calculator opened from a sheet: a custom operation is entered, then the batch typed and the result handed back.</summary>

@@ -369,9 +369,11 @@ namespace Kalkulace
             }
             catch(Exception ex)
             {
-                // On any failure during loading the splash screen is closed before the error is
-                // logged.
+                // On any failure during loading the splash screen is closed and both layouts are
+                // resumed before the error is logged.
                 tpv.SplashScreenTPV.CloseSplashScreen();
+                this.tabControl1.ResumeLayout(false);
+                this.ResumeLayout(false);
                 new tpv.ErrToLog(ex, this.Name, true, "Kalkulace");
             }
         }
