@@ -575,12 +575,12 @@ namespace tpv
                 app.Calculation = NetOffice.ExcelApi.Enums.XlCalculation.xlCalculationManual;
 
                 NetOffice.ExcelApi.Workbook wb = app.ActiveWorkbook;
-                // Tab 0 is written to sheet 1 as the price summary. Every other enabled tab gets
-                // its own copy of the template sheet.
+                // Tab i is enabled by row i of the options grid. Tab 0 is written to sheet 1 as the
+                // price summary. Every other enabled tab gets its own copy of the template sheet.
                 for (int i = 0; i < tab.TabCount; i++)
                 {
                     bool vypis = false;
-                    if (fce.ReturnBoolean(gS[0, i - 1].FormattedValue.ToString(), false))
+                    if (fce.ReturnBoolean(gS[0, i].FormattedValue.ToString(), false))
                     {
                         vypis = true;
                     }

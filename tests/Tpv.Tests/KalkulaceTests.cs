@@ -257,6 +257,27 @@ namespace Tpv.Tests
                 ExcelWorksheet list = p.Workbook.Worksheets["Postup 1"];
                 Assert.Equal(new object[] { "Cena", 420.0 }, new[] { list.Cells[3, 9].Value, list.Cells[4, 9].Value });
             }
+
+            // The Excel export from its template, with the totals ticked alone.
+            string predloha = Path.Combine(Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pocit")).FullName, "Kalkulace.xlsx");
+            using (ExcelPackage p = new ExcelPackage(new FileInfo(predloha)))
+            {
+                p.Workbook.Worksheets.Add("Ceny");
+                p.Workbook.Worksheets.Add("Materiál");
+                p.Save();
+            }
+            string xls = Path.Combine(TestEnv.Folder, "kalkulace-excel.xlsx");
+            for (int i = 1; i < tabs.TabCount; i++) volby.dataGridView1[0, i].Value = false;
+            try
+            {
+                TestEnv.Answering(() => new ExportToExcel().ExportDoExceluKalkulaci(volby.dataGridView1, tabs, Najdi<MyDataGridView>(f, "dgvCelkem")), xls, "No");
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(predloha), true);
+            }
+            using (ExcelPackage p = new ExcelPackage(new FileInfo(xls)))
+                Assert.Contains(p.Workbook.Worksheets["Ceny"].Cells, c => Equals(c.Value, 480.0));
             f.Dispose();
         }
 
