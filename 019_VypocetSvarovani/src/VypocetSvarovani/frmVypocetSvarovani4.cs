@@ -403,9 +403,10 @@ namespace VypocetSvarovani
 
             // Polohy svarani
             AdoSQLite dbo = new AdoSQLite();
-             dbo.SetQuery = "SELECT id_svar, svarpoloha FROM v_CenaSvarovaniPolohaAPoziceSinhro WHERE id_zs = @id_zs AND id_modul = @id_Modul; SELECT id, drat FROM v_CenaSvarovaniDrat WHERE svarovaci_proces = @typ";
+             dbo.SetQuery = "SELECT id_PolohaSvar, svarpoloha FROM v_CenaSvarovaniPolohaAPoziceSinhro WHERE id_zs = @id_zs AND id_modul = @id_Modul; SELECT id_Drat, drat FROM v_CenaSvarovaniDrat WHERE svarovaci_proces = @typ";
              dbo.AddParameter("@id_zs", cboStroj.SelectedValue.ToString());
-             dbo.AddParameter("@id_Modul", k.typ);
+             dbo.AddParameter("@id_Modul", k.id_Typ);
+             dbo.AddParameter("@typ", k.typ);
             DataSet ds = dbo.ReturnDataSet();
 
             DataTable dt = ds.Tables[0];
@@ -415,7 +416,7 @@ namespace VypocetSvarovani
                 DataView dv = new DataView(dt);
                 for (int i = 0; i < dgvOperace.Rows.Count; i++)
                 {
-                    dv.RowFilter = "id_svar = " + dgvOperace[col_IdPoloha.Name, i].FormattedValue.ToString();
+                    dv.RowFilter = "id_PolohaSvar = " + dgvOperace[col_IdPoloha.Name, i].FormattedValue.ToString();
                     dgvOperace[col_SvarPoloha.Name, i].Value = dv[0][1].ToString();
                 }
             }
@@ -427,7 +428,7 @@ namespace VypocetSvarovani
                 DataView dv = new DataView(dt2);
                 for (int i = 0; i < dgvOperace.Rows.Count; i++)
                 {
-                    dv.RowFilter = "id_svar = " + dgvOperace[col_IdDrat.Name, i].FormattedValue.ToString();
+                    dv.RowFilter = "id_Drat = " + dgvOperace[col_IdDrat.Name, i].FormattedValue.ToString();
                     dgvOperace[col_Drat.Name, i].Value = dv[0][1].ToString();
                 }
             }
