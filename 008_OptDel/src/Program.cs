@@ -24,6 +24,10 @@ internal static class Launcher
                     return;
                 }
 
+                // Before the first window of this path: the login form below is one.
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+
                 // The network double-launch check applies only outside Ultimate, where the licence
                 // count check does not run.
                 if (!tpv.AppSettings.App_IsUltimate)
@@ -91,8 +95,6 @@ internal static class Launcher
                 }
                 #endregion
 
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new frmOptDel());
             }
             catch (Exception ex)
