@@ -30,6 +30,10 @@ internal static class StartupLauncher
                 return;
             }
 
+            Application.EnableVisualStyles();
+            // Must run before the first window is created, which is why it comes before the login
+            // form below; the demo notice above returns first and runs without them.
+            Application.SetCompatibleTextRenderingDefault(false);
 
             // Outside the ultimate edition neither the seat limit nor the login is checked.
             if (tpv.AppSettings.App_IsUltimate == false)
@@ -105,11 +109,6 @@ internal static class StartupLauncher
             }
              
             //// otevřít příslušný modul
-            Application.EnableVisualStyles();
-            // Must run before the first window is created, which is why it comes after the licence
-            // dialogs that use only message boxes.
-            Application.SetCompatibleTextRenderingDefault(false);
-                    
             // Only the first argument is read, compared without case; an unknown value falls back
             // to the main calculator.
             if (args.Length == 0)
