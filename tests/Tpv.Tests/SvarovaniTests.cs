@@ -104,6 +104,19 @@ namespace Tpv.Tests
             Assert.Equal("", f.dgvOperace.Rows[1].ErrorText);
             Assert.Equal("0,75", Text(f, "lblVysledekTAC"));
 
+            // Clamping: π × (diameter 12 − 2 working points) × 2 points, 2 clamps × 0,5, a vice and a crane × 0,25; × Kc 1,5.
+            Formular.Sql("UPDATE Uzivatel SET Prumer = 12 WHERE Id = 1; INSERT INTO Uzivatel (Id, TDDistance) VALUES (600, 0.5), (601, 0.25)");
+            Formular.PriDialogu<VypocetSvarovani.RecordEditForm>(d =>
+            {
+                d.SetInitialTab("Sverovani2");
+                d.discountValueTextBox.Text = "1";
+                d.baseRateUpDown.Value = 2;
+                d.rateUpDown.Value = 2;
+                d.minDiscountUpDown.Value = d.maxDiscountUpDown.Value = 1;
+            });
+            Formular.Zavolej(f, "Zadani", -1);
+            Assert.Equal((3.14159 * 10 * 2 + 1 + 0.5) * 1.5, (double)f.dgvOperace["col_TAC", 2].Value, 6);
+
             Formular.PriDialogu<VypocetSvarovani.RecordEditForm>(d => d.nameTextBox.Text = "11");
             Formular.Zavolej(f, "Zadani", 0);
             Assert.Equal("Zkontrolujte správnost vstupních údajů. Nemohlo dojít k výpočtu!!!", f.dgvOperace.Rows[0].ErrorText);

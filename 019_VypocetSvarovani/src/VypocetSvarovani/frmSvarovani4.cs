@@ -877,6 +877,7 @@ namespace VypocetSvarovani
   (SELECT TDDistance FROM UZIVATEL WHERE (Id = 600)) AS UpSvKoef, 
   (SELECT TDDistance FROM UZIVATEL WHERE (Id = 601)) AS PrSv";
                 a.AddParameterAsDouble("@Id_S2", double.Parse(dgvOperace[col_IdS2.Index, r].FormattedValue.ToString()) / double.Parse(dgvOperace[col_Pocet.Index, r].FormattedValue.ToString()));
+                a.AddParameterAsDouble("@PracPocBodu", dgvOperace[col_PrPocBodu.Index, r].FormattedValue.ToString());
                 DataSet ds = a.ReturnDataSet();
 
                 DataTable dtMs = ds.Tables[0];
