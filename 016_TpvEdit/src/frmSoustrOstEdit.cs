@@ -1292,14 +1292,13 @@ namespace TpvEdit
 
         /// <summary>
         /// MouseDown fires before the list opens, so unsaved values can be saved before a new
-        /// selection reloads the fields. Either answer clears the flag. A failed save still leaves
-        /// the edits to be overwritten by the next load.
+        /// selection reloads the fields. No clears the flag; after Yes only a save that went
+        /// through clears it, so edits that were not saved are asked about again.
         /// </summary>
         private void cboPozOsoBla_MouseDown(object sender, MouseEventArgs e) {
             if (bIsEdit) {
                 if (MessageBox.Show("Všechny informace nebyly uloženy, přejete si je nyní uložit?", "Pracoviště editace", MessageBoxButtons.YesNo,MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes) {
                     btnOK_Click(null, null);
-                    bIsEdit = false;
                 }
                 else {
                     bIsEdit = false;
@@ -1415,6 +1414,7 @@ namespace TpvEdit
                 // committed.
                 tpv.log l = new tpv.log(this.Text, iID_TYP, 5, id);
                 l.UlozitLog();
+                bIsEdit = false;
                 System.Windows.Forms.MessageBox.Show("Parametry ukládány do databáze", "Pracoviště editace", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex) {

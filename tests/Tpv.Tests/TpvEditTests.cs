@@ -222,6 +222,8 @@ namespace Tpv.Tests
             {
                 o.Show();
                 Assert.Equal("SUI 40", ((ComboBox)Pole(o, "cboPozOsoBla")).Text);
+                Zadej(o, "txtFond", "x");
+                TestEnv.Answering(() => { for (int i = 0; i < 2; i++) Formular.Zavolej(o, "cboPozOsoBla_MouseDown", null, null); }, "Yes", "OK", "No");
             }
             fce.StornoDbItem("StrojTrObr", PosledniId("StrojTrObr"));
             using (Form k = new frmTrObroKoeficienty(74))
