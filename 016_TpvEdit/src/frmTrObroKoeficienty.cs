@@ -1376,9 +1376,9 @@ namespace TpvEdit
             {
                 if (MessageBox.Show("Data strojů byly změněny a ještě neuloženy. Chcete je nyní uložit?", "Kontrola", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    // The flag is cleared after the save call whatever that call did, so the
-                    // prompt does not come back for the same edits.
-                    SaveStroje(null, null); DataZmeneny = false; return;
+                    // SaveStroje clears the flag only once it has saved, so edits that it refused
+                    // are asked about again.
+                    SaveStroje(null, null); return;
                 }
 
                 // Answering No discards the edits. Selecting another machine then reloads its

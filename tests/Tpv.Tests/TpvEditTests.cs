@@ -217,6 +217,9 @@ namespace Tpv.Tests
             {
                 k.Show();
                 Assert.Equal(2, ((ComboBox)Pole(k, "cboStroj")).Items.Count);
+                // Edits that the save did not store are asked about again before another machine is picked.
+                Zadej(k, "txtStroj_HodinSazba", "x");
+                TestEnv.Answering(() => { for (int i = 0; i < 2; i++) Formular.Zavolej(k, "cboStroje_MouseDown", null, null); }, "Yes", "OK", "No");
             }
             using (Form o = new frmSoustrOstEdit(74))
             {
