@@ -485,8 +485,9 @@ public sealed class RecordPickerForm : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// Reads only the first row of the view and needs at least one. Operace_ID must parse as an
-	/// integer; a null value becomes an empty string and int.Parse throws.
+	/// Reads only the first row of the view; with none (no operation listed or selected), the
+	/// boxes and columns are left as they are. Operace_ID must parse as an integer; a null value
+	/// becomes an empty string and int.Parse throws.
 	/// </summary>
 	private void LoadTotals()
 	{
@@ -494,6 +495,10 @@ public sealed class RecordPickerForm : System.Windows.Forms.Form
 		adoSQLite.SetQuery = "SELECT Tp_HOBob_Mat, Tp_HOBob_Top, Tp_HVrtani_Mat, Cena_HV_bez_OH, Operace_ID \r\nFROM OH_OperaceVrtaniV\r\nWHERE OH_OperaceVrtaniV.ID=@ID_OperaceVrtani";
 		adoSQLite.AddParameter("ID_OperaceVrtani", this.ItemComboBox.SelectedValue);
 		DataTable dataTable = adoSQLite.ReturnDataTable();
+		if (dataTable.Rows.Count <= 0)
+		{
+			return;
+		}
 		// The boxes by position: TaxTextBox and DiscountTextBox sit under the first time labels at
 		// x 277 and 338. SubtotalTextBox and TotalTextBox sit under the second pair at 504 and
 		// 565.

@@ -317,6 +317,12 @@ namespace Tpv.Tests
             Assert.Equal(1, f.ItemsGrid.Rows.Count);
             Assert.Equal("3", f.TaxTextBox.Text);
             f.Dispose();
+            // A product with no drilling operation opens with an empty list.
+            f = new RecordPickerForm(3002, 0, 1);
+            f.Show();
+            Assert.True(f.Visible);
+            Assert.Equal(0, f.ItemsGrid.Rows.Count);
+            f.Dispose();
         }
     }
 }
