@@ -20,7 +20,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         if (tpv.fce.IsDouble(TextBox60.Text) && tpv.fce.IsDouble(TextBox56.Text))
         {
             double Zb = double.Parse(NumericUpDown20.Value.ToString("0.####"));
-            double aps = double.Parse(TextBox59.Text);
+            double aps = tpv.fce.IsDouble2(TextBox59.Text, 0);
 
             double VC = double.Parse(TextBox56.Text) * 1000d / (double.Parse(TextBox60.Text) * Math.PI);
             TextBox102.Text = VC.ToString("0.####");
@@ -57,7 +57,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         if (tpv.fce.IsDouble(TextBox54.Text) && tpv.fce.IsDouble(TextBox52.Text))
         {
             double Zb = double.Parse(NumericUpDown20.Value.ToString("0.####"));
-            double aps = double.Parse(TextBox59.Text);
+            double aps = tpv.fce.IsDouble2(TextBox59.Text, 0);
 
             double VC = double.Parse(TextBox52.Text) * 1000d / (double.Parse(TextBox54.Text) * Math.PI);
             TextBox101.Text = VC.ToString("0.####");
@@ -94,7 +94,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         if (tpv.fce.IsDouble(TextBox127.Text) && tpv.fce.IsDouble(TextBox124.Text))
         {
             double Zb = double.Parse(NumericUpDown20.Value.ToString("0.####"));
-            double aps = double.Parse(TextBox59.Text);
+            double aps = tpv.fce.IsDouble2(TextBox59.Text, 0);
 
             double VC = double.Parse(TextBox124.Text) * 1000d / (double.Parse(TextBox127.Text) * Math.PI);
             TextBox125.Text = VC.ToString("0.####");
@@ -164,7 +164,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         if (tpv.fce.IsDouble(TextBox72.Text) && tpv.fce.IsDouble(TextBox68.Text))
         {
             double Zb = double.Parse(NumericUpDown21.Value.ToString("0.####"));
-            double apcp = double.Parse(TextBox71.Text);
+            double apcp = tpv.fce.IsDouble2(TextBox71.Text, 0);
             double apscp = double.Parse(NumericUpDown25.Value.ToString("0.####"));
 
             double VC = double.Parse(TextBox68.Text) * 1000d / (double.Parse(TextBox72.Text) * Math.PI);
@@ -203,7 +203,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         if (tpv.fce.IsDouble(TextBox66.Text) && tpv.fce.IsDouble(TextBox64.Text))
         {
             double Zb = double.Parse(NumericUpDown21.Value.ToString("0.####"));
-            double apcp = double.Parse(TextBox71.Text);
+            double apcp = tpv.fce.IsDouble2(TextBox71.Text, 0);
             double apscp = double.Parse(NumericUpDown23.Value.ToString("0.####"));
 
             double VC = double.Parse(TextBox64.Text) * 1000d / (double.Parse(TextBox66.Text) * Math.PI);

@@ -194,6 +194,21 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Entry_dialog_tool_path_tabs_compute_while_the_depth_is_still_empty()
+        {
+            MainForm d = new MainForm("4", 3);
+            d.Show();
+            // n = vc · 1000 / (π · D); the time L · π · D / (1000 · vc · f) is taken times the depth, 0 while it is empty.
+            foreach (string[] p in new[] { new[] { "TextBox60", "10" }, new[] { "TextBox56", "100" }, new[] { "TextBox62", "0,1" }, new[] { "TextBox58", "50" },
+                new[] { "TextBox72", "10" }, new[] { "TextBox68", "100" }, new[] { "TextBox74", "0,1" }, new[] { "TextBox70", "50" } })
+                Pole<TextBox>(d, p[0]).Text = p[1];
+            Assert.Equal(new[] { "3183,0989", "0", "3183,0989", "0" }, new[] { "TextBox102", "TextBox96", "TextBox104", "TextBox98" }.Select(n => Pole<TextBox>(d, n).Text));
+            Pole<TextBox>(d, "TextBox59").Text = "2";
+            Assert.Equal("0,314", Pole<TextBox>(d, "TextBox96").Text);
+            d.Dispose();
+        }
+
+        [Fact]
         public void OhybRozvDelka_gives_the_developed_length_and_keeps_it_in_the_history()
         {
             frmOhybRozvDelka f = new frmOhybRozvDelka();
