@@ -747,8 +747,8 @@ namespace alderel
                     }
                     if (bVystruzovani)
                     {
-                        dOtackyVystr = 1000 * dVystrRR / (Math.PI * dOdR1);
                         dVystrRR /= dC;
+                        dOtackyVystr = 1000 * dVystrRR / (Math.PI * dOdR1);
                         dCas += (dOdR1 / 3 + dOdR3 + 3) * Math.PI * dOdR1 / (1000 * dVystrPosuv * dVystrRR);
                         double dTRVystr = Math.Max(k.tA101Vystruz, 0.1 * Math.Pow(dOdR1, 0.4) + 0.1 * Math.Pow(dOdR3, 0.6) - 1 + k.tA101Vystruz);
                         dTRVystr *= k.tA101;

@@ -877,10 +877,8 @@ namespace alderel
 
 					if (bV3)
 					{
-						// For reaming the speed is worked out from vcVystr before it is divided by
-						// machinability. The time on the next lines uses the divided value.
-						nVystr = 1000 * vcVystr / (3.141592653589793 * dR1);
 						vcVystr /= obrobitelnost;
+						nVystr = 1000 * vcVystr / (3.141592653589793 * dR1);
 						tVystruz = (dR1 / 3 + dR3 + 3) * 3.141592653589793 * dR1 / (1000 * posuvVystr * vcVystr);
 						soucezcas += tVystruz;
 
