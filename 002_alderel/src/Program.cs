@@ -29,10 +29,11 @@ static class Program
                     return;
                 }
 
-                else if (!AppSettings.App_IsUltimate)
+                // Before the first window of the paths that open a tool: the login form below is one.
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                if (!AppSettings.App_IsUltimate)
                 {
-                    Application.EnableVisualStyles();
-                    Application.SetCompatibleTextRenderingDefault(false);
                     // Without Ultimate, the program stops if fce.RunOnNetwork returns true.
                     bool jeSpusteno = fce.RunOnNetwork();
                     if (jeSpusteno)
@@ -44,9 +45,6 @@ static class Program
 
                 else if (AppSettings.App_IsUltimate)
                 {
-                    // Before the first window of this path: the login form below is one.
-                    Application.EnableVisualStyles();
-                    Application.SetCompatibleTextRenderingDefault(false);
                     // A licence count of zero or less skips the instance check.
                     if (AppSettings.App_PocetLicenci > 0)
                     {

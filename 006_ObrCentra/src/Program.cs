@@ -26,11 +26,11 @@ namespace ObrCentra
                     Application.Run(formH);
                     return;
                 }
-                else if (TypLicenceProgramu == clsVersion.Verze.Ultimate.ToString())
+                // These calls must come before the first window: the login form below is one.
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                if (TypLicenceProgramu == clsVersion.Verze.Ultimate.ToString())
                 {
-                    // These calls must come before the first window: the login form below is one.
-                    Application.EnableVisualStyles();
-                    Application.SetCompatibleTextRenderingDefault(false);
                     // With an Ultimate licence type but App_IsUltimate false, the seat check,
                     // login and timer are all skipped and the module opens directly.
                     if (AppSettings.App_IsUltimate)
@@ -71,8 +71,6 @@ namespace ObrCentra
                 }
                 else
                 {
-                    Application.EnableVisualStyles();
-                    Application.SetCompatibleTextRenderingDefault(false);
                     // Editions other than Student and Ultimate may run only locally.
                     if (fce.RunOnNetwork())
                     {

@@ -16,19 +16,18 @@ internal static class ApplicationEntry
                 frmHlaska frmHlaska = new frmHlaska(StringLookup.ik(-104281255));
                 Application.Run(frmHlaska);
                 return;
-            } else if (!AppSettings.App_IsUltimate) {
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
+            }
+            // Visual styles must be enabled before any form is created on this thread, the login
+            // form below included; the trial notice above runs without them.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            if (!AppSettings.App_IsUltimate) {
                 bool flag = fce.RunOnNetwork();
                 if (flag) {
                     MessageBox.Show(StringLookup.ik(-104281152), StringLookup.ik(-104272148), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
             } else if (AppSettings.App_IsUltimate) {
-                // Visual styles must be enabled before any form is created on this thread, the
-                // login form below included; the trial notice above runs without them.
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
                 if (AppSettings.App_PocetLicenci > 0) {
                     DataTable dLastInstances = countRunInstances.TabulkaSpustenychInstanci();
                     // Rows counts the other running instances; the +1 adds this one, so with 3
