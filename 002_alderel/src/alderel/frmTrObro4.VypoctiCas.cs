@@ -1246,7 +1246,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasB = (dR2 + dNajezd) * iPrechody * iPocB * dVfB;
+                            dCasB = (dR2 + dNajezd) * iPrechody * iPocB / dVfB;
                             dPosuvB = dVfB;
                         }
                         double dAeSkut = dPrumerFr * dAeB;
@@ -1286,7 +1286,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasA = (dR2 + dNajezd) * iPrechody * iPocA * dVfA;
+                            dCasA = (dR2 + dNajezd) * iPrechody * iPocA / dVfA;
                             dPosuvA = dVfA;
                         }
                         double dAeSkut = dPrumerFr * dAeA;

@@ -1483,8 +1483,8 @@ namespace alderel
 
 					dgvOperace[col_N.Index, r].Value = dtNastroj.Rows[0][Retezce.Text(333877697)].ToString() + Retezce.Text(333877713) + prumerNastroje.ToString();
 
-					// Feed kind 1 means feed per tooth. Any other kind takes a per-length value
-					// that is multiplied straight into the time.
+					// Feed kind 1 means feed per tooth. Any other kind takes a feed per minute,
+					// which the path length is divided by.
 					if (druhPosuvu == 1)
 					{
 						if (string.IsNullOrEmpty(fzHrubText) || string.IsNullOrEmpty(fzHladText))
@@ -1560,7 +1560,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHlad = (delka + najezdHlad) * pocetZaberu * trHlad * fHlad;
+							tsHlad = (delka + najezdHlad) * pocetZaberu * trHlad / fHlad;
 							posuvHlad = fHlad;
 						}
 
@@ -1602,7 +1602,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHrub = (delka + najezdHrub) * pocetZaberu * trHrub * fHrub;
+							tsHrub = (delka + najezdHrub) * pocetZaberu * trHrub / fHrub;
 							posuvHrub = fHrub;
 						}
 
