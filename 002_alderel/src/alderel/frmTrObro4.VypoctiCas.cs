@@ -1415,7 +1415,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasB = (dR2 + dNajezd) * iPrechody * iPocB * dVfB;
+                            dCasB = (dR2 + dNajezd) * iPrechody * iPocB / dVfB;
                             dPosuvB = dVfB;
                         }
                         double dAp = dR3;
@@ -1451,7 +1451,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasA = (dR2 + dNajezd) * iPrechody * iPocA * dVfA;
+                            dCasA = (dR2 + dNajezd) * iPrechody * iPocA / dVfA;
                             dPosuvA = dVfA;
                         }
                         double dAp = dR3;
@@ -1575,7 +1575,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasB = dR2 * iPrechody * iPocB * dVfB;
+                            dCasB = dR2 * iPrechody * iPocB / dVfB;
                             dPosuvB = dVfB;
                         }
                         dTrB = (iPrechody - 1) * dTPre + iPocB * dTNa;
@@ -1597,7 +1597,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasA = dR2 * iPrechody * iPocA * dVfA;
+                            dCasA = dR2 * iPrechody * iPocA / dVfA;
                             dPosuvA = dVfA;
                         }
                         dTrA = (iPrechody - 1) * dTPre + iPocA * dTNa;
@@ -1746,7 +1746,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasB = (dObvod + dPrisuvB) * iPrechody * iPocB * dVfB;
+                            dCasB = (dObvod + dPrisuvB) * iPrechody * iPocB / dVfB;
                             dPosuvB = dVfB;
                         }
                         double dAe = dPrumerFr * dAeB;
@@ -1776,7 +1776,7 @@ namespace alderel
                         }
                         else
                         {
-                            dCasA = (dObvod + dPrisuv) * iPrechody * iPocA * dVfA;
+                            dCasA = (dObvod + dPrisuv) * iPrechody * iPocA / dVfA;
                             dPosuvA = dVfA;
                         }
                         double dAe = dPrumerFr * dAeA;

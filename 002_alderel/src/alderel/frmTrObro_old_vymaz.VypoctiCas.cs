@@ -1800,7 +1800,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHlad = (delka + najezdHlad) * pocetDrah * trHlad * fHlad;
+							tsHlad = (delka + najezdHlad) * pocetDrah * trHlad / fHlad;
 							posuvHlad = fHlad;
 						}
 
@@ -1841,7 +1841,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHrub = (delka + najezdHrub) * pocetDrah * trHrub * fHrub;
+							tsHrub = (delka + najezdHrub) * pocetDrah * trHrub / fHrub;
 							posuvHrub = fHrub;
 						}
 
@@ -2030,7 +2030,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHlad = delka * pocetZaberu * trHlad * fHlad;
+							tsHlad = delka * pocetZaberu * trHlad / fHlad;
 							posuvHlad = fHlad;
 						}
 
@@ -2062,7 +2062,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHrub = delka * pocetZaberu * trHrub * fHrub;
+							tsHrub = delka * pocetZaberu * trHrub / fHrub;
 							posuvHrub = fHrub;
 						}
 
@@ -2270,7 +2270,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHlad = (delkaDrah + najezdHlad) * pocetDrah * trHlad * fHlad;
+							tsHlad = (delkaDrah + najezdHlad) * pocetDrah * trHlad / fHlad;
 							posuvHlad = fHlad;
 						}
 
@@ -2308,7 +2308,7 @@ namespace alderel
 						}
 						else
 						{
-							tsHrub = (delkaDrah + delkaNajezdu) * pocetDrah * trHrub * fHrub;
+							tsHrub = (delkaDrah + delkaNajezdu) * pocetDrah * trHrub / fHrub;
 							posuvHrub = fHrub;
 						}
 
