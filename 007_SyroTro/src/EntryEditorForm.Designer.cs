@@ -492,6 +492,7 @@ public sealed partial class EntryEditorForm : Form
       {
         checkBoxApproved.Checked = true;
         btn_Uloz_Click(null, null);
+        checkBoxApproved.Checked = DialogResult == DialogResult.OK;
       });
       // 
       // btn_Zpet

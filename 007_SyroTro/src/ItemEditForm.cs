@@ -88,10 +88,11 @@ public sealed partial class ItemEditForm : Form
 
   private void btn_SloucitKc_Click(object sender, EventArgs e)
   {
-    // Marks the row before running the normal save path, so the flag reaches the caller only if
-    // validation passes.
+    // Marks the row before running the normal save path, and clears the mark again when
+    // validation fails, so the flag reaches the caller only if validation passes.
     ChkHidden.Checked = true;
     btnZavrit_Click(null, null);
+    ChkHidden.Checked = DialogResult == DialogResult.OK;
   }
 
   private void btnPrebzit_Click(object sender, EventArgs e)

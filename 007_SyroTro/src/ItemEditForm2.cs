@@ -189,10 +189,11 @@ public sealed partial class ItemEditForm2 : Form
     private void btnDoklad_Click( object sender, EventArgs e )
     {
         // This is set before validation, so the caller can read ConfirmCheck after an OK result.
-        // It stays checked if validation fails.
+        // It is cleared again if validation fails, so a later plain save is no save and next.
         ConfirmCheck.Checked = true;
         // The handler ignores sender and e, so nulls are passed.
         btnUloz_Click(null, null);
+        ConfirmCheck.Checked = DialogResult == DialogResult.OK;
     }
 
     //Kontrola údajov, ak vráti true uloz, inak ponechaj form

@@ -496,6 +496,7 @@ public sealed class ValueEditForm : Form
         {
             this.HiddenFlagCheckBox.Checked = true;
             BtnAdd_Click(null, null);
+            this.HiddenFlagCheckBox.Checked = this.DialogResult == DialogResult.OK;
         });
         // 
         // btnAdd

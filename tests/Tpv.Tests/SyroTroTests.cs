@@ -103,9 +103,13 @@ namespace Tpv.Tests
                 d.Controls.Find("txtSadzba", true)[0].Text = "500";
                 ((Button)d.Controls.Find("btnUloz", true)[0]).PerformClick();
                 Assert.NotEqual(DialogResult.OK, d.DialogResult);
+                // Save and next, refused too; after the fix a plain save is no save and next.
+                ((Button)d.Controls.Find("btnDoklad", true)[0]).PerformClick();
+                Assert.NotEqual(DialogResult.OK, d.DialogResult);
                 d.Controls.Find("txtKtoJazdu", true)[0].Text = "10";
                 ((Button)d.Controls.Find("btnUloz", true)[0]).PerformClick();
                 Assert.Equal(DialogResult.OK, d.DialogResult);
+                Assert.False(d.ConfirmCheck.Checked);
             }
         }
 

@@ -531,6 +531,7 @@ namespace SyroTro
             {
                 FlagCheckBox.Checked = true;
                 OnConfirm(null, null);
+                FlagCheckBox.Checked = DialogResult == DialogResult.OK;
             });
             // 
             // confirmButton
