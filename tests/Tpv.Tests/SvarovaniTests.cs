@@ -38,6 +38,15 @@ namespace Tpv.Tests
             g.numPocKusuVDavce.Value = 4;
             Assert.Equal(new[] { "370", "0,4" }, new[] { Text(g, "lblVysledekTD"), Text(g, "lblSpDratuCelk") });
             g.Dispose();
+
+            // Reopened on the second method, its rows keep it: a change to the first one is refused.
+            Formular.Sql("INSERT INTO v_CenaSvarovani1 SELECT 2, 2, 'Svařování 2', id_Modul, polohovadlo, predehrev, plochy, svarkratky, svisly, strihac, id_TypDokonceni, id_Dv, typ FROM v_CenaSvarovani1");
+            g = new frmVypocetSvarovani4(f.VratXML().Replace("n=\"cboStroj\">1<", "n=\"cboStroj\">2<"));
+            g.Show();
+            MyComboBox zpusob = Formular.Pole<MyComboBox>(g, "cboStroj");
+            TestEnv.Answering(() => zpusob.SelectedIndex = 0, "OK");
+            Assert.Equal("Svařování 2", zpusob.Text);
+            g.Dispose();
             f.Dispose();
         }
 
@@ -71,6 +80,15 @@ namespace Tpv.Tests
             Assert.Equal("6", Text(f, "lblVysledekTAC"));
             Assert.Equal("16", Text(f, "lblVysledekTD"));
             Assert.Equal("160", Text(f, "rb_TDCelk_K"));
+
+            // Reopened on the second machine, its rows keep it: a change to the first one is refused.
+            Formular.Sql("INSERT INTO ZPUsobyVypoctu (Id, Nazev, Id_Typ, TB, Kc, Kv, Id_Dv) VALUES (2, 'Stroj 2', 6, 20, 1, 1, 30)");
+            frmSvarovani4 g = new frmSvarovani4(f.VratXML().Replace("n=\"cboStroj\">1<", "n=\"cboStroj\">2<"));
+            g.Show();
+            MyComboBox stroj = Formular.Pole<MyComboBox>(g, "cboStroj");
+            TestEnv.Answering(() => stroj.SelectedIndex = 0, "OK");
+            Assert.Equal("Stroj 2", stroj.Text);
+            g.Dispose();
             f.Dispose();
         }
 

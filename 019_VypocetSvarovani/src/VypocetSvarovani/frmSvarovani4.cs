@@ -610,6 +610,8 @@ namespace VypocetSvarovani
             svisly = double.Parse(dt.Rows[0]["Svisly"].ToString());
             polohovadlo = double.Parse(dt.Rows[0]["Polohovadlo"].ToString());
             k.id = int.Parse(cboStroj.SelectedValue.ToString());
+            // The machine whose coefficients the rows take, also when it was chosen with the handlers off.
+            indexCboZpusobSvar = cboStroj.SelectedIndex;
             k.TB = double.Parse(dt.Rows[0]["TB"].ToString());
             k.Kc = double.Parse(dt.Rows[0]["Kc"].ToString());
             k.Kv = double.Parse(dt.Rows[0]["Kv"].ToString());

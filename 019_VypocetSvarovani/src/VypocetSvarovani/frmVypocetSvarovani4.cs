@@ -11,7 +11,7 @@ namespace VypocetSvarovani
     public partial class frmVypocetSvarovani4 : frmBaseTABD
     {
         /// <summary>
-        /// This is the last method index accepted while the grid was empty. It is used to undo a
+        /// This is the index of the method whose coefficients are loaded. It is used to undo a
         /// change.
         /// </summary>
         int indexCboZpusobSvar;
@@ -186,6 +186,8 @@ namespace VypocetSvarovani
             svisly = double.Parse(dt.Rows[0]["svisly"].ToString());
             polohovadlo = double.Parse(dt.Rows[0]["polohovadlo"].ToString());
             k.id = int.Parse(cboStroj.SelectedValue.ToString());
+            // The method whose coefficients the rows take, also when it was chosen with the handlers off.
+            indexCboZpusobSvar = cboStroj.SelectedIndex;
             k.TB = double.Parse(dt.Rows[0]["strihac"].ToString());
             k.Kc = double.Parse(dt.Rows[0]["id_TypDokonceni"].ToString());
             k.Kv = double.Parse(dt.Rows[0]["id_Dv"].ToString());
