@@ -1926,11 +1926,10 @@ namespace Paleni
                     {
                         string[] strArray2 = Radky[iRadku].Split('\t');
                         string textovyobsah = string.Empty;
-                        // Only the last cell decides whether a line is empty, once spaces and CR
-                        // are stripped.
+                        // A line is empty when all its cells are, once spaces and CR are stripped.
                         for (int i = 0; i < strArray2.Length; i++)
                         {
-                            textovyobsah = (strArray2[i]).Replace(" ", string.Empty).Replace("\r", string.Empty);
+                            textovyobsah += (strArray2[i]).Replace(" ", string.Empty).Replace("\r", string.Empty);
                         }
                         if (textovyobsah != string.Empty)
                         {

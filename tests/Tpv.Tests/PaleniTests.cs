@@ -170,6 +170,20 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Plechy_pasted_lines_with_count_profile_and_an_empty_note_are_taken()
+        {
+            frmPlechy4 f = new frmPlechy4();
+            f.Show();
+            Clipboard.SetText("2\tPL 10x200x1000\t\r\n3\tPL 10x100x500\tpozn\r\n");
+            App.eModuly = ModulyProg.ModulyProgramu.Paleni;
+            try { SDialogy<frmZadaniPaleni>(() => f.GetType().GetMethod("toolStripMenuItem_NacistZeSchranky_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty })); }
+            finally { App.eModuly = 0; }
+            DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
+            Assert.Equal(new object[] { 2, 3 }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["col_Pocet"].Value).ToArray());
+            f.Dispose();
+        }
+
+        [Fact]
         public void VratProfil_reads_plates_profiles_and_kinds_and_counts_are_whole_and_positive()
         {
             AutoCompleteStringCollection profily = new AutoCompleteStringCollection { "IPE" }, oznaceni = new AutoCompleteStringCollection { "100", "200" }, druhy = new AutoCompleteStringCollection { "KR" };
