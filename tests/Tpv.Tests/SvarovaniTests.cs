@@ -47,6 +47,14 @@ namespace Tpv.Tests
             TestEnv.Answering(() => zpusob.SelectedIndex = 0, "OK");
             Assert.Equal("Svařování 2", zpusob.Text);
             g.Dispose();
+
+            // A weld whose type has no wire of the process is kept through the opening of a record, whose own
+            // query is hidden here, so the rows stay and only their names are looked up.
+            Formular.Sql("INSERT INTO v_CenaSvarovaniPolohaAPoziceSinhro VALUES (2, 2, 'Svar 2', 1, 'Poloha 1', 1, 6, 0.1, 0.001)");
+            Formular.PriDialogu<frmZadaniSvaru>(d => { d.cboTypSvaru.SelectedIndex = 1; d.txtDelka.Text = "100"; });
+            Formular.Zavolej(f, "Zadani", -1);
+            TestEnv.Closing(() => Formular.Zavolej(f, "Otevri", 5), f);
+            Assert.Equal(new object[] { "Drát 1", "" }, new[] { f.dgvOperace["col_Drat", 0].Value, f.dgvOperace["col_Drat", 1].Value });
             f.Dispose();
         }
 

@@ -431,7 +431,9 @@ namespace VypocetSvarovani
                 for (int i = 0; i < dgvOperace.Rows.Count; i++)
                 {
                     dv.RowFilter = "id_Drat = " + dgvOperace[col_IdDrat.Name, i].FormattedValue.ToString();
-                    dgvOperace[col_Drat.Name, i].Value = dv[0][1].ToString();
+                    // A weld without a wire of its process keeps id 0, which no wire has.
+                    if (dv.Count > 0)
+                        dgvOperace[col_Drat.Name, i].Value = dv[0][1].ToString();
                 }
             }
         }
