@@ -38,6 +38,23 @@ namespace Tpv.Tests
             g.numPocKusuVDavce.Value = 4;
             Assert.Equal(new[] { "370", "0,4" }, new[] { Text(g, "lblVysledekTD"), Text(g, "lblSpDratuCelk") });
             g.Dispose();
+
+            // Reopened on the second method, its rows keep it: a change to the first one is refused.
+            Formular.Sql("INSERT INTO v_CenaSvarovani1 SELECT 2, 2, 'Svařování 2', id_Modul, polohovadlo, predehrev, plochy, svarkratky, svisly, strihac, id_TypDokonceni, id_Dv, typ FROM v_CenaSvarovani1");
+            g = new frmVypocetSvarovani4(f.VratXML().Replace("n=\"cboStroj\">1<", "n=\"cboStroj\">2<"));
+            g.Show();
+            MyComboBox zpusob = Formular.Pole<MyComboBox>(g, "cboStroj");
+            TestEnv.Answering(() => zpusob.SelectedIndex = 0, "OK");
+            Assert.Equal("Svařování 2", zpusob.Text);
+            g.Dispose();
+
+            // A weld whose type has no wire of the process is kept through the opening of a record, whose own
+            // query is hidden here, so the rows stay and only their names are looked up.
+            Formular.Sql("INSERT INTO v_CenaSvarovaniPolohaAPoziceSinhro VALUES (2, 2, 'Svar 2', 1, 'Poloha 1', 1, 6, 0.1, 0.001)");
+            Formular.PriDialogu<frmZadaniSvaru>(d => { d.cboTypSvaru.SelectedIndex = 1; d.txtDelka.Text = "100"; });
+            Formular.Zavolej(f, "Zadani", -1);
+            TestEnv.Closing(() => Formular.Zavolej(f, "Otevri", 5), f);
+            Assert.Equal(new object[] { "Drát 1", "" }, new[] { f.dgvOperace["col_Drat", 0].Value, f.dgvOperace["col_Drat", 1].Value });
             f.Dispose();
         }
 
@@ -71,6 +88,15 @@ namespace Tpv.Tests
             Assert.Equal("6", Text(f, "lblVysledekTAC"));
             Assert.Equal("16", Text(f, "lblVysledekTD"));
             Assert.Equal("160", Text(f, "rb_TDCelk_K"));
+
+            // Reopened on the second machine, its rows keep it: a change to the first one is refused.
+            Formular.Sql("INSERT INTO ZPUsobyVypoctu (Id, Nazev, Id_Typ, TB, Kc, Kv, Id_Dv) VALUES (2, 'Stroj 2', 6, 20, 1, 1, 30)");
+            frmSvarovani4 g = new frmSvarovani4(f.VratXML().Replace("n=\"cboStroj\">1<", "n=\"cboStroj\">2<"));
+            g.Show();
+            MyComboBox stroj = Formular.Pole<MyComboBox>(g, "cboStroj");
+            TestEnv.Answering(() => stroj.SelectedIndex = 0, "OK");
+            Assert.Equal("Stroj 2", stroj.Text);
+            g.Dispose();
             f.Dispose();
         }
 
