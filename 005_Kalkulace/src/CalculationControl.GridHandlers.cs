@@ -442,6 +442,7 @@ public sealed partial class CalculationControl : UserControl
         if (!tpv.fce.HlaskaPocRadku(tpv.ModulyProg.ModulyProgramu.ovk_g.ToString(), this.dataGrid, 10)) return;
 
         int x = tpv.fce.SelectedRow(this.dataGrid);
+        if (x == -1) return;
         dataGrid.Rows.Add(1);
         // Add followed by RemoveAt yields a detached row with the grid's column layout. Insert can
         // then place it directly after the source row.

@@ -173,6 +173,10 @@ namespace Tpv.Tests
             Klik(f, "NovyPostuptoolStripMenuItem");
             DataGridView radky = Najdi<DataGridView>(f, "dgvPopis");
             ToolStripMenuItem pridat = (ToolStripMenuItem)radky.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Přidat z kalkulátoru");
+            // With no row to act on, copying a row leaves the sheet empty.
+            foreach (string polozka in new[] { "Kopírovat řádek" })
+                radky.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == polozka).PerformClick();
+            Assert.Equal(0, radky.Rows.Count);
             using (Odpovidej(x => Kalkulator(x, 1, true), x => x is alderel.MainForm d && AlderelTests.VlastniUkon(d, 4, "1,5"), x => Kalkulator(x, 10, false)))
                 pridat.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Obrábění 2").PerformClick();
             // TAC 4 · 1,5 min, TBC 10 min of the shipped machine, at the 600 Kč/h of its work centre: (10 · 6 + 10) / 60 · 600.
