@@ -459,6 +459,7 @@ public sealed partial class CalculationControl : UserControl
     void DeleteSelectedRow(object sender, EventArgs e)
     {
         int x = tpv.fce.SelectedRow(this.dataGrid);
+        if (x == -1) return;
         dataGrid.Rows.RemoveAt(x);
     }
     void ShowHelp(object sender, EventArgs e)

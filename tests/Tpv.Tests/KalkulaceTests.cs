@@ -173,8 +173,8 @@ namespace Tpv.Tests
             Klik(f, "NovyPostuptoolStripMenuItem");
             DataGridView radky = Najdi<DataGridView>(f, "dgvPopis");
             ToolStripMenuItem pridat = (ToolStripMenuItem)radky.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Přidat z kalkulátoru");
-            // With no row to act on, copying a row leaves the sheet empty.
-            foreach (string polozka in new[] { "Kopírovat řádek" })
+            // With no row to act on, copying or deleting a row leaves the sheet empty.
+            foreach (string polozka in new[] { "Kopírovat řádek", "Odstranit řádek" })
                 radky.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == polozka).PerformClick();
             Assert.Equal(0, radky.Rows.Count);
             using (Odpovidej(x => Kalkulator(x, 1, true), x => x is alderel.MainForm d && AlderelTests.VlastniUkon(d, 4, "1,5"), x => Kalkulator(x, 10, false)))
