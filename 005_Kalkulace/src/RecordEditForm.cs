@@ -2801,8 +2801,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 	}
 	/// <summary>
 	/// Runs only after Load clears isLoading; Load then calls it once directly so the rate row
-	/// shows for the pre-filled category. It assumes the query returns at least one row, because an
-	/// empty result makes Rows[0] throw.
+	/// shows for the pre-filled category. A category with no rate row for the currency leaves the
+	/// labels as they are.
 	/// </summary>
 	private void ComboMainCategory_SelectedIndexChanged(object sender, System.EventArgs e)
 	{
@@ -2820,6 +2820,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		ado.AddParameter(StringResources.ws(-1021164958), ComboMainCategory.SelectedValue);
 		ado.AddParameter(StringResources.ws(-1021171847), currency);
 		DataTable dt = ado.ReturnDataTable();
+		if (dt.Rows.Count == 0)
+			return;
 		string dodavatel = dt.Rows[0][0].ToString();
 		string typ = dodavatel;
 		
@@ -2882,6 +2884,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		ado.AddParameter(StringResources.ws(-1021164958), ComboLinksCategory.SelectedValue);
 		ado.AddParameter(StringResources.ws(-1021171847), currency);
 		DataTable dt = ado.ReturnDataTable();
+		if (dt.Rows.Count == 0)
+			return;
 		string dodavatel = dt.Rows[0][0].ToString();
 		string typ = dodavatel;
 		
@@ -2948,6 +2952,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		ado.AddParameter(StringResources.ws(-1021164958), ComboPriceCategory.SelectedValue);
 		ado.AddParameter(StringResources.ws(-1021171847), currency);
 		DataTable dt = ado.ReturnDataTable();
+		if (dt.Rows.Count == 0)
+			return;
 		string dodavatel = dt.Rows[0][0].ToString();
 		string typ = dodavatel;
 		
