@@ -3141,7 +3141,7 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 	}		
 	/// <summary>
 	/// Sets the flag before running the normal OK path. If validation fails, the dialog stays open
-	/// but the flag remains checked, since only Load resets it.
+	/// and the flag is cleared again, so a later plain OK is not taken for the batch action.
 	/// </summary>
 	private void bBatch_Click(object sender, EventArgs e)
 	{
@@ -3149,6 +3149,7 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		// close with DialogResult.OK.
 		CheckBoxAcknowledged.Checked = true;
 		bOK_Click(null, null);
+		CheckBoxAcknowledged.Checked = DialogResult == DialogResult.OK;
 	}
 	/// <summary>
 	/// bCancel already has DialogResult.Cancel and is the form's CancelButton. This Close only ends
