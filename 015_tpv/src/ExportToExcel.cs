@@ -561,9 +561,10 @@ namespace tpv
             {                
                 return;
             }
+            NetOffice.ExcelApi.Application app = null;
             try
             {
-                NetOffice.ExcelApi.Application app = new NetOffice.ExcelApi.Application
+                app = new NetOffice.ExcelApi.Application
                 {
                     DisplayAlerts = false
                 };
@@ -624,6 +625,7 @@ namespace tpv
                 app.Calculation = NetOffice.ExcelApi.Enums.XlCalculation.xlCalculationAutomatic;
                 app.Quit();
                 app.Dispose();
+                app = null;
 
                 DialogResult J = MessageBox.Show("Excelová tabulka byla uložena do souboru, chcete ji vzápětí zobrazit?", "Zpráva programu", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (J == DialogResult.Yes)
@@ -636,6 +638,16 @@ namespace tpv
                 // Any Excel or file failure during the calculation export is logged and shown, not
                 // rethrown.
                 new ErrToLog(ex, true, "Zpráva programu");
+            }
+            finally
+            {
+                // A failure before the release above still quits Excel, so no hidden instance is
+                // left running.
+                if (app != null)
+                {
+                    app.Quit();
+                    app.Dispose();
+                }
             }
         }
 
