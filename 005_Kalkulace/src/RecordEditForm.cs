@@ -2801,8 +2801,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 	}
 	/// <summary>
 	/// Runs only after Load clears isLoading; Load then calls it once directly so the rate row
-	/// shows for the pre-filled category. It assumes the query returns at least one row, because an
-	/// empty result makes Rows[0] throw.
+	/// shows for the pre-filled category. A category with no rate row for the currency leaves the
+	/// labels as they are.
 	/// </summary>
 	private void ComboMainCategory_SelectedIndexChanged(object sender, System.EventArgs e)
 	{
@@ -2820,6 +2820,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		ado.AddParameter(StringResources.ws(-1021164958), ComboMainCategory.SelectedValue);
 		ado.AddParameter(StringResources.ws(-1021171847), currency);
 		DataTable dt = ado.ReturnDataTable();
+		if (dt.Rows.Count == 0)
+			return;
 		string dodavatel = dt.Rows[0][0].ToString();
 		string typ = dodavatel;
 		
@@ -2882,6 +2884,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		ado.AddParameter(StringResources.ws(-1021164958), ComboLinksCategory.SelectedValue);
 		ado.AddParameter(StringResources.ws(-1021171847), currency);
 		DataTable dt = ado.ReturnDataTable();
+		if (dt.Rows.Count == 0)
+			return;
 		string dodavatel = dt.Rows[0][0].ToString();
 		string typ = dodavatel;
 		
@@ -2948,6 +2952,8 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		ado.AddParameter(StringResources.ws(-1021164958), ComboPriceCategory.SelectedValue);
 		ado.AddParameter(StringResources.ws(-1021171847), currency);
 		DataTable dt = ado.ReturnDataTable();
+		if (dt.Rows.Count == 0)
+			return;
 		string dodavatel = dt.Rows[0][0].ToString();
 		string typ = dodavatel;
 		
@@ -3135,7 +3141,7 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 	}		
 	/// <summary>
 	/// Sets the flag before running the normal OK path. If validation fails, the dialog stays open
-	/// but the flag remains checked, since only Load resets it.
+	/// and the flag is cleared again, so a later plain OK is not taken for the batch action.
 	/// </summary>
 	private void bBatch_Click(object sender, EventArgs e)
 	{
@@ -3143,6 +3149,7 @@ public sealed class CalculationRecordEditForm : System.Windows.Forms.Form
 		// close with DialogResult.OK.
 		CheckBoxAcknowledged.Checked = true;
 		bOK_Click(null, null);
+		CheckBoxAcknowledged.Checked = DialogResult == DialogResult.OK;
 	}
 	/// <summary>
 	/// bCancel already has DialogResult.Cancel and is the form's CancelButton. This Close only ends
