@@ -218,6 +218,7 @@ namespace TpvEdit
             this.cboPozOsoBla.TabIndex = 0;
             this.cboPozOsoBla.SelectedIndexChanged += new System.EventHandler(this.cboPozOsoBla_SelectedIndexChanged);
             this.cboPozOsoBla.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cboPozOsoBla_MouseDown);
+            this.cboPozOsoBla.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.cboPozOsoBla_PreviewKeyDown);
             // 
             // groupBox1
             // 
@@ -1303,6 +1304,15 @@ namespace TpvEdit
                 else {
                     bIsEdit = false;
                 } 
+            }
+        }
+
+        /// <summary>
+        /// A key that steps the focused list to another workplace asks first, as a click does.
+        /// </summary>
+        private void cboPozOsoBla_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
+            if (e.KeyCode >= Keys.PageUp && e.KeyCode <= Keys.Down || e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.Z) {
+                cboPozOsoBla_MouseDown(sender, null);
             }
         }
         #endregion

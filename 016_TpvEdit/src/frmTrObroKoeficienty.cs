@@ -364,6 +364,11 @@ namespace TpvEdit
                 DataStroje();
             };
             cboStroj.MouseDown += cboStroje_MouseDown;
+            cboStroj.PreviewKeyDown += delegate(object s, PreviewKeyDownEventArgs e)
+            {
+                // A key that steps the focused list to another machine asks first, as a click does.
+                if (e.KeyCode >= Keys.PageUp && e.KeyCode <= Keys.Down || e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.Z) cboStroje_MouseDown(s, null);
+            };
             // 
             // lblSubscript80
             // 
@@ -1370,8 +1375,8 @@ namespace TpvEdit
         /// </summary>
         private void cboStroje_MouseDown(object sender, MouseEventArgs e)
         {
-            // Runs on mouse down, before the drop-down can change the selection, so the unsaved
-            // values still belong to the machine being left.
+            // Runs on mouse down or a stepping key, before the list can change the selection, so
+            // the unsaved values still belong to the machine being left.
             if (DataZmeneny)
             {
                 if (MessageBox.Show("Data strojů byly změněny a ještě neuloženy. Chcete je nyní uložit?", "Kontrola", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

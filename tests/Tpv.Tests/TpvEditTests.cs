@@ -59,6 +59,14 @@ namespace Tpv.Tests
             }
         }
 
+        /// <summary>Presses a key in a control of the form, as the message loop hands it on.</summary>
+        private static void Klavesa(Form f, string prvek, Keys k)
+        {
+            object c = Pole(f, prvek);
+            typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new PreviewKeyDownEventArgs(k) });
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(k) });
+        }
+
         private static int Sql(string sql, bool ulozeni = false)
         {
             AdoSQLite ado = ulozeni ? new AdoSQLiteSaveDb() : new AdoSQLite();
@@ -220,6 +228,10 @@ namespace Tpv.Tests
                 // Edits that the save did not store are asked about again before another machine is picked.
                 Zadej(k, "txtStroj_HodinSazba", "x");
                 TestEnv.Answering(() => { for (int i = 0; i < 2; i++) Formular.Zavolej(k, "cboStroje_MouseDown", null, null); }, "Yes", "OK", "No");
+                // So are they before an arrow key steps to another machine.
+                Zadej(k, "txtStroj_HodinSazba", "y");
+                TestEnv.Answering(() => Klavesa(k, "cboStroj", Keys.Down), "No");
+                Assert.Equal("SV 18", ((ComboBox)Pole(k, "cboStroj")).Text);
             }
             using (Form o = new frmSoustrOstEdit(74))
             {
@@ -227,6 +239,8 @@ namespace Tpv.Tests
                 Assert.Equal("SUI 40", ((ComboBox)Pole(o, "cboPozOsoBla")).Text);
                 Zadej(o, "txtFond", "x");
                 TestEnv.Answering(() => { for (int i = 0; i < 2; i++) Formular.Zavolej(o, "cboPozOsoBla_MouseDown", null, null); }, "Yes", "OK", "No");
+                Zadej(o, "txtFond", "y");
+                TestEnv.Answering(() => Klavesa(o, "cboPozOsoBla", Keys.Down), "No");
             }
             fce.StornoDbItem("StrojTrObr", PosledniId("StrojTrObr"));
             using (Form k = new frmTrObroKoeficienty(74))
