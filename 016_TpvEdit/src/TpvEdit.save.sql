@@ -2,4 +2,4 @@
 -- before a storno, for the records that use a row.
 CREATE TABLE SKLADKAHORAKY (HORAKY INTEGER, CISLOKLADU INTEGER, KATEGORIE INTEGER, ZBOZINUMBERCARD TEXT);
 CREATE TABLE Terminy (FurnaceID INTEGER, Items INTEGER, Result INTEGER);
-CREATE TABLE StrojKoeficientHodnota (id_StrojKoeficientHodnota INTEGER, id_StrojTrObr_Typ INTEGER);
+CREATE TABLE StrojKoeficientHodnota (id_StrojKoeficientHodnota INTEGER, id_StrojTrObr INTEGER, id_StrojTrObr_Typ INTEGER);

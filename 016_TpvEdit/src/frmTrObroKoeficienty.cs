@@ -944,7 +944,7 @@ namespace TpvEdit
                 }
 
                 funk = new AdoSQLiteSaveDb();
-                funk.SetQuery = "select mn.id_StrojKoeficientHodnota from StrojKoeficientHodnota mn " + "where mn.id_StrojKoeficientHodnota=@value and mn.id_StrojTrObr_Typ=@ID_STROJTROBR_TYP;";
+                funk.SetQuery = "select mn.id_StrojKoeficientHodnota from StrojKoeficientHodnota mn " + "where mn.id_StrojTrObr=@value and mn.id_StrojTrObr_Typ=@ID_STROJTROBR_TYP;";
                 funk.AddParameter("@value", id_StrojTrObr); funk.AddParameter("@ID_STROJTROBR_TYP", Id_StrojTrObr_Typ); int count = 0; DataSet value = funk.ReturnDataSet();
                 for (int i = 0; i < value.Tables.Count; i++)
                 {
