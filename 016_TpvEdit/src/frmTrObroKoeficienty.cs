@@ -935,7 +935,7 @@ namespace TpvEdit
                 int id_StrojTrObr = int.Parse(values[0]);
                 DialogResult result = MessageBox.Show("Opravdu chcete stroj stornovat?", "Kontrola", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (result != DialogResult.Yes) return; AdoSQLite funk = new AdoSQLite();
-                funk.SetQuery = "select count(mn.id_StrojTrObr) from StrojTrObr mn where upper(mn.Koeficient)=@POVODNI and mn.id_StrojTrObr_Typ=@id_strojtrobr_typ;";
+                funk.SetQuery = "select count(mn.id_StrojTrObr) from StrojTrObr mn where upper(mn.Koeficient)=@POVODNI and mn.id_StrojTrObr_Typ=@id_strojtrobr_typ and mn.Storno = 0;";
                 funk.AddParameter("@POVODNI", values[1].ToUpper()); funk.AddParameter("@id_strojtrobr_typ", Id_StrojTrObr_Typ);
                 if (funk.ReturnIntOneValue() <= 1)
                 {
