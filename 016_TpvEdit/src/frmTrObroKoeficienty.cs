@@ -364,6 +364,11 @@ namespace TpvEdit
                 DataStroje();
             };
             cboStroj.MouseDown += cboStroje_MouseDown;
+            cboStroj.PreviewKeyDown += delegate(object s, PreviewKeyDownEventArgs e)
+            {
+                // A key that steps the focused list to another machine asks first, as a click does.
+                if (e.KeyCode >= Keys.PageUp && e.KeyCode <= Keys.Down || e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.Z) cboStroje_MouseDown(s, null);
+            };
             // 
             // lblSubscript80
             // 
@@ -930,7 +935,7 @@ namespace TpvEdit
                 int id_StrojTrObr = int.Parse(values[0]);
                 DialogResult result = MessageBox.Show("Opravdu chcete stroj stornovat?", "Kontrola", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (result != DialogResult.Yes) return; AdoSQLite funk = new AdoSQLite();
-                funk.SetQuery = "select count(mn.id_StrojTrObr) from StrojTrObr mn where upper(mn.Koeficient)=@POVODNI and mn.id_StrojTrObr_Typ=@id_strojtrobr_typ;";
+                funk.SetQuery = "select count(mn.id_StrojTrObr) from StrojTrObr mn where upper(mn.Koeficient)=@POVODNI and mn.id_StrojTrObr_Typ=@id_strojtrobr_typ and mn.Storno = 0;";
                 funk.AddParameter("@POVODNI", values[1].ToUpper()); funk.AddParameter("@id_strojtrobr_typ", Id_StrojTrObr_Typ);
                 if (funk.ReturnIntOneValue() <= 1)
                 {
@@ -939,7 +944,7 @@ namespace TpvEdit
                 }
 
                 funk = new AdoSQLiteSaveDb();
-                funk.SetQuery = "select mn.id_StrojKoeficientHodnota from StrojKoeficientHodnota mn " + "where mn.id_StrojKoeficientHodnota=@value and mn.id_StrojTrObr_Typ=@ID_STROJTROBR_TYP;";
+                funk.SetQuery = "select mn.id_StrojKoeficientHodnota from StrojKoeficientHodnota mn " + "where mn.id_StrojTrObr=@value and mn.id_StrojTrObr_Typ=@ID_STROJTROBR_TYP;";
                 funk.AddParameter("@value", id_StrojTrObr); funk.AddParameter("@ID_STROJTROBR_TYP", Id_StrojTrObr_Typ); int count = 0; DataSet value = funk.ReturnDataSet();
                 for (int i = 0; i < value.Tables.Count; i++)
                 {
@@ -1370,8 +1375,8 @@ namespace TpvEdit
         /// </summary>
         private void cboStroje_MouseDown(object sender, MouseEventArgs e)
         {
-            // Runs on mouse down, before the drop-down can change the selection, so the unsaved
-            // values still belong to the machine being left.
+            // Runs on mouse down or a stepping key, before the list can change the selection, so
+            // the unsaved values still belong to the machine being left.
             if (DataZmeneny)
             {
                 if (MessageBox.Show("Data strojů byly změněny a ještě neuloženy. Chcete je nyní uložit?", "Kontrola", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
