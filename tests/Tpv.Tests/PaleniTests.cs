@@ -176,7 +176,7 @@ namespace Tpv.Tests
             f.Show();
             Clipboard.SetText("2\tPL 10x200x1000\t\r\n3\tPL 10x100x500\tpozn\r\n");
             App.eModuly = ModulyProg.ModulyProgramu.Paleni;
-            try { SDialogy<frmZadaniPaleni>(() => f.GetType().GetMethod("toolStripMenuItem_NacistZeSchranky_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty })); }
+            try { SDialogy<frmZadaniPaleni>(() => Formular.Zavolej(f, "toolStripMenuItem_NacistZeSchranky_Click", null, EventArgs.Empty)); }
             finally { App.eModuly = 0; }
             DataGridView g = Prvek<DataGridView>(f, "dataGridView1");
             Assert.Equal(new object[] { 2, 3 }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["col_Pocet"].Value).ToArray());

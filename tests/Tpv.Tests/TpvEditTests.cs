@@ -63,8 +63,8 @@ namespace Tpv.Tests
         private static void Klavesa(Form f, string prvek, Keys k)
         {
             object c = Pole(f, prvek);
-            typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new PreviewKeyDownEventArgs(k) });
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(k) });
+            Formular.Zavolej(c, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(k));
+            Formular.Zavolej(c, "OnKeyDown", new KeyEventArgs(k));
         }
 
         private static int Sql(string sql, bool ulozeni = false)
