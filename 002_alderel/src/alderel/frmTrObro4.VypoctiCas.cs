@@ -1730,8 +1730,8 @@ namespace alderel
                         dTPre = k.tPre;
                     if (iDrsnost > 0)
                     {
-                        // The finishing depth passes divide R3 by the roughing ap, dApA.
-                        iPocB = (int)Math.Ceiling(dR3 / dApA);
+                        // The finishing depth passes divide R3 by the finishing ap, dApB.
+                        iPocB = (int)Math.Ceiling(dR3 / dApB);
                         double dPrisuvB = dPrumerFr * dAeB * 2;
                         iPrechody = 1;
                         if (iDrsnost > 1)

@@ -2250,8 +2250,8 @@ namespace alderel
 
 					if (drsnost > 0)
 					{
-						// The finishing passes here come from depth over rough depth.
-						trHlad = (int)Math.Ceiling(hloubka / apHrub);
+						// The finishing passes here come from depth over finishing depth.
+						trHlad = (int)Math.Ceiling(hloubka / apHlad);
 
 						double aeHlad = prumerNastroje * koefHlad;
 						if (aeHlad > prumerNastroje / 2) aeHlad = prumerNastroje / 2;
