@@ -14,7 +14,7 @@ namespace Tpv_Delivery.Properties
         internal const string qSablony_Update_3 = "UPDATE Sablony SET poradi = poradi + 1, " + Modified + " ";
         internal const string qSablony_Update_3setWhere = "WHERE id_Typ = @id_Typ AND id <> @id; ";
         internal const string qSablony_Update_3finish = "UPDATE Sablony SET poradi = 0 WHERE id = @id;";
-        internal const string qSablony_Update_X_Order = "UPDATE Sablony SET poradi = (SELECT COUNT(*) FROM Sablony s WHERE s.id_Typ = Sablony.id_Typ AND (s.poradi < Sablony.poradi OR (s.poradi = Sablony.poradi AND s.id < Sablony.id))), " + Modified + " WHERE id_Typ = @id_Typ";
+        internal const string qSablony_Update_X_Order = "UPDATE Sablony SET poradi = CASE WHEN x.id = @id THEN x.r + 1 WHEN x.prev = @id THEN x.r - 1 ELSE x.r END, " + Modified + " FROM (SELECT id, ROW_NUMBER() OVER w - 1 AS r, LAG(id) OVER w AS prev FROM Sablony WHERE id_Typ = @id_Typ AND Storno = 0 WINDOW w AS (ORDER BY poradi, id)) x WHERE Sablony.id = x.id";
         internal const string txtSablonZadejNadpis = "Zadejte název šablony:";
         internal const string txtSablonZadejNadpis_Message = "Název šablony byl změněn.";
         internal const string txtNazevIsBusyMessage = "Šablona tohoto názvu již existuje.";

@@ -260,9 +260,10 @@ namespace tpv
             ado.AddParameter("@ModifiedDesktop", Environment.MachineName);
             ado.AddParameter("@ModifiedLogonName", Environment.UserName);
             ado.AddParameter("@Modified_EntryPoint_ApLogonName", App.LogonName);
-            // Only the type id is passed, with no template id, so the order query works on all
-            // templates of this type.
+            // The order query numbers the templates of this type again and moves the selected one
+            // below the next.
             ado.AddParameter("id_Typ", _idTyp);
+            ado.AddParameter("id", id_Sablona);
 
             #endregion
 
