@@ -55,6 +55,9 @@ namespace Tpv.Tests
             Sql("INSERT INTO CasyZkolaOhybu_Lemovacky VALUES (2, 100, 0.3); INSERT INTO KoeficientyObtiznosti VALUES (1, 1.5)");
             f = Prepocitat(new frmSyroTro(zaznam));
             Assert.Equal(10.35, (double)Cell(f, "col_Tac", 0), 6);
+            // No hems: no hem time at all, only 4.9 × 1.5.
+            f = Prepocitat(new frmSyroTro(zaznam.Replace("\"col_PocLem\">1", "\"col_PocLem\">0")));
+            Assert.Equal(7.35, (double)Cell(f, "col_Tac", 0), 6);
         }
 
         [Fact]

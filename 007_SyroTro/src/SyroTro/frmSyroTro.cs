@@ -320,7 +320,7 @@ namespace SyroTro
                         t += double.Parse(dtCasOhybu.Rows[0][1].ToString()) * pocPret * k.Kv * k.Kc;
                     }
 
-                    if (dtCasLem.Rows.Count > 0)
+                    if (pocLem > 0 && dtCasLem.Rows.Count > 0)
                     {
                         t += (double.Parse(dtCasLem.Rows[0][0].ToString()) + CasZdvihu) * p * k.Kv * k.Kc;
                     }
