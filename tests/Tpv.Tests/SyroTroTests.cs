@@ -42,22 +42,22 @@ namespace Tpv.Tests
             string zaznam = Xml(new[] { "col_Id_Operace=1", "col_pocet=2", "col_Sirka=200", "col_Delka=500", "col_Tloustka=2",
                 "col_KoefObt=1", "col_PocOhyb=3", "col_PocLem=1", "col_PocPret=1" });
             frmSyroTro f = Prepocitat(new frmSyroTro(zaznam));
-            // The shipped press brake (type H, setup 10, 600 Kč/h) and its times: 2 pieces, first bend 1 × 2, flip 0.5,
+            // The shipped press brake (type H, setup 10, 600 Kč/h) and its times: 2 pieces, first bend 1 × 2, flip 0.5 × 2,
             // two more bends (0.5 + stroke 0.1) × 2 × 2; no hem times are shipped.
-            Assert.Equal(4.9, (double)Cell(f, "col_Tac", 0), 6);
-            Assert.Equal(4.9, f.lblVysledekTAC.DblValue, 6);
+            Assert.Equal(5.4, (double)Cell(f, "col_Tac", 0), 6);
+            Assert.Equal(5.4, f.lblVysledekTAC.DblValue, 6);
             Assert.Equal(10, f.lblVysledekTBC.DblValue, 6);
-            Assert.Equal(14.9, f.lblVysledekTD.DblValue, 6);
-            Assert.Equal(149, f.rb_TDCelk_K.DblValue, 6);
+            Assert.Equal(15.4, f.lblVysledekTD.DblValue, 6);
+            Assert.Equal(154, f.rb_TDCelk_K.DblValue, 6);
 
-            // A hem time for 2 mm up to a width of 100 and a difficulty 1.5: hem cycle (0.3 + 0.1) × 2 and one hem
+            // A hem time for 2 mm from a width of 100 and a difficulty 1.5: hem cycle (0.3 + 0.1) × 2 and one hem
             // (0.3 + 3 × 0.1) × 2 more, all × 1.5.
             Sql("INSERT INTO CasyZkolaOhybu_Lemovacky VALUES (2, 100, 0.3); INSERT INTO KoeficientyObtiznosti VALUES (1, 1.5)");
             f = Prepocitat(new frmSyroTro(zaznam));
-            Assert.Equal(10.35, (double)Cell(f, "col_Tac", 0), 6);
-            // No hems: no hem time at all, only 4.9 × 1.5.
+            Assert.Equal(11.1, (double)Cell(f, "col_Tac", 0), 6);
+            // No hems: no hem time at all, only 5.4 × 1.5.
             f = Prepocitat(new frmSyroTro(zaznam.Replace("\"col_PocLem\">1", "\"col_PocLem\">0")));
-            Assert.Equal(7.35, (double)Cell(f, "col_Tac", 0), 6);
+            Assert.Equal(8.1, (double)Cell(f, "col_Tac", 0), 6);
         }
 
         [Fact]

@@ -317,7 +317,7 @@ namespace SyroTro
                     if (dtCasOhybu.Rows.Count > 0)
                     {
                         t += double.Parse(dtCasOhybu.Rows[0][0].ToString()) * p * k.Kv * k.Kc;
-                        t += double.Parse(dtCasOhybu.Rows[0][1].ToString()) * pocPret * k.Kv * k.Kc;
+                        t += double.Parse(dtCasOhybu.Rows[0][1].ToString()) * pocPret * p * k.Kv * k.Kc;
                     }
 
                     if (pocLem > 0 && dtCasLem.Rows.Count > 0)
