@@ -410,9 +410,9 @@ namespace tpv
             s++;
 
             int row = 1;
-            int sloupce = Get_DatagridRow(g);
+            int sloupce = g.ColumnCount;
             // Unlike ExportDoExcelu1, every column is written whatever its cell type or
-            // visibility. The array width is the full column count.
+            // visibility. The array and the range below span the full column count.
             object[,] daturws = new object[g.RowCount, g.ColumnCount];
 
             for (int k = 0; k < g.Rows.Count; k++)

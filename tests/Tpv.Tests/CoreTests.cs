@@ -109,6 +109,19 @@ namespace Tpv.Tests
         }
 
         [Fact]
+        public void Faster_excel_export_writes_the_columns_after_a_hidden_one()
+        {
+            string xls = Path.Combine(TestEnv.Folder, "rychly.xlsx");
+            DataGridView g = Mrizka("3,0");
+            g.Columns.Add("Sirka", "Šířka");
+            g[1, 0].Value = "7,5";
+            g.Columns[0].Visible = false;
+            TestEnv.Answering(() => new ExportToExcel().ExportDoExceluFaster(new Dictionary<string, string>(), g, "rychly"), xls, "No");
+            using (ExcelPackage p = new ExcelPackage(new FileInfo(xls)))
+                Assert.Equal(new object[] { "Šířka", 7.5 }, new[] { p.Workbook.Worksheets.First().Cells[2, 2].Value, p.Workbook.Worksheets.First().Cells[3, 2].Value });
+        }
+
+        [Fact]
         public void Csv_export_overwrites_a_chosen_file_and_ods_export_writes_numbers_and_empty_cells_after_a_stored_mimetype()
         {
             string csv = Path.Combine(TestEnv.Folder, "seznam.csv"), ods = Path.Combine(TestEnv.Folder, "seznam.ods");
