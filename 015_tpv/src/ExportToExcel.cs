@@ -673,8 +673,9 @@ namespace tpv
                         {
                             if (i == 0)
                             {
-                                xlSh.Cells[s, row].Value = dataGV.Columns[k].HeaderText;
-                                xlSh.Cells[s, row].Font.Bold = true;
+                                // From column B, over the data, which starts in column B below.
+                                xlSh.Cells[s, row + 1].Value = dataGV.Columns[k].HeaderText;
+                                xlSh.Cells[s, row + 1].Font.Bold = true;
                             }
                             string neco = dataGV[k, i].FormattedValue.ToString();
                             string auu = neco;

@@ -281,7 +281,13 @@ namespace Tpv.Tests
                 Directory.Delete(Path.GetDirectoryName(predloha), true);
             }
             using (ExcelPackage p = new ExcelPackage(new FileInfo(xls)))
-                Assert.Contains(p.Workbook.Worksheets["Ceny"].Cells, c => Equals(c.Value, 480.0));
+            {
+                ExcelWorksheet ceny = p.Workbook.Worksheets["Ceny"];
+                Assert.Contains(ceny.Cells, c => Equals(c.Value, 480.0));
+                // The headers stand from column B, over the data.
+                string[] hlavicky = Najdi<MyDataGridView>(f, "dgvCelkem").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray();
+                Assert.Equal(hlavicky, Enumerable.Range(2, hlavicky.Length).Select(c => ceny.Cells[1, c].Text));
+            }
             f.Dispose();
         }
 
