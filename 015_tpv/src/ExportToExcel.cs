@@ -773,8 +773,10 @@ namespace tpv
                         {
                             if (k == 0)
                             {
-                                xlSh.Cells[1, radky].Value = dataGV.Columns[i].HeaderText;
-                                xlSh.Cells[1, radky].Font.Bold = true;
+                                // Row 7, above the data, in the column's template column: the
+                                // template columns of hidden columns deleted below move it over its data.
+                                xlSh.Cells[7, i + 1].Value = dataGV.Columns[i].HeaderText;
+                                xlSh.Cells[7, i + 1].Font.Bold = true;
                             }
                             string neco = dataGV[i, k].FormattedValue.ToString();
                             string auu = neco;

@@ -272,9 +272,23 @@ namespace Tpv.Tests
             }
             string xls = Path.Combine(TestEnv.Folder, "kalkulace-excel.xlsx");
             for (int i = 1; i < tabs.TabCount; i++) volby.dataGridView1[0, i].Value = false;
+            // A material tab alone, Column9 hidden: its name stays in A1, the headers stand in row 7 over their data.
+            TabControl materialy = new TabControl();
+            materialy.TabPages.Add("Ceny");
+            materialy.TabPages.Add("Dub");
+            DataGridView dataGV = new DataGridView { Name = "dataGV", AllowUserToAddRows = false };
+            foreach (string c in new[] { MyPrikazPrumer.COLUMN_VYBER }.Concat(Enumerable.Range(2, 10).Select(n => "Column" + n))) dataGV.Columns.Add(c, c);
+            dataGV.Rows.Add(Enumerable.Range(1, 11).Select(n => (object)(n + ",5")).ToArray());
+            dataGV.Columns["Column9"].Visible = false;
+            materialy.TabPages[1].Controls.AddRange(new Control[] { dataGV, new ComboBox { Name = "cmbFormCode" }, new NumericUpDown { Name = "nudAmount" }, new DateTimePicker { Name = "dtPruchasePrice" } });
+            foreach (string n in new[] { "txtName", "txtCommentId", "txtCosts", "txtDescriptionOCEPond", "txtSupplier" }) materialy.TabPages[1].Controls.Add(new TextBox { Name = n, Text = n });
+            ExportOptionsForm vyber = new ExportOptionsForm(materialy);
+            vyber.dataGridView1[0, 0].Value = false;
+            string xlsMaterial = Path.Combine(TestEnv.Folder, "kalkulace-material.xlsx");
             try
             {
                 TestEnv.Answering(() => new ExportToExcel().ExportDoExceluKalkulaci(volby.dataGridView1, tabs, Najdi<MyDataGridView>(f, "dgvCelkem")), xls, "No");
+                TestEnv.Answering(() => new ExportToExcel().ExportDoExceluKalkulaci(vyber.dataGridView1, materialy, Najdi<MyDataGridView>(f, "dgvCelkem")), xlsMaterial, "No");
             }
             finally
             {
@@ -287,6 +301,11 @@ namespace Tpv.Tests
                 // The headers stand from column B, over the data.
                 string[] hlavicky = Najdi<MyDataGridView>(f, "dgvCelkem").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray();
                 Assert.Equal(hlavicky, Enumerable.Range(2, hlavicky.Length).Select(c => ceny.Cells[1, c].Text));
+            }
+            using (ExcelPackage p = new ExcelPackage(new FileInfo(xlsMaterial)))
+            {
+                ExcelWorksheet dub = p.Workbook.Worksheets["Dub"];
+                Assert.Equal(new object[] { "txtName", "Column10", 10.5 }, new[] { dub.Cells[1, 1].Value, dub.Cells[7, 9].Value, dub.Cells[8, 9].Value });
             }
             f.Dispose();
         }
