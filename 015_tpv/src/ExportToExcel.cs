@@ -838,7 +838,7 @@ namespace tpv
             radky = 7;
             // The end column is shifted by the same offset as the start column, so the range width
             // stays equal to the visible column count.
-            sloupce += ss;
+            sloupce += ss - 1;
             // Material data fills rows 8 to 7 + RowCount, below the template's top block.
             NetOffice.ExcelApi.Range RngFa_vyber = xlSh.Range(xlSh.Cells[1 + radky, ss], xlSh.Cells[dataGV.Rows.Count + radky, sloupce]);
             RngFa_vyber.Value2 = daturws;
