@@ -410,9 +410,9 @@ namespace tpv
             s++;
 
             int row = 1;
-            int sloupce = Get_DatagridRow(g);
+            int sloupce = g.ColumnCount;
             // Unlike ExportDoExcelu1, every column is written whatever its cell type or
-            // visibility. The array width is the full column count.
+            // visibility. The array and the range below span the full column count.
             object[,] daturws = new object[g.RowCount, g.ColumnCount];
 
             for (int k = 0; k < g.Rows.Count; k++)
@@ -673,8 +673,9 @@ namespace tpv
                         {
                             if (i == 0)
                             {
-                                xlSh.Cells[s, row].Value = dataGV.Columns[k].HeaderText;
-                                xlSh.Cells[s, row].Font.Bold = true;
+                                // From column B, over the data, which starts in column B below.
+                                xlSh.Cells[s, row + 1].Value = dataGV.Columns[k].HeaderText;
+                                xlSh.Cells[s, row + 1].Font.Bold = true;
                             }
                             string neco = dataGV[k, i].FormattedValue.ToString();
                             string auu = neco;
@@ -772,8 +773,10 @@ namespace tpv
                         {
                             if (k == 0)
                             {
-                                xlSh.Cells[1, radky].Value = dataGV.Columns[i].HeaderText;
-                                xlSh.Cells[1, radky].Font.Bold = true;
+                                // Row 7, above the data, in the column's template column: the
+                                // template columns of hidden columns deleted below move it over its data.
+                                xlSh.Cells[7, i + 1].Value = dataGV.Columns[i].HeaderText;
+                                xlSh.Cells[7, i + 1].Font.Bold = true;
                             }
                             string neco = dataGV[i, k].FormattedValue.ToString();
                             string auu = neco;
@@ -835,7 +838,7 @@ namespace tpv
             radky = 7;
             // The end column is shifted by the same offset as the start column, so the range width
             // stays equal to the visible column count.
-            sloupce += ss;
+            sloupce += ss - 1;
             // Material data fills rows 8 to 7 + RowCount, below the template's top block.
             NetOffice.ExcelApi.Range RngFa_vyber = xlSh.Range(xlSh.Cells[1 + radky, ss], xlSh.Cells[dataGV.Rows.Count + radky, sloupce]);
             RngFa_vyber.Value2 = daturws;
