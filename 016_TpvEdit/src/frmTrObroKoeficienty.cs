@@ -1153,10 +1153,10 @@ namespace TpvEdit
             string query = " SELECT id_StrojTrObr||';'||Koeficient id,stroj_shortcut,StrojTrObrTypNazev" + " FROM StrojTrObr " + " WHERE id_strojtrobr_typ=@id_strojtrobr_typ AND Storno = 0" + " ORDER BY stroj_shortcut;" + " SELECT cast(id_Status as text) id,Status FROM Status ORDER BY Status;";
             funk.SetQuery = query; funk.AddParameter("@id_strojtrobr_typ", Id_StrojTrObr_Typ); DataSet result = funk.ReturnDataSet(); DataTable stroje = result.Tables[0]; cboStroj.DataSource = stroje; cboStroj.DisplayMember = "stroj_shortcut"; cboStroj.ValueMember = "id";
             DataTable statusy = result.Tables[1]; cboStroj_Status.DataSource = statusy; cboStroj_Status.DisplayMember = "Status"; cboStroj_Status.ValueMember = "id";
-            // Rows[0] needs at least one machine of this type, otherwise this line throws.
-            // DataStroje runs before NacitaniDat is cleared, so the first machine is shown once,
-            // not twice.
-            lblHlavicka.Text = "Editor strojů-koeficientů v databázi " + stroje.Rows[0]["StrojTrObrTypNazev"].ToString() + " [contactPM EDIT]"; DataStroje(); NacitaniDat = false;
+            // A type with no machine yet takes its name as frmNovyStrojTrObr stores it and shows no
+            // machine, so that the first one can be added. DataStroje runs before NacitaniDat is
+            // cleared, so the first machine is shown once, not twice.
+            lblHlavicka.Text = "Editor strojů-koeficientů v databázi " + (stroje.Rows.Count > 0 ? stroje.Rows[0]["StrojTrObrTypNazev"].ToString() : Moduly.ToStringEnums((Moduly.Id_Typ)Id_StrojTrObr_Typ)) + " [contactPM EDIT]"; if (stroje.Rows.Count > 0) DataStroje(); NacitaniDat = false;
         }
         /// <summary>
         /// projde všechny textboxy a navěsí na ně událost textChange

@@ -211,6 +211,12 @@ namespace Tpv.Tests
         [Fact]
         public void A_new_machine_shows_in_the_machine_and_workplace_editors_and_leaves_on_storno()
         {
+            // A type with no machine yet opens empty, so that its first machine can be added.
+            using (Form k = new frmTrObroKoeficienty(74))
+            {
+                k.Show();
+                Assert.Equal("Editor strojů-koeficientů v databázi PlechyGILOTyna [contactPM EDIT]", ((Control)Pole(k, "lblHlavicka")).Text);
+            }
             foreach (string stroj in new[] { "SV 18", "SUI 40" })
             {
                 frmNovyStrojTrObr n = new frmNovyStrojTrObr(74);
