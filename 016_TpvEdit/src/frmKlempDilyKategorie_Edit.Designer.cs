@@ -381,7 +381,7 @@ namespace TpvEdit
             this._lb1.Name = "_lb1";
             this._lb1.Size = new System.Drawing.Size(102, 27);
             this._lb1.SubScriptFont = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this._lb1.SubScriptText = "B";
+            this._lb1.SubScriptText = "A";
             this._lb1.SuperScript = false;
             this._lb1.TabIndex = 5;
             this._lb1.Text = "Čas prostoje ";
@@ -462,7 +462,7 @@ namespace TpvEdit
             this._lb276.Name = "_lb276";
             this._lb276.Size = new System.Drawing.Size(102, 27);
             this._lb276.SubScriptFont = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this._lb276.SubScriptText = "A";
+            this._lb276.SubScriptText = "B";
             this._lb276.SuperScript = false;
             this._lb276.TabIndex = 5;
             this._lb276.Text = "Čas prostoje ";

@@ -292,6 +292,10 @@ namespace Tpv.Tests
             Zadej(f, "_txt0", "OK", "_txt1", "Okapy", "_txt3", "1", "_txt4", "2");
             Assert.Equal(DialogResult.OK, Klik(f, "_bt0"));
             Assert.Equal(new[] { "Okapy" }, Seznam(new frmKlempDilyKategorie(), "dgv", "Popis"));
+            // Time A stands in the box beside the label with subscript A.
+            f = new frmKlempDilyKategorie_Edit(1, "OK", "Okapy", "", 1, 2, null);
+            MylblSubscript a = f.Controls.OfType<MylblSubscript>().Single(l => l.SubScriptText == "A");
+            Assert.Equal("1", f.Controls.OfType<MyTextBox>().OrderBy(t => Math.Abs(t.Top - a.Top)).First().Text);
 
             f = new frmLisy_KoeficientyEdit(-1);
             f.Show();
