@@ -211,6 +211,12 @@ namespace Tpv.Tests
         [Fact]
         public void A_new_machine_shows_in_the_machine_and_workplace_editors_and_leaves_on_storno()
         {
+            // A type with no machine yet opens empty, so that its first machine can be added.
+            using (Form k = new frmTrObroKoeficienty(74))
+            {
+                k.Show();
+                Assert.Equal("Editor strojů-koeficientů v databázi PlechyGILOTyna [contactPM EDIT]", ((Control)Pole(k, "lblHlavicka")).Text);
+            }
             foreach (string stroj in new[] { "SV 18", "SUI 40" })
             {
                 frmNovyStrojTrObr n = new frmNovyStrojTrObr(74);
@@ -286,6 +292,10 @@ namespace Tpv.Tests
             Zadej(f, "_txt0", "OK", "_txt1", "Okapy", "_txt3", "1", "_txt4", "2");
             Assert.Equal(DialogResult.OK, Klik(f, "_bt0"));
             Assert.Equal(new[] { "Okapy" }, Seznam(new frmKlempDilyKategorie(), "dgv", "Popis"));
+            // Time A stands in the box beside the label with subscript A.
+            f = new frmKlempDilyKategorie_Edit(1, "OK", "Okapy", "", 1, 2, null);
+            MylblSubscript a = f.Controls.OfType<MylblSubscript>().Single(l => l.SubScriptText == "A");
+            Assert.Equal("1", f.Controls.OfType<MyTextBox>().OrderBy(t => Math.Abs(t.Top - a.Top)).First().Text);
 
             f = new frmLisy_KoeficientyEdit(-1);
             f.Show();
