@@ -321,7 +321,7 @@ namespace Tpv.Tests
             Klik(f, "NovyPostuptoolStripMenuItem");
             DataGridView radky = Najdi<DataGridView>(f, "dgvPopis");
             for (int i = 0; i < 3; i++)
-                typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(radky, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 5, 5, 0) });
+                Formular.Zavolej(radky, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 5, 5, 0));
             object dragOver = typeof(Control).GetField("DragOverEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             EventHandlerList udalosti = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Najdi<TabControl>(f, "tabControl1"));
             Assert.Single(udalosti[dragOver].GetInvocationList());
